@@ -1,0 +1,11 @@
+namespace Pity.Core.Documents.Pit39
+{
+	/// <summary>
+	/// The flag is false by default, so P_52 is not written unless it is set to true.
+	/// </summary>
+	public class PozycjeSzczegolowe
+	{
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool P_52Specified;
+	}
+}

@@ -1,0 +1,536 @@
+#region
+
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Generic.UI.Tools;
+using OBRODOR.EDeklaracje;
+using Pity.Business.Attributes;
+using Pity.Business.Models.Core;
+using Pity.Business.Validations;
+using Pity.Core.Business;
+using Pity.Core.Classes;
+using Pity.Business.Business;
+using Pity.Core.Fields;
+using Pity.Core.Fields.PITAsystent;
+using Pity.Business.Classes;
+using Pity.Business.Enums;
+using Pity.Core.Enums;
+using Pity.Documents.EDeklaracje.Documents.PitO;
+using DarowiznaPageField = Pity.Core.Fields.PITAsystent.DarowiznaPageField;
+
+#endregion
+namespace Pity.Core.Documents.PitO
+{
+    [Document(DocumentKind.PITOKind, "PIT-O")]
+    [DocumentDescription("Odliczenia, ulgi podatkowe")]
+    [Validator(typeof (PitOValidator))]
+    [EDeklaracjeAllow]
+    public class PitODocument : AttachmentDocument, IPitODocument, IEAttachmentDocument
+    {
+        public override string PdfPath
+        {
+            get { return PathHelper.GetAppDataPath(@"Pdf\pit-o.pdf"); }
+        }
+
+        public override int Version
+        {
+            get { return 25; }
+        }
+
+        public PitODocument(IDocuments documents)
+            : base(documents)
+        {
+
+        }
+
+        public override void NewDocument()
+        {
+            // Page numbers are handed out in building order, so the pages must stay in the order
+            // they are added.
+            int currentPage = 0;
+            Page Page1 = new Page(this, currentPage++);
+
+            // Tags connect these fields to the filer and spouse data used by AddControls and by
+            // the taxpayer buttons; renaming a tag breaks GetFieldByTag.
+            Page1.AddPeselNipField("1", 151, 93, 329, 26, 258, 82, 89, 3, 65, 82, 185, 3).Tagged("Podatnik.Identyfikator").Required();
+            Page1.AddPeselNipField("2", 681, 91, 328, 26, 792, 82, 89, 3, 602, 82, 180, 3).Tagged("Malzonek.Identyfikator").Required();
+
+            Page1.AddPageField("3", FieldKind.Number, 515, 246, 124, 26).ReadOnly().Tagged("Year");
+            Page1.AddPageField("4", FieldKind.ShortNumeric, 950, 246, 63, 26).ReadOnly();
+
+            Page1.AddPageField("5", FieldKind.SimpleText, 122, 451, 392, 26).Tagged("Podatnik.Surname");
+            Page1.AddPageField("6", FieldKind.SimpleText, 526, 451, 264, 26).Tagged("Podatnik.Name");
+            Page1.AddPageField("7", FieldKind.Date, 804, 451, 290, 26).Tagged("Podatnik.BirthDate");
+
+            Page1.AddPageField("8", FieldKind.SimpleText, 122, 536, 392, 26).Tagged("Malzonek.Surname");
+            Page1.AddPageField("9", FieldKind.SimpleText, 526, 536, 264, 26).Tagged("Malzonek.Name");
+            Page1.AddPageField("10", FieldKind.Date, 804, 536, 290, 26).Tagged("Malzonek.BirthDate");
+
+            // Fields 11 to 24 are read-only and calculated. AddControls gives them a key handler
+            // that explains they fill in once part D is complete.
+            Page1.AddPageField("11", FieldKind.Numeric2, 736, 707, 183, 26).ReadOnly();
+            Page1.AddPageField("12", FieldKind.Numeric2, 930, 707, 165, 26).ReadOnly();
+
+            Page1.AddPageField("13", FieldKind.Numeric2, 736, 755, 183, 26).ReadOnly();
+            Page1.AddPageField("14", FieldKind.Numeric2, 930, 755, 165, 26).ReadOnly();
+            Page1.AddPageField("15", FieldKind.Numeric2, 736, 802, 183, 26).ReadOnly();
+            Page1.AddPageField("16", FieldKind.Numeric2, 930, 802, 165, 26).ReadOnly();
+            Page1.AddPageField("17", FieldKind.Numeric2, 736, 848, 183, 26).ReadOnly();
+            Page1.AddPageField("18", FieldKind.Numeric2, 930, 848, 165, 26).ReadOnly();
+            Page1.AddPageField("19", FieldKind.Numeric2, 736, 893, 183, 26).ReadOnly();
+            Page1.AddPageField("20", FieldKind.Numeric2, 930, 893, 165, 26).ReadOnly();
+            Page1.AddPageField("21", FieldKind.Numeric2, 736, 939, 183, 26).ReadOnly();
+            Page1.AddPageField("22", FieldKind.Numeric2, 930, 939, 165, 26).ReadOnly();
+            Page1.AddPageField("23", FieldKind.Numeric2, 736, 986, 183, 26).ReadOnly();
+            Page1.AddPageField("24", FieldKind.Numeric2, 930, 986, 165, 26).ReadOnly();
+            Page1.AddPageField("25", FieldKind.Numeric2, 736, 1033, 183, 26);
+            Page1.AddPageField("26", FieldKind.Numeric2, 930, 1033, 165, 26);
+            Page1.AddPageField("27", FieldKind.Numeric2, 736, 1080, 183, 26);
+            Page1.AddPageField("28", FieldKind.Numeric2, 930, 1080, 165, 26);
+            Page1.AddPageField("29", FieldKind.Numeric2, 736, 1127, 183, 26);
+            Page1.AddPageField("30", FieldKind.Numeric2, 930, 1127, 165, 26);
+            Page1.AddPageField("31", FieldKind.Numeric2, 736, 1173, 183, 26);
+            Page1.AddPageField("32", FieldKind.Numeric2, 930, 1173, 165, 26);
+            Page1.AddPageField("33", FieldKind.Numeric2, 736, 1219, 183, 26);
+            Page1.AddPageField("34", FieldKind.Numeric2, 930, 1219, 165, 26);
+            Page1.AddPageField("35", FieldKind.SimpleText, 303, 1264, 420, 64);
+            Page1.AddPageField("36", FieldKind.Numeric2, 736, 1301, 183, 26);
+            Page1.AddPageField("37", FieldKind.Numeric2, 930, 1301, 165, 26);
+
+            Page1.AddPageField("38", FieldKind.Numeric2, 736, 1396, 183, 26).ReadOnly();
+            Page1.AddPageField("39", FieldKind.Numeric2, 930, 1396, 165, 26).ReadOnly();
+
+            Pages.AddPage(Page1);
+
+            Page Page2 = new Page(this, currentPage++);
+            Page2.AddPageField("40", FieldKind.Numeric2, 716, 216, 185, 26);
+            Page2.AddPageField("41", FieldKind.Numeric2, 911, 216, 182, 26);
+
+            Page2.AddPageField("42", FieldKind.Numeric2, 716, 264, 185, 26);
+            Page2.AddPageField("43", FieldKind.Numeric2, 911, 264, 182, 26);
+
+
+            // Fields 44 to 46 are calculated from part E. The handlers explain that the child
+            // count and the deduction amounts appear automatically.
+            Page2.AddPageField("44", FieldKind.ShortNumeric, 560, 309, 77, 26).ReadOnly();
+            Page2.AddPageField("45", FieldKind.Numeric2, 716, 309, 185, 26).ReadOnly();
+            Page2.AddPageField("46", FieldKind.Numeric2, 911, 309, 182, 26).ReadOnly();
+
+            Page2.AddPageField("47", FieldKind.Numeric2, 716, 357, 185, 26);
+            Page2.AddPageField("48", FieldKind.Numeric2, 911, 357, 182, 26);
+
+            Page2.AddPageField("49", FieldKind.SimpleText, 288, 405, 420, 68);
+
+            Page2.AddPageField("50", FieldKind.Numeric2, 716, 449, 185, 26);
+            Page2.AddPageField("51", FieldKind.Numeric2, 911, 449, 182, 26);
+
+
+            Page2.AddPageField("52", FieldKind.Numeric2, 716, 562, 185, 26).ReadOnly();
+            Page2.AddPageField("53", FieldKind.Numeric2, 911, 562, 182, 26).ReadOnly();
+
+            AddGranteeData(Page2, "D1.", 96, 736);
+            AddGranteeData(Page2, "D2.", 96, 957);
+            AddGranteeData(Page2, "D3.", 96, 1177);
+
+            Pages.AddPage(Page2);
+
+            Page Page3 = new Page(this, currentPage++);
+
+            AddGranteeData(Page3, "D4.", 96, 156);
+            AddGranteeData(Page3, "D5.", 96, 376);
+            AddGranteeData(Page3, "D6.", 96, 595);
+            AddGranteeData(Page3, "D7.", 96, 817);
+
+
+            AddChildData(Page3, string.Format("E1."), 96, 1108);
+
+            // E2 has no fields 7 and 8 here because they do not fit on page 3; they are added at
+            // the top of page 4 with the same names, so GetField("E2.7") still finds them.
+            AddChildData(Page3, string.Format("E2."), 96, 1363, addLastTwoFields: false);
+
+
+            Pages.AddPage(Page3);
+
+            Page Page4 = new Page(this, currentPage++);
+
+            Page4.AddPageField("E2.7", FieldKind.Numeric2, 618, 89, 235, 25).ReadOnly();
+            Page4.AddPageField("E2.8", FieldKind.Numeric2, 864, 89, 235, 25).ReadOnly();
+
+
+            AddChildData(Page4, string.Format("E3."), 96, 172);
+            AddChildData(Page4, string.Format("E4."), 96, 429);
+            AddChildData(Page4, string.Format("E5."), 96, 684);
+            AddChildData(Page4, string.Format("E6."), 96, 939);
+
+
+
+
+            Pages.AddPage(Page4);
+
+
+
+            // Called last, after every page exists, so the base code sees the full set of fields.
+            base.NewDocument();
+        }
+
+        /// <summary>
+        /// Builds one donation block. Fields {prefix}1 and {prefix}2 follow offsetY steps, while
+        /// the amount fields sit a fixed 127 below y. There is no field 3, so the amount fields are
+        /// named 4 and 5, as AddGrantee and RemoveGrantee expect.
+        /// </summary>
+        private void AddGranteeData(IPage page, string prefix, int x, int y, float offsetY = 46.6f)
+        {
+            float posY = y + offsetY * 0;
+            IPageField field;
+            string name = prefix + "1";
+            field = page.AddPageField(name, FieldKind.SimpleText, x, (int)posY, 998, 26);
+
+            posY = y + offsetY * 1;
+            name = prefix + "2";
+            field = page.AddPageField(name, FieldKind.SimpleText, x, (int)posY, 813, 26, Category.RomanNumbers);
+            field.AllowEmpty = true;
+
+            field = new DarowiznaPageField(page, new Rectangle(726, y + 127, 183, 26)) { Name = prefix + "4" };
+            page.AddPageField(field);
+
+            field = new DarowiznaPageField(page, new Rectangle(918, y + 127, 177, 26)) { Name = prefix + "5" };
+            page.AddPageField(field);
+        }
+
+        /// <summary>
+        /// Builds one child block of eight fields: E{n}.1 to E{n}.6 always, and E{n}.7 and E{n}.8
+        /// only when addLastTwoFields is true. Field 6, the spouse's months, does not take the
+        /// hidden state, unlike fields 1 to 5.
+        /// </summary>
+        private void AddChildData(IPage page, string prefix, int x, int y, bool addLastTwoFields = true)
+        {
+
+            FieldState state = FieldState.Default;
+            // When the master document is a PIT or PIT-40, the child fields are built with the
+            // PITListHidden state; otherwise, or with no master document, they keep the default
+            // state.
+            IMasterDocument masterDocument = Documents.GetMasterDocument();
+            if (masterDocument != null)
+            {
+                if (masterDocument.GetDocumentKind() == DocumentKind.PITKind ||
+                    masterDocument.GetDocumentKind() == DocumentKind.PIT40Kind)
+                {
+                    state = FieldState.PITListHidden;
+                }
+            }
+
+
+
+
+            float posY = y;
+            IPageField field;
+            field = page.AddPageField(prefix + "1", FieldKind.Pesel, x, (int)posY, 510, 26, Category.CapitalLetters);
+            field.AllowEmpty = true;
+            field.SetValue("");
+            field.State = state;
+            field = page.AddPageField(prefix + "2", FieldKind.SimpleText, x + 523, (int)posY, 482, 26, Category.OnlyLetters);
+            field.AllowEmpty = true;
+            field.SetValue("");
+            field.State = state;
+
+
+            posY = y + 48;
+            field = page.AddPageField(prefix + "3", FieldKind.SimpleText, x, (int)posY, 510, 26, Category.SurnameLetters);
+            field.AllowEmpty = true;
+            field.SetValue("");
+            field.State = state;
+            field = page.AddPageField(prefix + "4", FieldKind.Date, x + 523, (int)posY, 482, 26, Category.Date);
+            field.AllowEmpty = true;
+            field.SetValue("");
+            field.State = state;
+
+            posY = y + 130;
+            IPageField field1 = page.AddPageField(prefix + "5", FieldKind.ShortNumeric, x + 593, (int)posY, 80, 25);
+            field1.State = state;
+            field1.HideZero = true;
+            IPageField field2 = page.AddPageField(prefix + "6", FieldKind.ShortNumeric, x + 841, (int)posY, 80, 25);
+            field2.HideZero = true;
+            if (addLastTwoFields)
+            {
+                posY = y + 175;
+                page.AddPageField(prefix + "7", FieldKind.Numeric2, x + 523, (int)posY, 235, 25).State = FieldState.PITListHidden;
+                page.AddPageField(prefix + "8", FieldKind.Numeric2, x + 769, (int)posY, 235, 25).State = FieldState.PITListHidden;
+            }
+
+        }
+
+        /// <summary>
+        /// Maps a 1-based child number onto one of the six E slots, wrapping every six: 7 gives 1,
+        /// 12 gives 6, 13 gives 1. Ceiling(n/6)-1 is the number of full blocks of six before n, so
+        /// a multiple of six maps to 6, never to 0.
+        /// </summary>
+        private int GetChildIndex(int childIndex)
+        {
+            int i2 = (int)Math.Ceiling(childIndex / (decimal)6) - 1;
+            int i1 = ((int)i2) * 6;
+            int index = childIndex - i1;
+            return index;
+        }
+
+        public void AddChild(IChild child)
+        {
+            int index = child.ChildIndex;
+
+            // Numbers 1 to 6 are used as they are; higher numbers wrap onto the six slots, so
+            // children 1 and 7 write to the same fields E1.1 to E1.6 and the later call overwrites
+            // the earlier one.
+            if (index > 6)
+            {
+                index = GetChildIndex(child.ChildIndex);
+
+            }
+
+            string prefix = string.Format("E{0}.", index);
+
+            IPageField field = GetField(string.Format("{0}{1}", prefix, 1));
+            field.SetValue(child.Pesel);
+
+            field = GetField(string.Format("{0}{1}", prefix, 2));
+            field.SetValue(child.Name);
+
+            field = GetField(string.Format("{0}{1}", prefix, 3));
+            field.SetValue(child.Surname);
+
+            field = GetField(string.Format("{0}{1}", prefix, 4));
+            // The date field is only written when a date is given; with an empty date, E{n}.4
+            // keeps whatever value it had before.
+            if (!string.IsNullOrEmpty(child.DateOfBirth))
+            {
+                field.SetValue(child.DateOfBirth.ToString());
+            }
+
+            field = GetField(string.Format("{0}{1}", prefix, 5));
+            field.SetValue(child.TaxpayerMonths);
+
+            field = GetField(string.Format("{0}{1}", prefix, 6));
+            field.SetValue(child.Taxpayer2Months);
+        }
+
+        /// <summary>
+        /// Takes a slot number 1 to 6. E{n}.7 and E{n}.8 are left untouched.
+        /// </summary>
+        public void RemoveChild(int childIndex)
+        {
+            string prefix = string.Format("E{0}.", childIndex);
+
+            GetField(string.Format("{0}{1}", prefix, 1)).SetValue(string.Empty);
+            GetField(string.Format("{0}{1}", prefix, 2)).SetValue(string.Empty);
+            GetField(string.Format("{0}{1}", prefix, 3)).SetValue(string.Empty);
+            GetField(string.Format("{0}{1}", prefix, 4)).SetValue(string.Empty);
+            GetField(string.Format("{0}{1}", prefix, 5)).SetValue(0);
+            GetField(string.Format("{0}{1}", prefix, 6)).SetValue(0);
+        }
+
+        /// <summary>
+        /// Clears exactly the six E slots that NewDocument creates; changing the slot count there
+        /// means changing this bound and the wrap in GetChildIndex too.
+        /// </summary>
+        public void RemoveAllChilds()
+        {
+            for (int i = 1; i <= 6; ++i)
+            {
+                RemoveChild(i);
+            }
+        }
+
+        /// <summary>
+        /// Internet amounts go into field 29 for the taxpayer and 30 for the spouse; any prefix
+        /// other than exactly "Malzonek." counts as the taxpayer.
+        /// </summary>
+        public void AddInternet(IInternet internet)
+        {
+            string id = "29";
+
+            if (internet.Prefix == "Malzonek.")
+            {
+                id = "30";
+            }
+            GetField(id).SetValue(internet.TotalAmount);
+        }
+
+        /// <summary>
+        /// Uses the same 29/30 mapping as AddInternet, so both must change together.
+        /// </summary>
+        public void RemoveInternet(string prefix)
+        {
+            string id = "29";
+
+            if (prefix == "Malzonek.")
+            {
+                id = "30";
+            }
+
+            GetField(id).SetValue(0.00m);
+        }
+
+        /// <summary>
+        /// Same wrapping as GetChildIndex but over the seven D slots: 8 gives 1, 14 gives 7, 15
+        /// gives 1.
+        /// </summary>
+        private int GetGranteeIndex(int granteeIndex)
+        {
+
+            int i2 = (int)Math.Ceiling(granteeIndex / (decimal)7) - 1;
+            int i1 = ((int)i2) * 7;
+            int index = granteeIndex - i1;
+            return index;
+        }
+
+        public void AddGrantee(IGrantee obj)
+        {
+            int index = obj.GranteeIndex;
+
+            // Grantees above seven wrap onto the seven D slots, so grantees 1 and 8 share the same
+            // fields.
+            if (index > 7)
+            {
+                index = GetGranteeIndex(obj.GranteeIndex);
+            }
+
+            string prefix = string.Format("D{0}.", index);
+
+            GetField(string.Format("{0}{1}", prefix, 1)).SetValue(obj.Name);
+            GetField(string.Format("{0}{1}", prefix, 2)).SetValue(obj.Country);
+
+            DarowiznaPageField field3 = (DarowiznaPageField)GetField(string.Format("{0}{1}", prefix, 4));
+            DarowiznaPageField field4 = (DarowiznaPageField)GetField(string.Format("{0}{1}", prefix, 5));
+
+            // Only the amount and one kind flag are set on the describe object; a kind not listed
+            // in the switch leaves every flag unset.
+            Darowizna describe = new Darowizna();
+            describe.Kwota = obj.TaxpayerAmount;
+            switch (obj.GranteeKind)
+            {
+                case GranteeKind.PozytekPublicznyKind:
+                    describe.Organizacje = true;
+                    break;
+                case GranteeKind.OsobyNiepelnosprawneKind:
+                    describe.BezLimitow = true;
+                    break;
+                case GranteeKind.DawcyKrwiKind:
+                    describe.Krwiodawstwo = true;
+                    break;
+                case GranteeKind.KoscielKind:
+                    describe.Kosciol = true;
+                    break;
+                case GranteeKind.SeminariumKind:
+                    describe.Ksztalcenie = true;
+                    break;
+                case GranteeKind.Covid19Kind:
+                    describe.Covid = true;
+                    break;
+                case GranteeKind.UczniowskieLaptopyKind:
+                    describe.Laptopy = true;
+                    break;
+            }
+
+
+            // A donation goes into only one column: the taxpayer's amount wins when it is
+            // positive, and the spouse's amount is used only when the taxpayer's is zero or less.
+            // The other column is reset so a slot that held an entry for the other spouse does not
+            // keep both. When neither amount is positive, both fields keep their previous
+            // contents.
+            if (obj.TaxpayerAmount > 0)
+            {
+                field3.SetValue(obj.TaxpayerAmount);
+                field3.SetDescribeObject(describe);
+                field4.Reset();
+            }
+            else if (obj.Taxpayer2Amount > 0)
+            {
+                field4.SetValue(obj.Taxpayer2Amount);
+                field4.SetDescribeObject(describe);
+                field3.Reset();
+            }
+        }
+
+        /// <summary>
+        /// Takes a slot number 1 to 7, not a wrapped grantee number; callers with higher numbers
+        /// must wrap them first.
+        /// </summary>
+        public void RemoveGrantee(int index)
+        {
+            string prefix = string.Format("D{0}.", index);
+
+            GetField(string.Format("{0}{1}", prefix, 1)).SetValue(string.Empty);
+            GetField(string.Format("{0}{1}", prefix, 2)).SetValue(string.Empty);
+
+            DarowiznaPageField field3 = (DarowiznaPageField)GetField(string.Format("{0}{1}", prefix, 4));
+            DarowiznaPageField field4 = (DarowiznaPageField)GetField(string.Format("{0}{1}", prefix, 5));
+
+            field3.Reset();
+            field4.Reset();
+        }
+
+        /// <summary>
+        /// Bound must match the seven D slots built in NewDocument and the wrap in GetGranteeIndex.
+        /// </summary>
+        public void RemoveAllGrantees()
+        {
+            for (int i = 1; i <= 7; ++i)
+            {
+                RemoveGrantee(i);
+            }
+        }
+
+        public object GetEDocument()
+        {
+            return new PitOEDeklaracja(this).GetEDocument();
+        }
+
+        /// <summary>
+        /// The casts assume the numeric kinds create NumericPageField and ShortNumeric creates
+        /// ShortNumericPageField; a different field kind for these names would make the cast throw.
+        /// </summary>
+        protected override void AddControls()
+        {
+            ((PageField)GetFieldByTag("Podatnik.Identyfikator")).AddButton(ButtonType.Podatnik, PodatnikClick, true);
+            ((PageField)GetFieldByTag("Malzonek.Identyfikator")).AddButton(ButtonType.Podatnik, PodatnikClick, false);
+
+            ((NumericPageField)GetField("11")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("12")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("13")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("14")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("15")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("16")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("17")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("18")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("19")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("20")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("21")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("22")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("23")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+            ((NumericPageField)GetField("24")).EditControlKeyPress += PitODocument_EditControlKeyPress;
+
+            ((ShortNumericPageField)GetField("44")).EditControlKeyPress += PitODocument_EditControlKeyPress2;
+            ((NumericPageField)GetField("45")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
+            ((NumericPageField)GetField("46")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
+        }
+
+        /// <summary>
+        /// Fires on a keypress in a read-only calculated field and only shows a message; the field
+        /// value is not changed.
+        /// </summary>
+        void PitODocument_EditControlKeyPress(object sender, KeyPressEventArgs e)
+        {
+            GenericDialogs.InformationMessageBox(
+           "Kwota odliczenia wyświetlona będzie automatycznie po wypełnieniu cześci D tego formularza");
+        }
+        void PitODocument_EditControlKeyPress2(object sender, KeyPressEventArgs e)
+        {
+            GenericDialogs.InformationMessageBox(
+           "Liczba dzieci wyświetlona będzie automatycznie po wpisaniu numeru PESEL bądź imienia, nazwiska, daty urodzenia dziecka w częsci E tego formularza");
+        }
+        void PitODocument_EditControlKeyPress3(object sender, KeyPressEventArgs e)
+        {
+            GenericDialogs.InformationMessageBox(
+          "Kwota odliczenia wyświetlona będzie automatycznie po wypełnieniu cześci E tego formularza");
+        }
+    }
+}

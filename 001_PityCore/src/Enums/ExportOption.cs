@@ -1,0 +1,11 @@
+namespace Pity.Core.Enums
+{
+    /// <summary>
+    /// Output targets for a finished form.
+    /// </summary>
+    public enum ExportOption
+    {
+        Pdf,
+        Online
+    }
+}

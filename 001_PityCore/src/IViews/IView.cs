@@ -1,0 +1,13 @@
+using System;
+
+namespace Pity.Core.IViews
+{
+    /// <summary>
+    /// Base view contract, with a load event and a show hook.
+    /// </summary>
+    public interface IView
+    {
+        void OnShowView();
+        event EventHandler Load;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Pity.Asystent.Core.Interfaces
+{
+    public interface IWizardPageView
+    {
+        void Display();
+        bool SelfValidation { get; set; }
+    }
+}

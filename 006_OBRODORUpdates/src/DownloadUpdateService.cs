@@ -1,0 +1,10 @@
+namespace OBRODOR.Updates
+{
+    public class DownloadUpdateService
+    {
+        public DownloadUpdateService()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace OBRODOR.Updates
+{
+    /// <summary>
+    /// Proper update service of AutoUpdate
+    /// </summary>
+    public interface IUpdateService
+    {
+        string UpdateCheck(string key, string version, string productId);
+    }
+}

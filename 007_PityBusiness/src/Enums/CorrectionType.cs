@@ -1,0 +1,11 @@
+namespace Pity.Business.Enums
+{
+    /// <summary>
+    /// Correction variant, with Correction1 as the default value zero.
+    /// </summary>
+    public enum CorrectionType
+    {
+        Correction1 = 0,
+        Correction2 = 1
+    }
+}

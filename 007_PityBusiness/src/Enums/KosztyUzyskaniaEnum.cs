@@ -1,0 +1,13 @@
+namespace Pity.Business.Enums
+{
+    /// <summary>
+    /// The four cost-cap cases: one or several jobs, each with or without commuting.
+    /// </summary>
+    public enum KosztyUzyskaniaEnum
+    {
+        JedenStosunekPracy,
+        JedenStosunekPracyDojazdy,
+        WieleStosunkowPracy,
+        WieleStosunkowPracyDojazdy
+    }
+}

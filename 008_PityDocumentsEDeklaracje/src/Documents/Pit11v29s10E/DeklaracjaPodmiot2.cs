@@ -1,0 +1,53 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Pity.Documents.EDeklaracje.Documents.Pit11v29s10E
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2022/08/18/11723/")]
+    public class DeklaracjaPodmiot2 {
+    private DeklaracjaPodmiot2OsobaFizyczna osobaFizycznaField;
+
+    private DeklaracjaPodmiot2AdresZamieszkania adresZamieszkaniaField;
+
+    private string rolaField;
+
+    public DeklaracjaPodmiot2() {
+        this.rolaField = "Podatnik";
+    }
+
+    public DeklaracjaPodmiot2OsobaFizyczna OsobaFizyczna {
+            get {
+                return this.osobaFizycznaField;
+            }
+            set {
+                this.osobaFizycznaField = value;
+            }
+        }
+    
+    public DeklaracjaPodmiot2AdresZamieszkania AdresZamieszkania {
+        get {
+            return this.adresZamieszkaniaField;
+        }
+        set {
+            this.adresZamieszkaniaField = value;
+        }
+    }
+    
+    [XmlAttribute()]
+    public string rola {
+        get {
+            return this.rolaField;
+        }
+        set {
+            this.rolaField = value;
+        }
+    }
+}
+}

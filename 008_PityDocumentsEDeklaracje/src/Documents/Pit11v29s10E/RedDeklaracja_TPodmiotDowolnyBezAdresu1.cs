@@ -1,0 +1,128 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Pity.Documents.EDeklaracje.Documents.Pit11v29s10E
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2022/08/18/11723/")]
+    public class TPodmiotDowolnyBezAdresu1 {
+        
+        private object itemField;
+        
+        [XmlElement(typeof(TIdentyfikatorOsobyFizycznej1), ElementName="OsobaFizyczna")]
+        [XmlElement(typeof(TIdentyfikatorOsobyNiefizycznej), ElementName="OsobaNiefizyczna")]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+    [Serializable]
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/03/15/eD/DefinicjeTypy/")]
+    public class TIdentyfikatorOsobyFizycznej1 {
+        
+        private string itemField;
+
+        private ItemChoiceType itemElementNameField;
+        
+        private string imiePierwszeField;
+        
+        private string nazwiskoField;
+        
+        private System.DateTime dataUrodzeniaField;
+        
+        [XmlElement("NIP", typeof(string))]
+        [XmlElement("PESEL", typeof(string))]
+        [XmlChoiceIdentifier("ItemElementName")]
+        public string Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [XmlIgnore()]
+        public ItemChoiceType ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+        
+        [XmlElement(DataType="token")]
+        public string ImiePierwsze {
+            get {
+                return this.imiePierwszeField;
+            }
+            set {
+                this.imiePierwszeField = value;
+            }
+        }
+        
+        [XmlElement(DataType="token")]
+        public string Nazwisko {
+            get {
+                return this.nazwiskoField;
+            }
+            set {
+                this.nazwiskoField = value;
+            }
+        }
+        
+        [XmlElement(DataType="date")]
+        public System.DateTime DataUrodzenia {
+            get {
+                return this.dataUrodzeniaField;
+            }
+            set {
+                this.dataUrodzeniaField = value;
+            }
+        }
+    }
+[Serializable]
+[GeneratedCode("xsd", "4.8.3928.0")]
+[DebuggerStepThrough]
+[DesignerCategory("code")]
+[XmlType(Namespace="http://crd.gov.pl/wzor/2022/08/18/11723/")]
+public class TIdentyfikatorOsobyNiefizycznej {
+    
+    private string nIPField;
+    
+    private string pelnaNazwaField;
+    
+    public string NIP {
+        get {
+            return this.nIPField;
+        }
+        set {
+            this.nIPField = value;
+        }
+    }
+    
+    [XmlElement(DataType="token")]
+    public string PelnaNazwa {
+        get {
+            return this.pelnaNazwaField;
+        }
+        set {
+            this.pelnaNazwaField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Pity.Documents.EDeklaracje.Documents.PitDz {
+
+[GeneratedCode("xsd", "4.8.3928.0")]
+[Serializable]
+[DebuggerStepThrough]
+[DesignerCategory("code")]
+[XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2023/10/23/12947/")]
+public class DeklaracjaPodmiot1 : TOsobaFizyczna3 {
+    private string rolaField;
+    
+    public DeklaracjaPodmiot1() {
+        this.rolaField = "Podatnik";
+    }
+    
+    [XmlAttribute]
+    public string rola {
+        get {
+            return this.rolaField;
+        }
+        set {
+            this.rolaField = value;
+        }
+    }
+}
+}

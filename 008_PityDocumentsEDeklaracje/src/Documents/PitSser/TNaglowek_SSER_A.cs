@@ -1,0 +1,89 @@
+namespace Pity.Documents.EDeklaracje.Documents.PitSser {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_SSE-R_A", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2012/01/12/eD/SSERA/")]
+    public partial class TNaglowek_SSER_A {
+        
+        private TNaglowek_SSER_AKodFormularza kodFormularzaField;
+        
+        private sbyte wariantFormularzaField;
+        
+        /// <remarks/>
+        public TNaglowek_SSER_AKodFormularza KodFormularza {
+            get {
+                return this.kodFormularzaField;
+            }
+            set {
+                this.kodFormularzaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte WariantFormularza {
+            get {
+                return this.wariantFormularzaField;
+            }
+            set {
+                this.wariantFormularzaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2012/01/12/eD/SSERA/")]
+    public partial class TNaglowek_SSER_AKodFormularza {
+        
+        private string kodSystemowyField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza_RA valueField;
+
+        public TNaglowek_SSER_AKodFormularza() {
+            this.kodSystemowyField = "SSER/A (2)";
+            this.wersjaSchemyField = "2-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza_RA Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}
