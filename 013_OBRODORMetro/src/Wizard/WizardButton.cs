@@ -3,13 +3,14 @@ using System;
 namespace OBRODOR.Metro.Wizard
 {
     /// <summary>
-    /// Values other than Next are distinct bits meant to be combined with |.
+    /// Values are distinct bits meant to be combined with |.
     /// </summary>
     [Flags()]
     public enum WizardButton
     {
-        Next = 0x00,
+        Next = 0x01,
         Previous = 0x02,
+        Back = Previous,
         Cancel = 0x4,
         Finish = 0x8
     }

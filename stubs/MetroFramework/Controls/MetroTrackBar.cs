@@ -1,0 +1,11 @@
+// Stands in for MetroFramework.Controls.MetroTrackBar (MetroFramework.dll): a Windows Forms TrackBar
+// that keeps the Metro style values.
+using System.Windows.Forms;
+
+namespace MetroFramework.Controls
+{
+    public class MetroTrackBar : TrackBar
+    {
+        public bool UseCustomBackColor { get; set; }
+    }
+}
