@@ -53,5 +53,21 @@ namespace Generic.DataAccess.App
             XmlReader lXmlReader = XmlReader.Create(lTextReader, lSettings);
             return lSerializer.Deserialize(lXmlReader);
         }
+
+        /// <summary>
+        /// Deserialize the XML file into the object specified by the second parameter. The
+        /// encoding is taken from the file (BOM or XML declaration).
+        /// </summary>
+        public static Object DeserializeFileToObject(string fileName, System.Type pTyp)
+        {
+            XmlSerializer lSerializer = new XmlSerializer(pTyp);
+            XmlReaderSettings lSettings = new XmlReaderSettings();
+            lSettings.DtdProcessing = DtdProcessing.Ignore;
+            lSettings.XmlResolver = null;
+            using (XmlReader lXmlReader = XmlReader.Create(fileName, lSettings))
+            {
+                return lSerializer.Deserialize(lXmlReader);
+            }
+        }
     }
 }

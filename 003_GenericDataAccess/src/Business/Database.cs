@@ -77,9 +77,10 @@ namespace Generic.DataAccess.Business
 
         /// <summary>
         /// The result depends on mode: a data reader for Reader, the first value for Scalar, the
-        /// affected-row count for NonQuery.
+        /// affected-row count for NonQuery. Typed dynamic so that callers can use a reader
+        /// (Read, indexer) without a cast.
         /// </summary>
-        public abstract object ExecuteCommand(ExecuteMode mode, string command);
+        public abstract dynamic ExecuteCommand(ExecuteMode mode, string command);
 
         /// <summary>
         /// Runs the queries as one transactional batch and returns a single affected-row count for

@@ -29,6 +29,14 @@ namespace Generic.DataAccess.Business
         /// <summary>
         /// Execute reader. Requires additional close connection call
         /// </summary>
-        Reader = 4
+        Reader = 4,
+
+        // Names the callers use for the same modes.
+        ExecuteNonQuery = NonQuery,
+        ExecuteScalar = Scalar,
+        ExecuteReader = Reader,
+        Execute = Reader,
+        IDataReader = Reader,
+        Sqlite = Reader
     }
 }

@@ -138,7 +138,7 @@ namespace Generic.DataAccess.Business
             }
         }
 
-        public override object ExecuteCommand(ExecuteMode mode, string command)
+        public override dynamic ExecuteCommand(ExecuteMode mode, string command)
         {
             object result = null;
             try

@@ -111,6 +111,8 @@ namespace Pity.Asystent.Core.Reader
 
             element0 = element.Descendants("Rate3Activity".ToLower()).FirstOrDefault();
             Step.Activity.Rate3Activity = decimal.Parse(element0.Value.Replace('.', ','));
+            element0 = element.Descendants("Rate2Other".ToLower()).FirstOrDefault();
+            Step.Activity.Rate2Other = decimal.Parse(element0.Value.Replace('.', ','));
             element0 = element.Descendants("Rate3Other".ToLower()).FirstOrDefault();
             Step.Activity.Rate3Other = decimal.Parse(element0.Value.Replace('.', ','));
 

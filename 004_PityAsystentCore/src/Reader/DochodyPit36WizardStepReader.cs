@@ -68,6 +68,9 @@ namespace Pity.Asystent.Core.Reader
             xElement = new XElement("KosztyPrawaAutorskie50".ToLower(), Step.Dochod.KosztyPrawaAutorskie50);
             xStep.Add(xElement);
 
+            xElement = new XElement("KosztyPrawaAutorskie".ToLower(), Step.Dochod.KosztyPrawaAutorskie);
+            xStep.Add(xElement);
+
             xElement = new XElement("PrzychodEmerytura".ToLower(), Step.Dochod.PrzychodEmerytura);
             xStep.Add(xElement);
 
@@ -165,6 +168,10 @@ namespace Pity.Asystent.Core.Reader
 
             xElement = element.Descendants("KosztyPrawaAutorskie50".ToLower()).FirstOrDefault();
             Step.Dochod.KosztyPrawaAutorskie50 = decimal.Parse((xElement.Value).Replace('.', ','));
+
+            // Files saved before this amount was kept have no element for it and load it as 0.
+            xElement = element.Descendants("KosztyPrawaAutorskie".ToLower()).FirstOrDefault();
+            if (xElement != null) Step.Dochod.KosztyPrawaAutorskie = decimal.Parse((xElement.Value).Replace('.', ','));
 
             xElement = element.Descendants("KosztyUmowy".ToLower()).FirstOrDefault();
             Step.Dochod.KosztyUmowy = decimal.Parse((xElement.Value).Replace('.', ','));

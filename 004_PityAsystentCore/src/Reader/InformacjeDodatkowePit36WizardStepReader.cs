@@ -13,7 +13,7 @@ namespace Pity.Asystent.Core.Reader
     {
         /// <summary>
         /// Appends one step element to element, tagged with the interface's assembly-qualified
-        /// name, with the five flags as lower-case child elements. LINQ to XML writes bools as true
+        /// name, with the six flags as lower-case child elements. LINQ to XML writes bools as true
         /// or false.
         /// </summary>
         public override void Save(XElement element)
@@ -39,6 +39,8 @@ namespace Pity.Asystent.Core.Reader
 
             XElement dochodyZZagranicy = new XElement("DochodyZZagranicy".ToLower(), Step.DochodyZZagranicy);
             step.Add(dochodyZZagranicy);
+            XElement dochodyZeZbyciaRzeczy = new XElement("DochodyZeZbyciaRzeczy".ToLower(), Step.DochodyZeZbyciaRzeczy);
+            step.Add(dochodyZeZbyciaRzeczy);
             AddAtributes(step);
             base.Save(element);
         }
@@ -64,6 +66,9 @@ namespace Pity.Asystent.Core.Reader
             // hold only this step's subtree.
             XElement dochodyZZagranicy = element.Descendants("DochodyZZagranicy".ToLower()).FirstOrDefault();
             Step.DochodyZZagranicy = Boolean.Parse(dochodyZZagranicy.Value);
+            // Absent from files saved before this flag was kept; such a file loads it as false.
+            XElement dochodyZeZbyciaRzeczy = element.Descendants("DochodyZeZbyciaRzeczy".ToLower()).FirstOrDefault();
+            Step.DochodyZeZbyciaRzeczy = dochodyZeZbyciaRzeczy != null && Boolean.Parse(dochodyZeZbyciaRzeczy.Value);
             base.Load(element);
         }
     }

@@ -27,8 +27,8 @@ namespace Pity.Asystent.Core.Reader
             XElement documentKind = new XElement("DocumentKind".ToLower(), Step.DocumentKind);
             step.Add(documentKind);
 
-            // The three payoff settings are nested under documentparameters rather than sitting
-            // directly under step. Load looks for them inside that element only.
+            // The three payoff settings and the correction type are nested under documentparameters
+            // rather than sitting directly under step. Load looks for them inside that element only.
             XElement documentParameters = new XElement("DocumentParameters".ToLower());
 
             XElement documentDestination = new XElement("DocumentDestination".ToLower(), Step.DocumentParameters.DocumentDestination);
@@ -38,6 +38,8 @@ namespace Pity.Asystent.Core.Reader
 
             XElement payoffWay = new XElement("PayoffWay".ToLower(), Step.DocumentParameters.PayoffWay);
             documentParameters.Add(payoffWay);
+            XElement correctionType = new XElement("CorrectionType".ToLower(), Step.DocumentParameters.CorrectionType);
+            documentParameters.Add(correctionType);
 
             step.Add(documentParameters);
 
@@ -99,6 +101,9 @@ namespace Pity.Asystent.Core.Reader
             Step.DocumentParameters.DocumentDestination =(Business.Enums.DocumentDestination) Enum.Parse(typeof(Business.Enums.DocumentDestination), documentDestination.Value);
             Step.DocumentParameters.PayoffOption = (Business.Enums.PayoffOption)Enum.Parse(typeof(Business.Enums.PayoffOption), payoffOption.Value);
             Step.DocumentParameters.PayoffWay = (Business.Enums.PayoffWay)Enum.Parse(typeof(Business.Enums.PayoffWay), payoffWay.Value);
+            // Files saved before the correction type was kept have no such element and keep the default.
+            XElement correctionType = documentParameters.Descendants("CorrectionType".ToLower()).FirstOrDefault();
+            if (correctionType != null) Step.DocumentParameters.CorrectionType = (Business.Enums.CorrectionType)Enum.Parse(typeof(Business.Enums.CorrectionType), correctionType.Value);
 
 
             Step.IsPit36s = pit36s;

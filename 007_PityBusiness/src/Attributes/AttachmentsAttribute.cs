@@ -15,7 +15,7 @@ namespace Pity.Business.Attributes
         /// <summary>
         /// The array is stored as given, so the caller keeps ownership of it.
         /// </summary>
-        public AttachmentsAttribute(Type[] documentTypes)
+        public AttachmentsAttribute(params Type[] documentTypes)
         {
             this.documentTypes = documentTypes;
         }

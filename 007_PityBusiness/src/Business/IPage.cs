@@ -1,5 +1,6 @@
 using System;
 using Pity.Business.Enums;
+using Pity.Documents;
 
 namespace Pity.Business.Business
 {

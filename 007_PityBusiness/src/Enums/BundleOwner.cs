@@ -10,6 +10,13 @@ namespace Pity.Business.Enums
         Bundle28Taxpayer2 = 2,
         Bundle37Taxpayer2 = 3,
         Bundle36Taxpayer2 = 4,
-        NotSelected = 5        
+        NotSelected = 5,
+
+        all = BundleCurrent,
+        bundle28Taxpayer = Bundle28Taxpayer,
+        bundle28Taxpayer2 = Bundle28Taxpayer2,
+        bundle37Taxpayer2 = Bundle37Taxpayer2,
+        bundle36Taxpayer2 = Bundle36Taxpayer2,
+        None = NotSelected, none = NotSelected
     }
 }

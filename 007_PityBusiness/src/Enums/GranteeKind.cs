@@ -10,6 +10,18 @@ namespace Pity.Business.Enums
         Krew = 2,
         BezLimitu = 3,
         Ksztalcenie = 4,
-        Palac = 7
+        Palac = 7,
+
+        /// <summary>
+        /// Donations to fight COVID-19 and for pupils' computers.
+        /// </summary>
+        Covid19Kind = 5,
+        UczniowskieLaptopyKind = 6,
+        OPP = Opp, PozytekPublicznyKind = Opp,
+        KoscielKind = Kosciol,
+        DawcyKrwiKind = Krew,
+        BezLimitow = BezLimitu, OsobyNiepelnosprawneKind = BezLimitu,
+        KsztalceniaZawodowego = Ksztalcenie, SeminariumKind = Ksztalcenie,
+        PalacIKamienice = Palac
     }
 }

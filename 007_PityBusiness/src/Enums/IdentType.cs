@@ -7,6 +7,8 @@ namespace Pity.Business.Enums
     {
         Nip = 1,
         Pesel = 0,
-        Empty = 2
+        Empty = 2,
+
+        Unknown = Empty
     }
 }

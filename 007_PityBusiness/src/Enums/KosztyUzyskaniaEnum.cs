@@ -8,6 +8,11 @@ namespace Pity.Business.Enums
         JedenStosunekPracy,
         JedenStosunekPracyDojazdy,
         WieleStosunkowPracy,
-        WieleStosunkowPracyDojazdy
+        WieleStosunkowPracyDojazdy,
+
+        Jeden = JedenStosunekPracy,
+        JedenDojazdy = JedenStosunekPracyDojazdy,
+        Wiele = WieleStosunkowPracy,
+        WieleDojazdy = WieleStosunkowPracyDojazdy
     }
 }

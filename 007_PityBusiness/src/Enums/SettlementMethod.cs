@@ -7,6 +7,11 @@ namespace Pity.Business.Enums
     {
         Manually = 0,
         Wizard = 1,
-        Start = 2
+        Start = 2,
+
+        /// <summary>
+        /// No method chosen yet.
+        /// </summary>
+        Brak = 3
     }
 }

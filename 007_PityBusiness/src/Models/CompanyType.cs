@@ -6,6 +6,9 @@ namespace Pity.Business.Models
     public enum CompanyType
     {
         OnePersonActivity = 0,
-        PartnerActivity = 1
+        PartnerActivity = 1,
+
+        OnePerson = OnePersonActivity, Own = OnePersonActivity, SoleProprietorship = OnePersonActivity,
+        Partner = PartnerActivity, Partnership = PartnerActivity
     }
 }

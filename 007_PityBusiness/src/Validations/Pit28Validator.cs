@@ -152,9 +152,7 @@ namespace Pity.Business.Validations
             // run after field 101 is computed.
             if (document["102"] > document["101"])
             {
-                // The warning is attached to field 100 although the value corrected here is field
-                // 102.
-                this.SaveWarning(new Warning(nominalCredits, WarningKind.Information, "Odliczenia od przychodów wydatków mieszkaniowych została skorygowana do wysokości przychodu po odliczeniu odsetek"));
+                this.SaveWarning(new Warning(document.GetField("102"), WarningKind.Information, "Odliczenia od przychodów wydatków mieszkaniowych została skorygowana do wysokości przychodu po odliczeniu odsetek"));
                 document["102"] = document["101"];
             }
             
@@ -572,10 +570,9 @@ namespace Pity.Business.Validations
             //277
             document["229"] = document["227"] - document["228"];
             
-            // The warning goes on field 228 although the value corrected here is field 230.
             if (document["230"] > document["229"])
             {
-                this.SaveWarning(new Warning(recalcTax, WarningKind.Information, "Kwota ryczałtu z tytułu poniesienia wydatków mieszkaniowych została skorygowana do kwoty ryczałtu po odliczeniach"));
+                this.SaveWarning(new Warning(document.GetField("230"), WarningKind.Information, "Kwota ryczałtu z tytułu poniesienia wydatków mieszkaniowych została skorygowana do kwoty ryczałtu po odliczeniach"));
                 document["230"] = document["229"];
             }
             

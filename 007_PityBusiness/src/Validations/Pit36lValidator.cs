@@ -2,6 +2,7 @@ using Pity.Business.Business;
 using Pity.Business.Warnings;
 using Pity.Business.Enums;
 using System;
+using Generic.Tools.Validations;
 
 
 namespace Pity.Business.Validations

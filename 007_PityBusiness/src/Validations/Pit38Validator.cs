@@ -16,11 +16,11 @@ namespace Pity.Business.Validations
 
             SelectOnlyOne(pageField, new String[] { "6.1", "6.2" });
 
-            // Correction reason defaults to 7.1 for a correction, but SetValue(true) runs before
-            // SelectOnlyOne on every pass, so user choice resolution depends on that helper.
+            // Correction reason defaults to 7.1 for a correction when neither box is set.
             if ((bool)master.GetField("6.2").Value)
             {
-                master.GetField("7.1").SetValue(true);
+                if (!(bool)master.GetField("7.1").Value && !(bool)master.GetField("7.2").Value)
+                    master.GetField("7.1").SetValue(true);
                 SelectOnlyOne(pageField, new String[] { "7.1", "7.2" });
             }
             else

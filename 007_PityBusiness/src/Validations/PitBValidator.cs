@@ -1,4 +1,5 @@
 using System;
+using Generic.Tools.Validations;
 using System.Collections.Generic;
 using Pity.Business.Business;
 using Pity.Business.Enums;

@@ -1,9 +1,9 @@
 using System;
+using Generic.Tools.Validations;
 using System.Collections.Generic;
 using Pity.Business.Classes;
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Tools;
 using Pity.Business.Warnings;
 using System.Linq;
 

@@ -153,7 +153,7 @@ namespace Pity.Business.Validations
                             // For example, srodki 10 000, field 131 = 50 000 and field 286 = 9 000
                             // give cit = 1 800; if citStraty is 1 500, field 289 gets 1 500.
                             cit = (srodki / (decimal)((IDocument)master)["131"]) * (decimal)((IDocument)master)["286"];
-                            ((IDocument)master)["289"] = Math.Min(cit, citStraty);
+                            ((IDocument)master)["289"] = System.Math.Min(cit, citStraty);
                         }
                     }
                     if (((IDocument)master)["189"] > (Decimal)0)
@@ -163,7 +163,7 @@ namespace Pity.Business.Validations
                             // Same share rule for the spouse: srodkiMalzonek over field 189, times
                             // field 287, capped at citStratyMalzonek.
                             cit = (srodkiMalzonek / (Decimal)((IDocument)master)["189"]) * (Decimal)((IDocument)master)["287"];
-                            ((IDocument)master)["290"] = Math.Min(cit, citStratyMalzonek);
+                            ((IDocument)master)["290"] = System.Math.Min(cit, citStratyMalzonek);
                         }
                     }
 
@@ -197,7 +197,7 @@ namespace Pity.Business.Validations
                         if (((IDocument)master)["49"] != Decimal.Zero)
                             kwotaWLimicie = ((IDocument)master)["73"] * srodki_pit36l / ((IDocument)master)["49"];
                     }
-                    ((IDocument)master)["76"] = Math.Min(kwotaWLimicie, podatek_pit36l);
+                    ((IDocument)master)["76"] = System.Math.Min(kwotaWLimicie, podatek_pit36l);
 
                     break;
 
@@ -229,7 +229,7 @@ namespace Pity.Business.Validations
                         // running on zero.
                         podat = ((IDocument)master)["31"] * ((IDocument)master)["22"] / ((IDocument)master)["26"];
                     }
-                    ((IDocument)master)["32"] = Math.Min(podat, srodki_pit38);
+                    ((IDocument)master)["32"] = System.Math.Min(podat, srodki_pit38);
                     ((IDocument)master)["42"] = podatek_pit38;
                     break;
 
@@ -259,7 +259,7 @@ namespace Pity.Business.Validations
                     {
                         podatek_pit39_d = ((IDocument)master)["27"] * srodki_pit39 / ((IDocument)master)["23"];
                     }
-                    ((IDocument)master)["28"] = Math.Min(podatek_pit39_d, podatek_pit39);
+                    ((IDocument)master)["28"] = System.Math.Min(podatek_pit39_d, podatek_pit39);
 
                     break;
             }

@@ -40,9 +40,15 @@ namespace Pity.Business.Validations
 			}
 		}
 
+		/// <summary>
+		/// The newest store shares its list with the static ValidateTools, so the screens that
+		/// read either one show the warnings the validators saved.
+		/// </summary>
 		public ValidateTool()
 		{
-			this.WarningList = new List<Warning>();
+			List<Warning> warnings = new List<Warning>();
+			this.WarningList = warnings;
+			ValidateTools.WarningList = warnings;
 		}
 
 		public void Clear()

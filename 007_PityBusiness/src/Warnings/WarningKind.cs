@@ -9,6 +9,10 @@ namespace Pity.Business.Warnings
     /// </summary>
     public enum WarningKind        // Enum dla typów komunikatu
     {
-       Information, Warning, Error
+       Information, Warning, Error,
+       /// <summary>
+       /// A note that describes the return rather than a fault in it.
+       /// </summary>
+       Description
     }
 }

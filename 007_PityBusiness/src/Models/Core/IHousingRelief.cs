@@ -1,6 +1,5 @@
-using Pity.Business.Calculations;
 using Pity.Business.Enums;
-using static Pity.Business.Constants.Constants;
+using static Pity.Business.Constants;
 
 namespace Pity.Business.Models.Core
 {

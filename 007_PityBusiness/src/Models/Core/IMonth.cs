@@ -1,6 +1,6 @@
 using System;
 using Pity.Business.Enums;
-using static Pity.Business.Constants.Constants;
+using static Pity.Business.Constants;
 
 namespace Pity.Business.Models.Core
 {

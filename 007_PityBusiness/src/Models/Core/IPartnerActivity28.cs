@@ -1,5 +1,5 @@
 using System;
-using static Pity.Business.Constants.Constants;
+using static Pity.Business.Constants;
 
 namespace Pity.Business.Models.Core
 {
