@@ -59,6 +59,14 @@ namespace Generic.DataAccess.Sqlite.Business
         {
         }
 
+        /// <summary>
+        /// A database file without a password.
+        /// </summary>
+        public SqliteSqlDatabase(int version, string datasource)
+            : this(version, datasource, "", false)
+        {
+        }
+
         public SqliteSqlDatabase(int version, string datasource, string password, Boolean trusted)
             : base("", "", datasource, "", password, trusted)
         {

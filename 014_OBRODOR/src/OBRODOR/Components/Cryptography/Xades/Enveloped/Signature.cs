@@ -50,7 +50,7 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
             signedXml.KeyInfo = KeyInfoPerasSigningCertificate(signedXml, signingCertificate);
 
             signedXml.Signature.Id = "Signature-" + _uid;
-            signedXml.KeyInfo.Id = "KeyInfoId-Signature-";
+            signedXml.KeyInfo.Id = "KeyInfoId-" + _uid;
 
             // Objects are written in the order AddObject is called, so the qualifying properties
             // come before the signed data.
@@ -121,9 +121,9 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
         /// <returns>Configured <see cref="Reference"/></returns>
         private Reference PropertyOfRawData(SignedXml signedXml)
         {
-            // The URI equals the Id given to the data object, "raw_data" plus _uid, and the
+            // The URI points at the Id given to the data object, "#raw_data" plus _uid, and the
             // content is digested with SHA-256.
-            return new Reference("raw_data" + _uid) { Id = "Signature-" + _uid + "-ref0", Type = "http://www.w3.org/2000/09/xmldsig#Object", DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
+            return new Reference("#raw_data" + _uid) { Id = "Signature-" + _uid + "-ref0", Type = "http://www.w3.org/2000/09/xmldsig#Object", DigestMethod = "http://www.w3.org/2001/04/xmlenc#sha256" };
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
         private XmlElement AddSignedPropertiesNode(XmlDocument doc, XmlElement parent)
         {
             XmlElement elem = AddXmlNode("xades", doc, "SignedProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
-            elem.SetAttribute("Target", "#raw_data_prop-" + _uid);
+            elem.SetAttribute("Id", "raw_data_prop-" + _uid);
 
             return elem;
         }
@@ -316,7 +316,7 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
         /// <returns>Created XML element <see cref="XmlElement"/></returns>
         private XmlElement AddXmlNodeAndAppend(XmlDocument doc, XmlElement parent)
         {
-            return this.AddXmlNode("xades", doc, "SignedProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
+            return this.AddXmlNode("xades", doc, "SignedSignatureProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
         /// <returns>Created XML element <see cref="XmlElement"/></returns>
         private XmlElement AddXmlNodeNoSignature(XmlDocument doc, XmlElement parent)
         {
-            return this.AddXmlNode("xades", doc, "SignedProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
+            return this.AddXmlNode("xades", doc, "SignedDataObjectProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
         }
 
         /// <summary>
@@ -470,14 +470,14 @@ namespace OBRODOR.Components.Cryptography.Xades.Enveloped
         /// <param name="parent">Parent element</param>
         private void CreateXmlSignatureDescription(XmlDocument doc, XmlElement parent)
         {
-            XmlElement scope = AddXmlNode("xades", doc, "SignedProperties", "http://uri.etsi.org/01903/v1.3.2#", parent);
-            XmlAttribute target = doc.CreateAttribute("ReferredContent");
-            target.Value = "xadesProp-" + _uid + "-ref1";
+            XmlElement scope = AddXmlNode("xades", doc, "DataObjectFormat", "http://uri.etsi.org/01903/v1.3.2#", parent);
+            XmlAttribute target = doc.CreateAttribute("ObjectReference");
+            target.Value = "#Signature-" + _uid + "-ref0";
             scope.Attributes.Append(target);
 
             // The description values are fixed and do not depend on the signed content.
-            AddXmlNode("xades", doc, "Reference", "http://uri.etsi.org/01903/v1.3.2#", scope).InnerText = "Dokument";
-            AddXmlNode("xades", doc, "ReferredContentDescription", "http://uri.etsi.org/01903/v1.3.2#", scope).InnerText = "text/xml";
+            AddXmlNode("xades", doc, "Description", "http://uri.etsi.org/01903/v1.3.2#", scope).InnerText = "Dokument";
+            AddXmlNode("xades", doc, "MimeType", "http://uri.etsi.org/01903/v1.3.2#", scope).InnerText = "text/xml";
             AddXmlNode("xades", doc, "Encoding", "http://uri.etsi.org/01903/v1.3.2#", scope).InnerText = "UTF-8";
         }
     }

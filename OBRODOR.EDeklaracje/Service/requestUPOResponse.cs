@@ -1,4 +1,4 @@
-namespace Pity.Core.Classes
+namespace OBRODOR.EDeklaracje.Service
 {
     /// <summary>
     /// Reply to a receipt request: the receipt text plus a numeric status and its description.

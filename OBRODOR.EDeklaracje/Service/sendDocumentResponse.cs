@@ -1,4 +1,4 @@
-namespace Pity.Core.Classes
+namespace OBRODOR.EDeklaracje.Service
 {
     /// <summary>
     /// Reply to a document submission; refId identifies the submission for later status and receipt

@@ -1,0 +1,7 @@
+namespace OBRODOR.EDeklaracje
+{
+    public interface IEDeklaracjeService
+    {
+        EDeklaracjaSendDocument CreateSendDocument(object eDocument);
+    }
+}
