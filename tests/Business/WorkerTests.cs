@@ -8,10 +8,10 @@ namespace Pity.Tests.Business
     public class WorkerTests
     {
         [Theory]
-        [InlineData(5000, false, false, 3000)]
-        [InlineData(5000, true, false, 3600)]
-        [InlineData(5000, false, true, 4500)]
-        [InlineData(5000, true, true, 5400)]
+        [InlineData(6000, false, false, 3000)]
+        [InlineData(6000, true, false, 3600)]
+        [InlineData(6000, false, true, 4500)]
+        [InlineData(6000, true, true, 5400)]
         [InlineData(1200, false, false, 1200)]
         public void KosztyUzyskania_are_capped_by_commuting_and_jobs(decimal koszty, bool dojazdy, bool wiele, decimal expected)
         {

@@ -56,17 +56,16 @@ namespace Pity.Tests.Generic
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sqlite");
             var db = new SqliteSqlDatabase(3, path);
             db.ExecuteNonQuery("create table t (id integer primary key, name text)");
-            using (var connection = db.CreateConnection())
-            {
+            var connection = db.CreateConnection();
+            if (connection.State != System.Data.ConnectionState.Open)
                 connection.Open();
-                var command = connection.CreateCommand();
-                command.CommandText = "insert into t (name) values (@name)";
-                var parameter = command.CreateParameter();
-                parameter.ParameterName = "@name";
-                parameter.Value = "Kraków";
-                command.Parameters.Add(parameter);
-                command.ExecuteNonQuery();
-            }
+            var command = connection.CreateCommand();
+            command.CommandText = "insert into t (name) values (@name)";
+            var parameter = command.CreateParameter();
+            parameter.ParameterName = "@name";
+            parameter.Value = "Kraków";
+            command.Parameters.Add(parameter);
+            command.ExecuteNonQuery();
             Assert.Equal(1L, Convert.ToInt64(db.ExecuteCommand(ExecuteMode.ExecuteScalar, "select count(*) from t")));
             var reader = db.ExecuteCommand(ExecuteMode.IDataReader, "select name from t");
             Assert.True(reader.Read());

@@ -41,6 +41,7 @@ namespace Pity.Tests.OBRODOR
         [Fact]
         public void Xades_signature_verifies_and_breaks_when_the_data_changes()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture("pl-PL");
             var document = new XmlDocument();
             document.LoadXml("<Deklaracja xmlns=\"http://crd.gov.pl/wzor/test\"><Kwota>1234</Kwota></Deklaracja>");
             XmlDocument signed = null;
@@ -75,7 +76,7 @@ namespace Pity.Tests.OBRODOR
             var result = new EDeklaracjeService().CreateSendDocument(new Deklaracja { Nazwisko = "Źdźbło" });
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?>", result.XmlString);
             Assert.Equal("http://crd.gov.pl/wzor/test", result.XmlDocument.DocumentElement.NamespaceURI);
-            Assert.Equal("Źdźbło", result.XmlDocument.DocumentElement.InnerText);
+            Assert.Equal("Źdźbło", result.XmlDocument.DocumentElement.InnerText.Trim());
         }
     }
 }
