@@ -1,3 +1,5 @@
+namespace Pity.Framework.Services.MainService
+{
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
 public delegate void addNewProductCompletedEventHandler(object sender, addNewProductCompletedEventArgs e);
@@ -61,3 +63,4 @@ public delegate void statPobraniaCompletedEventHandler(object sender, statPobran
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
 public delegate void statUruchomCompletedEventHandler(object sender, statUruchomCompletedEventArgs e);
+}

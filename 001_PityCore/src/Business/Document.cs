@@ -425,6 +425,7 @@ namespace Pity.Core.Business
         {
             // Opens the template in Modify mode and draws every field onto its page; PageIndex
             // must be a valid page of the template.
+            Pity.Core.Helpers.PdfFontResolver.Register();
             PdfDocument pdfDocument = PdfReader.Open(PdfPath, PdfDocumentOpenMode.Modify);
             foreach (Page page in Pages)
             {
@@ -445,6 +446,7 @@ namespace Pity.Core.Business
 
         public void SingleExportToPdf(string path)
         {
+            Pity.Core.Helpers.PdfFontResolver.Register();
             PdfDocument pdfDocument = PdfReader.Open(PdfPath, PdfDocumentOpenMode.Modify);
 
             foreach (Page page in Pages)

@@ -6,7 +6,7 @@ using Generic.Tools;
 using Generic.Tools.Validations;
 using Pity.Business.Business;
 
-using Podpis;
+using Pity.Documents.EDeklaracje.Helpers.Podpis;
 using Pity.Core.Repository;
 using Generic.DataAccess.Business;
 using System.Globalization;
@@ -143,11 +143,11 @@ namespace Pity.Core.Business
             // PESEL.
             if (Nip.Validate(identyfikator))
             {
-                dataAutoryzujace.ItemElementName = ItemChoiceType.NIP;
+                dataAutoryzujace.ItemElementName = DaneAutoryzujace.ItemChoiceType.NIP;
             }
             else
             {
-                dataAutoryzujace.ItemElementName = ItemChoiceType.PESEL;
+                dataAutoryzujace.ItemElementName = DaneAutoryzujace.ItemChoiceType.PESEL;
             }
             dataAutoryzujace.ImiePierwsze = doc.GetFieldByTag("Podatnik.Name").Value.ToString();
             dataAutoryzujace.Nazwisko = doc.GetFieldByTag("Podatnik.Surname").Value.ToString();
@@ -206,6 +206,35 @@ namespace Pity.Core.Business
 
             USNaczelnicyRepository repository = new USNaczelnicyRepository();
             return repository.GetNaczelnikPelnaNazwa(code);
+        }
+
+        /// <summary>
+        /// Set on a helper that stands in for the real one (e.g. in tests); the lookups here do not
+        /// read it.
+        /// </summary>
+        public bool IsMock { get; set; }
+
+        /// <summary>
+        /// Pobiera nazwę kraju po jego kodzie (np. PL daje POLSKA); nieznany lub pusty kod daje "".
+        /// </summary>
+        public string GetCountryName(string code)
+        {
+            if (string.IsNullOrEmpty(code))
+            {
+                return "";
+            }
+
+            using (System.Data.IDataReader reader = (System.Data.IDataReader)Context.Instance.DefaultDatabase.ExecuteCommand(ExecuteMode.ExecuteReader, "Select Kod, Nazwa from Kraje"))
+            {
+                while (reader.Read())
+                {
+                    if (string.Equals(Convert.ToString(reader["Kod"]), code.Trim(), StringComparison.OrdinalIgnoreCase))
+                    {
+                        return Convert.ToString(reader["Nazwa"]);
+                    }
+                }
+            }
+            return "";
         }
 
         /// <summary>

@@ -4,10 +4,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Generic.UI.Enums;
 using System.Windows.Forms;
-using Pity.Core.Business.Properties;
-using Pity.Core.Util;
 using Pity.Core.Args;
 using Pity.Core.Interfaces.Print;
 using Pity.Documents;
@@ -149,6 +146,39 @@ namespace Pity.Core.Business
                     break;
                 case FieldKind.KosztyUzyskaniaSkali:
                     field = new KwotaWyliczonaSamodzielniePageField(this, new Rectangle(x, y, width, height), true);
+                    field.Name = name;
+                    break;
+                case FieldKind.PeselNip:
+                    // No marker rectangles: AddPeselNipField places them when the form has them.
+                    field = new Fields.PeselNipPageField(this, new Rectangle(x, y, width, height), RectangleF.Empty, RectangleF.Empty);
+                    field.Name = name;
+                    break;
+                case FieldKind.Line:
+                    field = new Fields.LinePageField(this, new Rectangle(x, y, width, height), RectangleF.Empty);
+                    field.Name = name;
+                    break;
+                case FieldKind.Combo:
+                    // The layouts put amounts in Combo fields (read back as decimals), so they get
+                    // the amount field that also takes a sum typed as an expression.
+                    field = new Fields.MathExpressionPageField(this, new Rectangle(x, y, width, height));
+                    field.Name = name;
+                    break;
+                case FieldKind.Darowizna:
+                    field = new DarowiznaPageField(this, new Rectangle(x, y, width, height));
+                    field.Name = name;
+                    break;
+                case FieldKind.SelectWithText:
+                    field = new Fields.SelectWithTextPageField(this, new Rectangle(x, y, width, height));
+                    field.Name = name;
+                    break;
+                case FieldKind.Label:
+                case FieldKind.Blank:
+                    // Text shown on the form, not typed in: the text field, read-only.
+                    field.Name = name;
+                    field.State = FieldState.ReadOnly;
+                    break;
+                case FieldKind.Undefined:
+                case FieldKind.AccountNumber:
                     field.Name = name;
                     break;
             }
@@ -365,6 +395,15 @@ namespace Pity.Core.Business
             PageFields.AddPageField(field);
 
             return field;
+        }
+
+        /// <summary>
+        /// The named field of this page as the field class the caller expects; null when the page
+        /// has no such field or it is of another class.
+        /// </summary>
+        public T GetPageField<T>(string name) where T : class, IPageField
+        {
+            return PageFields.GetPageField(name) as T;
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using Bugsnag;
+using Generic.UI.Forms;
 using PdfSharp.Drawing;
 using Pity.Business.Business;
 using Pity.Business.Enums;
@@ -512,7 +513,7 @@ namespace Pity.Core.Business
             // Unicode encoding so the PDF keeps Polish letters.
             XFont font = new XFont("Arial",
                                    GetScaledFontSize(scale),
-                                   XFontStyle.Regular,
+                                   XFontStyleEx.Regular,
                                    new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode));
 
             XBrush brush = XBrushes.Black;

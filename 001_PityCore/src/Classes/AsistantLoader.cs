@@ -1,5 +1,6 @@
 using Pity.Business.Business;
 using Pity.Documents.EDeklaracje;
+using OBRODOR.EDeklaracje.API.ProviderInterfaces;
 using System.Collections.Generic;
 
 namespace Pity.Core.Classes

@@ -2,7 +2,7 @@ using Generic.DataAccess.Business;
 
 namespace Pity.Core.Data
 {
-    public class Configuration
+    internal class Configuration
     {
         /// <summary>
         /// Returns null when no row matches, so callers that call ToString on the result throw for

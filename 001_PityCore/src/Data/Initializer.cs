@@ -7,7 +7,6 @@ using OBRODOR.Components.Cryptography;
 using Pity.Core.Classes;
 using Pity.Core.Settings;
 
-using Pity.Core.Logic;
 using Pity.Core.DatabaseUpdate;
 using Generic.DataAccess.Sqlite.Business;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Generic.UI;
 using Generic.DataAccess;
-using Pity.Core.Queries;
 using Pity.Core.Enums;
 
 namespace Pity.Core.DatabaseUpdate

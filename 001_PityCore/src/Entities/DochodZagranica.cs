@@ -1,4 +1,3 @@
-using Pity.Business.Utility;
 
 namespace Pity.Core.Entities
 {

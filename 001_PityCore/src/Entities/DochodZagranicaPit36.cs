@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Pity.Business.Utility;
 namespace Pity.Core.Entities
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using Pity.Core.Enums;
+using Pity.Business.Models;
 using System.ComponentModel;
 
 namespace Pity.Core.Entities

@@ -1,4 +1,5 @@
 using Pity.Core.Enums;
+using Pity.Business.Enums;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -6,6 +6,7 @@ namespace Pity.Core.Enums
     public enum ExportOption
     {
         Pdf,
-        Online
+        Online,
+        PDF = Pdf
     }
 }

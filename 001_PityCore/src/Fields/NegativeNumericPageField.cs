@@ -7,7 +7,6 @@ using Pity.Business.Enums;
 using Pity.Business.Business;
 using Pity.Core.Business;
 using Pity.Core.Interfaces;
-using Pity.Core.Printing;
 using Pity.Core.Settings;
 using PdfSharp.Drawing;
 using Generic.UI.Controls;
@@ -110,7 +109,7 @@ namespace Pity.Core.Fields
         {
             // The PDF font is always Arial at the scaled 18 size, with no shrinking, so a long
             // amount may overflow the field.
-            XFont font = new XFont("Arial", GetScaledFontSize(18f, scale), XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+            XFont font = new XFont("Arial", GetScaledFontSize(18f, scale), XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
             XBrush drawBrush = XBrushes.Black;
 
             XStringFormat format1 = new XStringFormat();

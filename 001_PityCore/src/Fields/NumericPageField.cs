@@ -7,7 +7,6 @@ using Pity.Business.Enums;
 using Pity.Business.Business;
 using Pity.Core.Business;
 using Pity.Core.Interfaces;
-using Pity.Core.Printing;
 using Pity.Core.Settings;
 using PdfSharp.Drawing;
 using Generic.UI.Controls;
@@ -170,7 +169,7 @@ namespace Pity.Core.Fields
             while (shrink)
             {
                 font = new Font(Settings.Settings.Instance.FontName, fontSize, FontStyle.Regular, GraphicsUnit.World);
-                if (xGraphics.MeasureString(formatValue, font, format).Width > r.Width)
+                if (xGraphics.MeasureString(formatValue, new XFont(font.Name, font.Size), format).Width > r.Width)
                 {
                     fontSize -= .5f;
                 }
@@ -180,7 +179,7 @@ namespace Pity.Core.Fields
                 }
             }
 
-            XFont xfFont = new XFont("Arial", fontSize, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+            XFont xfFont = new XFont("Arial", fontSize, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
             XBrush drawBrush = XBrushes.Black;
 
             XStringFormat format1 = new XStringFormat();
@@ -219,11 +218,11 @@ namespace Pity.Core.Fields
             editControl.ReadOnly = (State == FieldState.Fixed);
             if (editControl.ReadOnly)
             {
-                editControl.BackColor = Generic.UI.Controls.Colors.ReadOnlyModeColor;
+                editControl.BackColor = Settings.Colors.ReadOnlyModeColor;
             }
             else
             {
-                editControl.BackColor = Generic.UI.Controls.Colors.EditModeColor;
+                editControl.BackColor = Settings.Colors.EditModeColor;
             }
             base.EditValue(range);
         }

@@ -182,7 +182,7 @@ namespace Pity.Core.Fields
 
         protected override void DrawPageFieldToPdf(XGraphics xGraphics, float scale, Point offset)
         {
-            XFont font = new XFont("Arial", GetScaledFontSize(scale), XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+            XFont font = new XFont("Arial", GetScaledFontSize(scale), XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
             XBrush drawBrush = XBrushes.Black;
 
             XStringFormat format1 = new XStringFormat();

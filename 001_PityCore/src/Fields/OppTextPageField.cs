@@ -7,7 +7,6 @@ using Pity.Business.Enums;
 using Pity.Core.Opp;
 using Pity.Core.Properties;
 using Pity.Core.Interfaces;
-using Pity.Core.Printing;
 using Pity.Core.Settings;
 using PdfSharp.Drawing;
 using Generic.UI.Controls;
@@ -71,7 +70,7 @@ namespace Pity.Core.Fields
 
         protected override void DrawPageFieldToPdf(XGraphics xGraphics, float scale, Point offset)
         {
-            XFont font = new XFont("Arial", GetScaledFontSize(scale), XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+            XFont font = new XFont("Arial", GetScaledFontSize(scale), XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
             XBrush drawBrush = XBrushes.Black;
 
             XStringFormat format1 = new XStringFormat();

@@ -127,7 +127,7 @@ namespace Pity.Core.Fields
 
     protected override void DrawPageFieldToPdf(XGraphics xGraphics, float scale, Point offset)
     {
-      var font = new XFont("Arial", GetScaledFontSize(scale), XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+      var font = new XFont("Arial", GetScaledFontSize(scale), XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
       var brush = XBrushes.Black;
       XStringFormat format = new XStringFormat();
       format.Alignment = XStringAlignment.Center;

@@ -120,6 +120,14 @@ namespace Pity.Core.Fields
     /// Only strings that parse as a boolean, such as "True" or "false", give true. Anything else,
     /// including null, becomes false.
     /// </summary>
+    /// <summary>
+    /// The checked state; the stored value is always a bool.
+    /// </summary>
+    public new bool Value
+    {
+      get { return Convert.ToBoolean(base.Value); }
+    }
+
     public override void SetValue(object value)
     {
       bool val = false;

@@ -8,6 +8,7 @@ using Pity.Business.Enums;
 using Generic.Tools;
 using Generic.DataAccess.Business;
 using Pity.Business.Business;
+using Pity.Core.Business;
 
 namespace Pity.Core.Fields
 {
@@ -105,7 +106,7 @@ namespace Pity.Core.Fields
 			while (czyZejscZFontem)
 			{
 				font = new System.Drawing.Font(Settings.Settings.Instance.FontName, fontsize, FontStyle.Regular, GraphicsUnit.World);
-				var size = xGraphics.MeasureString(formatValue, new PdfSharp.Drawing.XFont(font), xFormat);
+				var size = xGraphics.MeasureString(formatValue, new PdfSharp.Drawing.XFont(font.Name, font.Size), xFormat);
 				
 				// In the PDF, fit is checked against the single-line width, not the wrapped
 				// height.
@@ -120,7 +121,7 @@ namespace Pity.Core.Fields
 			}
 			#endregion
 
-			var xFont = new PdfSharp.Drawing.XFont("Arial", fontsize, PdfSharp.Drawing.XFontStyle.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode));
+			var xFont = new PdfSharp.Drawing.XFont("Arial", fontsize, PdfSharp.Drawing.XFontStyleEx.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode));
 			var xBrush = PdfSharp.Drawing.XBrushes.Black;
 			PdfSharp.Drawing.XStringFormat format = new PdfSharp.Drawing.XStringFormat();
 			format.Alignment = PdfSharp.Drawing.XStringAlignment.Near;

@@ -38,7 +38,7 @@ namespace Pity.Core.Fields
 
     protected override void DrawPageFieldToPdf(PdfSharp.Drawing.XGraphics xGraphics, float scale, Point offset)
     {
-      var font = new PdfSharp.Drawing.XFont("Arial", GetScaledFontSize(scale), PdfSharp.Drawing.XFontStyle.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode));
+      var font = new PdfSharp.Drawing.XFont("Arial", GetScaledFontSize(scale), PdfSharp.Drawing.XFontStyleEx.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode));
       var brush = PdfSharp.Drawing.XBrushes.Black;
       var format = new PdfSharp.Drawing.XStringFormat();
       format.Alignment = PdfSharp.Drawing.XStringAlignment.Center;

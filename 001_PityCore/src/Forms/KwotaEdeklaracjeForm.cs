@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Generic.UI.Forms;
-using Pity.Asystent.Classes;
-using Pity.Asystent.Core.Classes;
 using Pity.Core.Classes;
 
 namespace Pity.Core.Forms

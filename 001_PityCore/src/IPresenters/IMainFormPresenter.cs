@@ -1,21 +1,14 @@
 using Pity.Core.Business;
-using Pity.Business.Document;
 using Pity.Business.Business;
-using Pity.Core.Properties;
 using Pity.Core.Forms;
 using Pity.Core.Controls;
 using Pity.Core.Documents;
 using Pity.Core.Settings;
 using Pity.Core.Enums;
 using Pity.Business.Entities;
-using Pity.Core.Helper;
 using Pity.Core.IViews;
 using Pity.Business.Enums;
-using Generic.Application;
 using Generic.Tools;
-using Generic.Wrappers;
-using Generic.Configuration;
-using Pity.Framework.Helpers;
 
 namespace Pity.Core.IPresenters
 {

@@ -3,12 +3,12 @@ using Pity.Core.Interfaces;
 using Pity.Core.Business;
 using Pity.Core.Data.Helper;
 using Pity.Core.Forms;
-using Pity.Business.Document;
 using Pity.Business.Business;
 using Pity.Business.Entities;
 using Pity.Core.Classes;
 using Pity.Business.Enums;
 using Pity.Core.Statistics;
+using Pity.Framework.Services.MainService;
 
 namespace Pity.Core.IViews
 {
@@ -69,7 +69,7 @@ namespace Pity.Core.IViews
         /// </summary>
         void RemoveDocument(IDocument document, bool askQuestion);
 
-        Zestaw GetSavedBundle();
+        Data.Helper.Zestaw GetSavedBundle();
         Zeznanie GetSavedFileBundle();
         EDeklaracja GetSavedEDeklaracja();
     }

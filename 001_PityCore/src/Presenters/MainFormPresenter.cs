@@ -2,18 +2,17 @@ using Generic.DataAccess.Business;
 using Generic.Tools;
 using Generic.UI.Tools;
 using OBRODOR.Components.Cryptography;
-using OBRODOR.Components.Cryptography.Elements;
 using OBRODOR.Updates;
 using Newtonsoft.Json;
 using Pity.Asystent.Core;
+using Pity.Asystent.Core.Interfaces;
+using OBRODOR.EDeklaracje.API.ProviderInterfaces;
 using Pity.Business;
 using Pity.Business.Entities;
 using Pity.Business.Enums;
 using Pity.Core.Business;
 using Pity.Core.Classes;
 using Pity.Core.Data.Helper;
-using Pity.Core.Rest.Declarations;
-using Pity.Core.Rest.Payments;
 using Pity.Core.Helpers;
 using Pity.Core.IPresenters;
 using Pity.Core.IViews;
@@ -22,16 +21,16 @@ using Pity.Core.Rest;
 using Pity.Core.Services;
 using Pity.Core.Settings;
 using Pity.Core.Statistics;
-using Pity.Core.Views;
+using Pity.Framework.Services.MainService;
 using Pity.Documents;
-using Pity.Documents.PIT37;
 using RestSharp;
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Pity.Core.Models;
+using System.Xml;
+using System.Xml.Serialization;
 
 namespace Pity.Core.Presenters
 {
@@ -603,6 +602,101 @@ namespace Pity.Core.Presenters
                 res = true;
             }
             return res;
+        }
+
+        /// <summary>
+        /// Starts a new PIT-37 return in the assistant from PIT-11 e-declaration files (the -pit11
+        /// option): the taxpayer of the first readable file fills the assistant's personal data
+        /// and every file becomes a PIT-11 of its income step; OperatingModeContext.IsCorrection
+        /// (-korekta) makes the return a correction. Files that are no PIT-11 of a known version
+        /// are skipped; without any the main window opens as usual.
+        /// </summary>
+        public void NewWithPit11(string[] pit11)
+        {
+            AsistantLoader loader = new AsistantLoader();
+            foreach (string file in pit11)
+            {
+                object deklaracja = ReadPit11(file);
+                if (deklaracja == null)
+                    continue;
+
+                if (loader.IncomeDocuments.Count == 0)
+                    loader.LoadDanePodatnika((IDanePodatnikaProvider)deklaracja);
+                loader.LoadFromPit11Document((IPozycjeSzczegoloweValueProvider)deklaracja);
+            }
+
+            if (loader.IncomeDocuments.Count == 0)
+                return;
+
+            OperatingModeContext.Reset();
+            View.Method = SettlementMethod.Wizard;
+            // A new assistant: the view creates it and puts it into OperatingModeContext.Wizard.
+            View.InitializeWizard(null);
+
+            IWizard wizard = OperatingModeContext.Wizard;
+            if (wizard == null)
+                return;
+
+            wizard.SposobOpodatkowania = DocumentKind.Pit37;
+            wizard.CelZlozeniaZeznania = OperatingModeContext.IsCorrection ? DocumentDestination.Korekta : DocumentDestination.Zeznanie;
+
+            var dane = (IDaneOsoboweWizardStep)GetWizardStep(wizard, "Dane_Osobowe_Podatnik");
+            dane.Imie = loader.DanePodatnika.Imie;
+            dane.Nazwisko = loader.DanePodatnika.Nazwisko;
+            dane.IdentyfikatorPodatkowy = loader.DanePodatnika.Identyfikator;
+            dane.DataUrodzenia = loader.DanePodatnika.DataUrodzenia;
+            dane.Panstwo = loader.DanePodatnika.Panstwo;
+            dane.Wojewodztwo = loader.DanePodatnika.Wojewodztwo;
+            dane.Powiat = loader.DanePodatnika.Powiat;
+            dane.Gmina = loader.DanePodatnika.Gmina;
+            dane.Ulica = loader.DanePodatnika.Ulica;
+            dane.NrDomu = loader.DanePodatnika.NrDomu;
+            dane.NrLokalu = loader.DanePodatnika.NrLokalu;
+            dane.Miejscowosc = loader.DanePodatnika.Miejscowosc;
+            dane.KodPocztowy = loader.DanePodatnika.KodPocztowy;
+            var urzad = UrzadSkarbowy.List().FirstOrDefault(u => u.Kod == loader.DanePodatnika.KodUrzedu);
+            if (urzad != null)
+                dane.UrzadSkarbowy = urzad.Id.ToString();
+
+            var dochody = (IDochodyPit37WizardStep)GetWizardStep(wizard, "Dochody_Pit37_Podatnik");
+            foreach (Business.Document document in loader.IncomeDocuments)
+                dochody.Documents.Add(document);
+            dochody.CountPit11 = dochody.Documents.Count;
+        }
+
+        /// <summary>
+        /// The assistant's step of this name, added to the assistant when it has none yet.
+        /// </summary>
+        private static IWizardStep GetWizardStep(IWizard wizard, string name)
+        {
+            IWizardStep step = wizard.GetStep(name);
+            if (!wizard.Steps.Contains(step))
+                wizard.AddStep(step);
+            return step;
+        }
+
+        /// <summary>
+        /// Reads a PIT-11 e-declaration with the form class of its version (the e-Deklaracje
+        /// classes that give both the taxpayer's data and the amounts); null when no class reads
+        /// it.
+        /// </summary>
+        private static object ReadPit11(string file)
+        {
+            if (!File.Exists(file))
+                return null;
+
+            var types = typeof(Pity.Documents.BaseDocuments).Assembly.GetTypes().Where(t =>
+                typeof(IPozycjeSzczegoloweValueProvider).IsAssignableFrom(t) && typeof(IDanePodatnikaProvider).IsAssignableFrom(t) && !t.IsAbstract);
+            foreach (Type type in types)
+            {
+                var serializer = new XmlSerializer(type);
+                using (XmlReader reader = XmlReader.Create(file, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
+                {
+                    if (serializer.CanDeserialize(reader))
+                        return serializer.Deserialize(reader);
+                }
+            }
+            return null;
         }
 
         private Data.Helper.Zestaw LoadBundle(string id)

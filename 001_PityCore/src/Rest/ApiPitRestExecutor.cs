@@ -8,6 +8,7 @@ namespace Pity.Core.Rest
     using System.Xml.Serialization;
     using Pity.Core.Classes;
     using Pity.Core.Services;
+    using OBRODOR.EDeklaracje.Service;
     using RestSharp;
     using RestSharp.Authenticators;
 

@@ -1,12 +1,12 @@
 namespace Pity.Core.Rest
 {
     /// <summary>
-    /// Fixed service base address and the sentinel string that returned values are compared
-    /// against.
+    /// Service base address (from the user's settings, RestUrl) and the sentinel string that
+    /// returned values are compared against.
     /// </summary>
     public class Settings
     {
-        public const string URL = "https://api.brivatix.example";
+        public static string URL { get { return Pity.Core.Settings.Settings.Instance.RestUrl; } }
                 
         public const string ERROR_RESULT = "Error";
 

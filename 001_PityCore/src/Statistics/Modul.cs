@@ -1,7 +1,5 @@
-using Generic.Configuration;
 using Pity.Core.Services;
 using Pity.Core.Settings;
-using Pity.Framework.Tools;
 using Generic.Tools;
 using Pity.Framework.Services.MainService;
 
@@ -13,6 +11,9 @@ namespace Pity.Core.Statistics
     public enum Modul
     {
         EDEKLARACJE,
-        DRUK
+        DRUK,
+        // Names the callers use for the same modules.
+        EDeklaracjeWyslanieWysylka = EDEKLARACJE,
+        DRUKUJ = DRUK
     }
 }

@@ -219,6 +219,210 @@ namespace Pity.Documents.EDeklaracje.Helpers
         }
 
         /// <summary>
+        /// For the positions from startName to endName that the schema keeps as whole amounts
+        /// (xsd integer, a string property), writes the field's amount without the fraction, so
+        /// 1234.00 goes out as "1234". Missing fields and positions of other types are skipped.
+        /// </summary>
+        public static void UzupelnijKwotyCalkowite(IDocument doc, object obj, int startName, int endName)
+        {
+            for (int i = startName; i <= endName; i++)
+            {
+                var pos = i.ToString();
+                var field = doc.GetField(pos);
+                var pi = obj.GetType().GetProperty(string.Format("P_{0}", pos));
+                if (field == null || pi == null || pi.PropertyType != typeof(String))
+                    continue;
+
+                decimal value = Convert.ToDecimal(field.Value ?? 0m);
+                pi.SetValue(obj, decimal.Truncate(value).ToString(CultureInfo.InvariantCulture), null);
+            }
+        }
+
+        /// <summary>
+        /// Fills every position P_n (P_n_m for field "n.m") of a PozycjeSzczegolowe object from the
+        /// field of the same name: amounts and counts other than zero, ticked boxes (1), non-empty
+        /// texts, whole amounts kept by the schema as text, dates and code lists. A choice
+        /// (Item with ItemElementName) takes the first of its elements whose field is filled;
+        /// a required choice with none filled takes its first element. Each set position gets its
+        /// Specified flag.
+        /// </summary>
+        public static void UzupelnijPozycje(IDocument doc, object obj)
+        {
+            Type type = obj.GetType();
+            foreach (PropertyInfo pi in type.GetProperties())
+            {
+                if (!pi.Name.StartsWith("P_") || pi.Name.EndsWith("Specified") || !pi.CanWrite)
+                    continue;
+                var field = doc.GetField(pi.Name.Substring(2).Replace('_', '.'));
+                if (field == null)
+                    continue;
+                object value = GetPozycjaValue(field, pi.PropertyType);
+                if (value == null)
+                    continue;
+                pi.SetValue(obj, value, null);
+                SetSpecified(obj, pi.Name);
+            }
+
+            foreach (PropertyInfo pi in type.GetProperties())
+            {
+                var choice = (System.Xml.Serialization.XmlChoiceIdentifierAttribute[])pi.GetCustomAttributes(typeof(System.Xml.Serialization.XmlChoiceIdentifierAttribute), false);
+                if (choice.Length == 0)
+                    continue;
+                PropertyInfo idProp = type.GetProperty(choice[0].MemberName);
+                var elements = (System.Xml.Serialization.XmlElementAttribute[])pi.GetCustomAttributes(typeof(System.Xml.Serialization.XmlElementAttribute), false);
+
+                if (pi.PropertyType.IsArray)
+                {
+                    var values = new System.Collections.Generic.List<object>();
+                    var names = new System.Collections.Generic.List<object>();
+                    foreach (var element in elements)
+                    {
+                        var field = doc.GetField(element.ElementName.Substring(2).Replace('_', '.'));
+                        object value = field == null ? null : GetPozycjaValue(field, element.Type ?? pi.PropertyType.GetElementType());
+                        if (value == null)
+                            continue;
+                        values.Add(value);
+                        names.Add(Enum.Parse(idProp.PropertyType.GetElementType(), element.ElementName));
+                    }
+                    if (values.Count == 0)
+                        continue;
+                    Array items = Array.CreateInstance(pi.PropertyType.GetElementType(), values.Count);
+                    Array ids = Array.CreateInstance(idProp.PropertyType.GetElementType(), names.Count);
+                    for (int i = 0; i < values.Count; i++)
+                    {
+                        items.SetValue(values[i], i);
+                        ids.SetValue(names[i], i);
+                    }
+                    pi.SetValue(obj, items, null);
+                    idProp.SetValue(obj, ids, null);
+                }
+                else
+                {
+                    bool required = type.GetProperty(pi.Name + "Specified") == null && type.GetField(pi.Name + "Specified") == null;
+                    foreach (var element in elements)
+                    {
+                        var field = doc.GetField(element.ElementName.Substring(2).Replace('_', '.'));
+                        object value = field == null ? null : GetPozycjaValue(field, element.Type ?? pi.PropertyType);
+                        if (value == null)
+                            continue;
+                        pi.SetValue(obj, value, null);
+                        idProp.SetValue(obj, Enum.Parse(idProp.PropertyType, element.ElementName), null);
+                        SetSpecified(obj, pi.Name);
+                        required = false;
+                        break;
+                    }
+                    if (required && elements.Length > 0)
+                        idProp.SetValue(obj, Enum.Parse(idProp.PropertyType, elements[0].ElementName), null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Puts the e-documents of the set's attachments into the Zalaczniki object: each goes to
+        /// the member of its type (an array member collects them all). Attachments whose type the
+        /// master form does not take are left out. Returns whether any was added.
+        /// </summary>
+        public static bool UzupelnijZalaczniki(IDocument master, object zalaczniki)
+        {
+            bool added = false;
+            foreach (IDocument doc in master.Documents)
+            {
+                if (doc == master || !(doc is OBRODOR.EDeklaracje.IEAttachmentDocument))
+                    continue;
+                object eDocument = ((OBRODOR.EDeklaracje.IEAttachmentDocument)doc).GetEDocument();
+                if (eDocument == null)
+                    continue;
+                foreach (PropertyInfo pi in zalaczniki.GetType().GetProperties())
+                {
+                    if (pi.PropertyType == eDocument.GetType())
+                    {
+                        pi.SetValue(zalaczniki, eDocument, null);
+                        added = true;
+                        break;
+                    }
+                    if (pi.PropertyType.IsArray && pi.PropertyType.GetElementType() == eDocument.GetType())
+                    {
+                        Array old = (Array)pi.GetValue(zalaczniki, null);
+                        int count = old == null ? 0 : old.Length;
+                        Array items = Array.CreateInstance(eDocument.GetType(), count + 1);
+                        if (old != null)
+                            Array.Copy(old, items, count);
+                        items.SetValue(eDocument, count);
+                        pi.SetValue(zalaczniki, items, null);
+                        added = true;
+                        break;
+                    }
+                }
+            }
+            return added;
+        }
+
+        private static object GetPozycjaValue(IPageField field, Type type)
+        {
+            object value = field.Value;
+            if (value == null)
+                return null;
+
+            try
+            {
+                if (type == typeof(decimal))
+                {
+                    if (value is bool)
+                        return null;
+                    decimal d = Convert.ToDecimal(value);
+                    return d != 0 ? (object)d : null;
+                }
+                if (type == typeof(sbyte))
+                {
+                    if (value is bool)
+                        return (bool)value ? (object)(sbyte)1 : null;
+                    sbyte s = Convert.ToSByte(value);
+                    return s > 0 ? (object)s : null;
+                }
+                if (type == typeof(string) || type == typeof(object))
+                {
+                    if (value is bool)
+                        return (bool)value ? "1" : null;
+                    if (value is decimal)
+                        return (decimal)value != 0 ? decimal.Truncate((decimal)value).ToString(CultureInfo.InvariantCulture) : null;
+                    string text = Convert.ToString(value);
+                    if (field.Kind == Business.Enums.FieldKind.TIN || field.Kind == Business.Enums.FieldKind.AccountNumber)
+                        text = text.Replace("-", "");
+                    return string.IsNullOrEmpty(text) ? null : text;
+                }
+                if (type == typeof(DateTime))
+                {
+                    string text = Convert.ToString(value);
+                    return string.IsNullOrEmpty(text) ? null : (object)GetDate(text);
+                }
+                if (type.IsEnum)
+                {
+                    string text = Convert.ToString(value);
+                    if (string.IsNullOrEmpty(text) || !Enum.IsDefined(type, text))
+                        return null;
+                    return Enum.Parse(type, text);
+                }
+            }
+            catch (FormatException)
+            {
+            }
+            catch (OverflowException)
+            {
+            }
+            return null;
+        }
+
+        private static void SetSpecified(object obj, string name)
+        {
+            var pis = obj.GetType().GetProperty(name + "Specified");
+            if (pis != null && pis.PropertyType == typeof(Boolean) && pis.CanWrite)
+                pis.SetValue(obj, true, null);
+            var fis = obj.GetType().GetField(name + "Specified");
+            if (fis != null && fis.FieldType == typeof(Boolean))
+                fis.SetValue(obj, true);
+        }
+
+        /// <summary>
         /// Builds the signing authorization from the taxpayer fields only, never the spouse's. The
         /// amount is passed through unchanged as Kwota.
         /// </summary>

@@ -2,7 +2,6 @@ namespace Pity.Core.Documents.Ordzu
 {
     using Pity.Business.Attributes;
     using Pity.Business.Business;
-    using Pity.Business.Controls;
     using Pity.Business.Enums;
     using Pity.Core.Business;
     using Pity.Core.Classes;

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Generic.Tools.Extensions;
 using Pity.Business.Attributes;
 using Pity.Business.Business;
 using Pity.Business.Enums;

@@ -7,7 +7,6 @@ using Pity.Business.Validations;
 using Pity.Core.Business;
 using Pity.Core.Classes;
 using Pity.Documents.EDeklaracje.Documents.PitD;
-using Pity.Documents.EDeklaracje.Export;
 using System.Drawing;
 
 namespace Pity.Core.Documents.PitD

@@ -56,7 +56,7 @@ namespace Pity.Core.Documents.PitDz
         /// </summary>
         public override void NewDocument()
         {
-            DocumentHelper helper = new PitDzDocumentHelper(this);
+            var helper = new PitDzDocumentHelper(this);
             // The helper is given exactly two pages, indices 0 and 1, before base setup runs.
             helper.NewDocument(new IPage[] { new Page(this, 0), new Page(this, 1) });
             base.NewDocument();

@@ -1,5 +1,4 @@
 using OBRODOR.EDeklaracje;
-using OBRODOR.PNA.Repositories;
 using Pity.Business.Attributes;
 using Pity.Business.Business;
 using Pity.Business.Enums;

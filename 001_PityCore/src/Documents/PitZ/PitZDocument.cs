@@ -5,7 +5,6 @@ using Pity.Core.Business;
 using Pity.Core.Classes;
 using Pity.Core.Enums;
 using Pity.Business.Enums;
-using Pity.Business.Utils;
 using System;
 using System.Drawing;
 using OBRODOR.EDeklaracje;

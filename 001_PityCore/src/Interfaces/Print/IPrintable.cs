@@ -16,6 +16,7 @@ namespace Pity.Core.Interfaces.Print
     {
         ObrazZDanymi,
         TylkoObraz,
-        TylkoDane
+        TylkoDane,
+        ObrazIDane = ObrazZDanymi
     }
 }

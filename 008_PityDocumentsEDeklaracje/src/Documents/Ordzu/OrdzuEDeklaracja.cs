@@ -24,7 +24,9 @@ namespace Pity.Documents.EDeklaracje.Documents.Ordzu
 
             switch (dk)
             {
-                case DocumentKind.ORD_ZU:
+                // The PIT-11 master takes the ORD-ZU of its own schema (Pit11 types); a master is
+                // never an ORD-ZU itself.
+                case DocumentKind.Pit11:
                     {
                         Pit11.Zalacznik_ORDZU doc = new Pit11.Zalacznik_ORDZU();
                         doc.Naglowek = new Pit11.TNaglowek_ORDZU();

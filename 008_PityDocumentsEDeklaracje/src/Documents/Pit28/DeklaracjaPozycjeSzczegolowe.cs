@@ -849,7 +849,6 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit28
 
         private object[] itemsField;
 
-        private ItemsChoiceType1[] itemsElementNameField;
 
         private sbyte p_259Field;
 

@@ -25,8 +25,6 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit36
 
         private decimal pouczeniaField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public DaneAutoryzujace DaneAutoryzujace;
         public TNaglowek Naglowek
         {
             get
@@ -105,6 +103,10 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit36
                 this.pouczeniaField = value;
             }
         }
+
+        // The signature data goes last in the document, after the form itself.
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+        public DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
 
     [System.SerializableAttribute()]

@@ -22,8 +22,6 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit36l {
         private decimal pouczeniaField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace;
 
         /// <remarks/>
         public TNaglowek Naglowek {
@@ -74,6 +72,10 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit36l {
                 this.pouczeniaField = value;
             }
         }
+
+        // The signature data goes last in the document, after the form itself.
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+        public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
 
     /// <remarks/>

@@ -378,7 +378,6 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit37 {
         
         private object[] items2Field;
         
-        private Items2ChoiceType[] items2ElementNameField;
         
         private sbyte p_158_1Field;
         

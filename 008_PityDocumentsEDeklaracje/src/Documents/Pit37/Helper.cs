@@ -20,12 +20,12 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit37
             // data is used, so both sets of tags must exist in the document.
             string prefix = podatnik ? "Podatnik" : "Malzonek";
 
-            identifier.DataUrodzenia = DocumentHelper.GetDate(doc.GetFieldByTag(prefix + ".BirthDate").Value);                   
-            identifier.ImiePierwsze = doc.GetFieldByTag(prefix + ".Name").Value;
-            identifier.Nazwisko = doc.GetFieldByTag(prefix + ".Surname").Value;
+            identifier.DataUrodzenia = DocumentHelper.GetDate((string)doc.GetFieldByTag(prefix + ".BirthDate").Value);                   
+            identifier.ImiePierwsze = (string)doc.GetFieldByTag(prefix + ".Name").Value;
+            identifier.Nazwisko = (string)doc.GetFieldByTag(prefix + ".Surname").Value;
             // Dashes are stripped so both the NIP check and the serialized value see digits only,
             // e.g. "123-456-32-18" becomes "1234563218".
-            string idnt = doc.GetFieldByTag(prefix + ".Identyfikator").Value.Replace("-", "");
+            string idnt = ((string)doc.GetFieldByTag(prefix + ".Identyfikator").Value).Replace("-", "");
             identifier.Item = idnt;
             // An identifier that passes the NIP check is sent as NIP; anything else, including an
             // empty or malformed value, is sent as PESEL, so an invalid entry is not rejected
@@ -45,24 +45,24 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit37
 
             // Any country code other than "PL", including an empty or unknown one, produces a
             // foreign address carrying that code.
-            string countryCode = doc.Helper.GetCountryCode(doc.GetFieldByTag(prefix + ".Country").Value);
+            string countryCode = doc.Helper.GetCountryCode((string)doc.GetFieldByTag(prefix + ".Country").Value);
             // polish address
             if (countryCode == "PL")
             {
                 TAdresPolski adr = new TAdresPolski();
 
-                adr.Gmina = doc.GetFieldByTag(prefix + ".Commune").Value;
-                adr.KodPocztowy = doc.GetFieldByTag(prefix + ".PostCode").Value;
-                adr.Miejscowosc = doc.GetFieldByTag(prefix + ".City").Value;
-                adr.NrDomu = doc.GetFieldByTag(prefix + ".HomeNumber").Value;
-                string val = doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
+                adr.Gmina = (string)doc.GetFieldByTag(prefix + ".Commune").Value;
+                adr.KodPocztowy = (string)doc.GetFieldByTag(prefix + ".PostCode").Value;
+                adr.Miejscowosc = (string)doc.GetFieldByTag(prefix + ".City").Value;
+                adr.NrDomu = (string)doc.GetFieldByTag(prefix + ".HomeNumber").Value;
+                string val = (string)doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
                 // Flat number and street are set only when filled in, so empty values are left out
                 // of the XML instead of written as empty elements.
                 if (!string.IsNullOrEmpty(val)) { adr.NrLokalu = val; }
-                adr.Powiat = doc.GetFieldByTag(prefix + ".Poviat").Value;
-                val = doc.GetFieldByTag(prefix + ".Street").Value;
+                adr.Powiat = (string)doc.GetFieldByTag(prefix + ".Poviat").Value;
+                val = (string)doc.GetFieldByTag(prefix + ".Street").Value;
                 if (!string.IsNullOrEmpty(val)) { adr.Ulica = val; }
-                adr.Wojewodztwo = doc.GetFieldByTag(prefix + ".Province").Value;
+                adr.Wojewodztwo = (string)doc.GetFieldByTag(prefix + ".Province").Value;
                 address.Item = adr;
             }
             // foreign address
@@ -71,11 +71,11 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit37
                 TAdresZagraniczny adr = new TAdresZagraniczny();
                 // A foreign postcode and flat number are optional and skipped when empty; the
                 // street is always copied, even when blank.
-                if (doc.GetFieldByTag(prefix + ".PostCode").Value.ToString() != "") adr.KodPocztowy = doc.GetFieldByTag(prefix + ".PostCode").Value;
-                adr.Miejscowosc = doc.GetFieldByTag(prefix + ".City").Value;
-                adr.NrDomu = doc.GetFieldByTag(prefix + ".HomeNumber").Value;
-                if (doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value.ToString() != "") adr.NrLokalu = doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
-                adr.Ulica = doc.GetFieldByTag(prefix + ".Street").Value;
+                if (doc.GetFieldByTag(prefix + ".PostCode").Value.ToString() != "") adr.KodPocztowy = (string)doc.GetFieldByTag(prefix + ".PostCode").Value;
+                adr.Miejscowosc = (string)doc.GetFieldByTag(prefix + ".City").Value;
+                adr.NrDomu = (string)doc.GetFieldByTag(prefix + ".HomeNumber").Value;
+                if (doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value.ToString() != "") adr.NrLokalu = (string)doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
+                adr.Ulica = (string)doc.GetFieldByTag(prefix + ".Street").Value;
                 adr.KodKraju = countryCode;
                 address.Item = adr;
             }
@@ -91,33 +91,33 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit37
             TOsobaFizyczna1AdresZamieszkania address = new TOsobaFizyczna1AdresZamieszkania();
             string prefix = podatnik ? "Podatnik" : "Malzonek";
 
-            string countryCode = doc.Helper.GetCountryCode(doc.GetFieldByTag(prefix + ".Country").Value);
+            string countryCode = doc.Helper.GetCountryCode((string)doc.GetFieldByTag(prefix + ".Country").Value);
             // polish address
             if (countryCode == "PL")
             {
                 TAdresPolski adr = new TAdresPolski();
 
-                adr.Gmina = doc.GetFieldByTag(prefix + ".Commune").Value;
-                adr.KodPocztowy = doc.GetFieldByTag(prefix + ".PostCode").Value;
-                adr.Miejscowosc = doc.GetFieldByTag(prefix + ".City").Value;
-                adr.NrDomu = doc.GetFieldByTag(prefix + ".HomeNumber").Value;
-                string val = doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
+                adr.Gmina = (string)doc.GetFieldByTag(prefix + ".Commune").Value;
+                adr.KodPocztowy = (string)doc.GetFieldByTag(prefix + ".PostCode").Value;
+                adr.Miejscowosc = (string)doc.GetFieldByTag(prefix + ".City").Value;
+                adr.NrDomu = (string)doc.GetFieldByTag(prefix + ".HomeNumber").Value;
+                string val = (string)doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
                 if (!string.IsNullOrEmpty(val)) { adr.NrLokalu = val; }
-                adr.Powiat = doc.GetFieldByTag(prefix + ".Poviat").Value;
-                val = doc.GetFieldByTag(prefix + ".Street").Value;
+                adr.Powiat = (string)doc.GetFieldByTag(prefix + ".Poviat").Value;
+                val = (string)doc.GetFieldByTag(prefix + ".Street").Value;
                 if (!string.IsNullOrEmpty(val)) { adr.Ulica = val; }
-                adr.Wojewodztwo = doc.GetFieldByTag(prefix + ".Province").Value;
+                adr.Wojewodztwo = (string)doc.GetFieldByTag(prefix + ".Province").Value;
                 address.Item = adr;
             }
             // foreign address
             else
             {
                 TAdresZagraniczny adr = new TAdresZagraniczny();
-                if (doc.GetFieldByTag(prefix + ".PostCode").Value.ToString() != "") adr.KodPocztowy = doc.GetFieldByTag(prefix + ".PostCode").Value;
-                adr.Miejscowosc = doc.GetFieldByTag(prefix + ".City").Value;
-                adr.NrDomu = doc.GetFieldByTag(prefix + ".HomeNumber").Value;
-                if (doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value.ToString() != "") adr.NrLokalu = doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
-                adr.Ulica = doc.GetFieldByTag(prefix + ".Street").Value;
+                if (doc.GetFieldByTag(prefix + ".PostCode").Value.ToString() != "") adr.KodPocztowy = (string)doc.GetFieldByTag(prefix + ".PostCode").Value;
+                adr.Miejscowosc = (string)doc.GetFieldByTag(prefix + ".City").Value;
+                adr.NrDomu = (string)doc.GetFieldByTag(prefix + ".HomeNumber").Value;
+                if (doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value.ToString() != "") adr.NrLokalu = (string)doc.GetFieldByTag(prefix + ".StrictHomeNumber").Value;
+                adr.Ulica = (string)doc.GetFieldByTag(prefix + ".Street").Value;
                 adr.KodKraju = countryCode;
                 address.Item = adr;
             }

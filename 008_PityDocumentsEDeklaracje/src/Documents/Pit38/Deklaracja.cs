@@ -17,8 +17,6 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit38 {
         
         private DeklaracjaZalaczniki zalacznikiField;
 
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace;
 
         public TNaglowek Naglowek {
             get {
@@ -64,5 +62,9 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit38 {
                 this.zalacznikiField = value;
             }
         }
+
+        // The signature data goes last in the document, after the form itself.
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+        public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
 }

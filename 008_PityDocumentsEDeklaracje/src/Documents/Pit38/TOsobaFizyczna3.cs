@@ -11,11 +11,11 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit38 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2024/10/15/13539/")]
     public partial class TOsobaFizyczna3 {
         
-        private TIdentyfikatorOsobyFizycznej1 osobaFizycznaField;
+        private Common.TIdentyfikatorOsobyFizycznej1 osobaFizycznaField;
         
         private TOsobaFizyczna3AdresZamieszkania adresZamieszkaniaField;
 
-        public TIdentyfikatorOsobyFizycznej1 OsobaFizyczna {
+        public Common.TIdentyfikatorOsobyFizycznej1 OsobaFizyczna {
             get {
                 return this.osobaFizycznaField;
             }

@@ -1,6 +1,7 @@
 using Generic.Tools.Validations;
 using Pity.Business.Business;
 using Pity.Documents.EDeklaracje.Helpers;
+using Pity.Documents.EDeklaracje.Documents.Common;
 
 namespace Pity.Documents.EDeklaracje.Documents.Pit39
 {

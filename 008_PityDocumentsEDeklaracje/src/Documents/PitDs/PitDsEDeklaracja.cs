@@ -157,12 +157,12 @@ namespace Pity.Documents.EDeklaracje.Documents.PitDs
                         // P_27 is written and P_28 is ignored.
                         if(Document["27"] > 0m)
                         {
-                            pit_ds.PozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_27;
+                            pit_ds.PozycjeSzczegolowe.ItemElementName = PitDS36.ItemChoiceType.P_27;
                             pit_ds.PozycjeSzczegolowe.Item = Document["27"];
                         }
                         else if (Document["28"] > 0m)
                         {
-                            pit_ds.PozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_28;
+                            pit_ds.PozycjeSzczegolowe.ItemElementName = PitDS36.ItemChoiceType.P_28;
                             pit_ds.PozycjeSzczegolowe.Item = Document["28"];
                         }
 

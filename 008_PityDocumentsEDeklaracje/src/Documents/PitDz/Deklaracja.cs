@@ -25,8 +25,6 @@ public class Deklaracja {
     
     private DeklaracjaZalaczniki zalacznikiField;
     
-    [XmlElement(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-    public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace;
     
     public TNaglowek Naglowek {
         get {
@@ -72,5 +70,9 @@ public class Deklaracja {
             this.zalacznikiField = value;
         }
     }
+
+    // The signature data goes last in the document, after the form itself.
+    [XmlElement(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+    public Pity.Documents.EDeklaracje.Helpers.Podpis.DaneAutoryzujace DaneAutoryzujace { get; set; }
 }
 }

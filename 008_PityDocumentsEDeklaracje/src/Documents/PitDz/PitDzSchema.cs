@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
@@ -82,11 +83,11 @@ namespace Pity.Documents.EDeklaracje.Documents.PitDz
     [XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2023/10/23/12947/")]
     public partial class DeklaracjaZalaczniki {
         
-        private Zalacznik_ORDZU zalacznik_ORDZUField;
+        private Documents.Ordzu.Zalacznik_ORDZU zalacznik_ORDZUField;
         
         /// <remarks/>
         [XmlElementAttribute("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/ORDZU/")]
-        public Zalacznik_ORDZU Zalacznik_ORDZU {
+        public Documents.Ordzu.Zalacznik_ORDZU Zalacznik_ORDZU {
             get {
                 return this.zalacznik_ORDZUField;
             }

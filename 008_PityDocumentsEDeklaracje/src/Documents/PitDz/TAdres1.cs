@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml;
 using System.Xml.Serialization;
+using TKodKraju = Pity.Documents.EDeklaracje.Documents.Common.TKodKraju;
 
 namespace Pity.Documents.EDeklaracje.Documents.PitDz {
 

@@ -12,11 +12,11 @@ namespace Pity.Documents.EDeklaracje.Documents.PitDz {
 [XmlType(Namespace="http://crd.gov.pl/wzor/2023/10/23/12947/")]
 public class TOsobaFizyczna3 {
     
-    private TIdentyfikatorOsobyFizycznej1 osobaFizycznaField;
+    private Common.TIdentyfikatorOsobyFizycznej1 osobaFizycznaField;
     
     private TOsobaFizyczna3AdresZamieszkania adresZamieszkaniaField;
     
-    public TIdentyfikatorOsobyFizycznej1 OsobaFizyczna {
+    public Common.TIdentyfikatorOsobyFizycznej1 OsobaFizyczna {
         get {
             return this.osobaFizycznaField;
         }

@@ -822,7 +822,6 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO28 {
         
         private object[] itemsField;
         
-        private ItemsChoiceType[] itemsElementNameField;
         
         /// <remarks/>
         public string P_E1;

@@ -3,6 +3,8 @@ using System;
 
 namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
 {
+    // The same XML type as Common.TIdentyfikatorOsobyFizycznej1, which the Podmiot classes and the
+    // Helper below use, so one serializer never meets two types of one XML name; this copy is unused.
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -98,7 +100,7 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2024/10/17/eD/PITO36LX/")]
-    public partial class Zalacznik_PIT_OPodmiot1 : TIdentyfikatorOsobyFizycznej1
+    public partial class Zalacznik_PIT_OPodmiot1 : Common.TIdentyfikatorOsobyFizycznej1
     {
 
         private string rolaField;
@@ -128,7 +130,7 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2024/10/17/eD/PITO36LX/")]
-    public partial class Zalacznik_PIT_OPodmiot2 : TIdentyfikatorOsobyFizycznej1
+    public partial class Zalacznik_PIT_OPodmiot2 : Common.TIdentyfikatorOsobyFizycznej1
     {
 
         private string rolaField;
@@ -165,9 +167,9 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
         /// <param name="doc">Dokument źródłowy.</param>
         /// <param name="podatnik">Podatnik lub małżonek.</param>
         /// <returns>Klasa <see cref="TIdentyfikatorOsobyFizycznej1"/> .</returns>
-        public static TIdentyfikatorOsobyFizycznej1 GetZalacznikPitOPodmiot(IDocument doc, bool podatnik)
+        public static Common.TIdentyfikatorOsobyFizycznej1 GetZalacznikPitOPodmiot(IDocument doc, bool podatnik)
         {
-            var result = new TIdentyfikatorOsobyFizycznej1();
+            var result = new Common.TIdentyfikatorOsobyFizycznej1();
             var prefix = podatnik ? "Podatnik" : "Malzonek";
 
 
@@ -183,8 +185,8 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
 
                 result.Item = id;
 
-                if (Generic.Tools.Validations.Nip.Validate(id)) result.ItemElementName = ItemChoiceType.NIP;
-                else result.ItemElementName = ItemChoiceType.PESEL;
+                if (Generic.Tools.Validations.Nip.Validate(id)) result.ItemElementName = Common.ItemChoiceType.NIP;
+                else result.ItemElementName = Common.ItemChoiceType.PESEL;
 
             }
             else
@@ -199,8 +201,8 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX
 
                 result.Item = id;
 
-                if (Generic.Tools.Validations.Nip.Validate(id)) result.ItemElementName = ItemChoiceType.NIP;
-                else result.ItemElementName = ItemChoiceType.PESEL;
+                if (Generic.Tools.Validations.Nip.Validate(id)) result.ItemElementName = Common.ItemChoiceType.NIP;
+                else result.ItemElementName = Common.ItemChoiceType.PESEL;
             }
 
 

@@ -387,7 +387,6 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO36LX {
         
         private object[] itemsField;
         
-        private ItemsChoiceType[] itemsElementNameField;
         
         /// <remarks/>
         public string P_E1;

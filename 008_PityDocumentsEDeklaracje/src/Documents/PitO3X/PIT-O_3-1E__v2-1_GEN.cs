@@ -1299,7 +1299,6 @@ namespace Pity.Documents.EDeklaracje.Documents.PitO3X {
         
         private object[] itemsField;
 
-        private ItemsChoiceType[] itemsElementNameField;
         
         private sbyte p_E5Field;
 

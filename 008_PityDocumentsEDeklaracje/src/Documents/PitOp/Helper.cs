@@ -3,6 +3,7 @@ namespace Pity.Documents.EDeklaracje.Documents.PitOp
     using Business.Business;
     using Helpers;
     using Generic.Tools.Validations;
+    using Common;
 
     public class Helper
     {

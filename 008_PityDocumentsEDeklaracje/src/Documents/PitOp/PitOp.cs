@@ -55,8 +55,10 @@ namespace Pity.Documents.EDeklaracje.Documents.PitOp {
             }
         }
 
+
+        // The signature data goes last in the document, after the form itself.
         [System.Xml.Serialization.XmlElement(Namespace = "http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public DaneAutoryzujace DaneAutoryzujace;
+        public DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

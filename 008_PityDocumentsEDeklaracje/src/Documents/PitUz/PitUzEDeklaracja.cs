@@ -2,7 +2,6 @@ using Pity.Business.Business;
 using Pity.Documents.EDeklaracje.Base;
 using Pity.Documents.EDeklaracje.Helpers;
 using Pity.Documents.EDeklaracje.Documents.Common;
-using Pity.Resources;
 using System;
 
 namespace Pity.Documents.EDeklaracje.Documents.PitUz

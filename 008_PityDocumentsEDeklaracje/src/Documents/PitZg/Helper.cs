@@ -1,7 +1,6 @@
 using Pity.Business.Business;
 using Pity.Documents.EDeklaracje.Documents.Common;
 using Pity.Documents.EDeklaracje.Helpers;
-using Pity.Resources;
 using System;
 
 namespace Pity.Documents.EDeklaracje.Documents.PitZg

@@ -1,4 +1,3 @@
-using Generic.Tools.Exceptions;
 using Pity.Business.Business;
 using Pity.Business.Validations;
 using System;

@@ -1,10 +1,8 @@
 using Generic.Tools;
-using Generic.Tools.Exceptions;
 using Pity.Business.Attributes;
 using Pity.Business.Business;
 using Pity.Business.Entities;
 using Pity.Business.Enums;
-using Pity.Business.Eventt;
 using Pity.Business.Events;
 using Pity.Business.Models.Core;
 using Pity.Business.Validations;

@@ -1,10 +1,8 @@
 using System;
 using Pity.Business;
 using Pity.Business.Business;
-using Pity.Business.Documents;
 using Pity.Business.Enums;
 using Pity.Business.Models;
-using Pity.Documents.Data;
 
 namespace Pity.Documents.Helpers
 {

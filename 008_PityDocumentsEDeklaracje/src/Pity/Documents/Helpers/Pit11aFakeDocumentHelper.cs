@@ -1,6 +1,5 @@
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Helper;
 
 namespace Pity.Documents.Helpers
 {

@@ -1,11 +1,8 @@
 using Pity.Business;
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Interfaces;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;
-using Pity.Business.Business.DocumentHelpers;
-using static Pity.Business.Models.FieldParams;
 
 namespace Pity.Documents.Helpers
 {

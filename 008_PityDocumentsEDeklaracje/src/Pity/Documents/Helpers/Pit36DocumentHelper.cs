@@ -4,7 +4,6 @@ namespace Pity.Documents.Helpers
     using Pity.Business.Business;
     using Pity.Business.Classes;
     using Pity.Business.Enums;
-    using Pity.Business.Helpers;
     using Pity.Business.Models;
     using Pity.Business.Models.Core;
     using System;

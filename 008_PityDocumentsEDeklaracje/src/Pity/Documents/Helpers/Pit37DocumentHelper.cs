@@ -3,7 +3,6 @@ using Pity.Business.Business;
 using Pity.Business.Classes;
 using Pity.Business.Enums;
 using Pity.Business.Models;
-using Pity.Business.Models.Cit;
 using Pity.Business.Models.Core;
 
 namespace Pity.Documents.Helpers

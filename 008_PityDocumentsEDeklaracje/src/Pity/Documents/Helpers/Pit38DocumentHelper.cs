@@ -1,6 +1,5 @@
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Helper;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;
 

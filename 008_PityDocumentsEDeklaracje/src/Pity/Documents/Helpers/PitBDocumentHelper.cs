@@ -1,6 +1,5 @@
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Extensions;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;
 using System;

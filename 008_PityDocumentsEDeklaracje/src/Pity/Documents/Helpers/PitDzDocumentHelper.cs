@@ -21,7 +21,7 @@ namespace Pity.Documents.Helpers
             var p = pages[0];
 
             p.AddPeselNipField("1", 77, 61, 538, 26,
-                    zero1X: 269, zero1Y: 53, zero110W: 127, zero110H: 3, zero11X: 95, zero11Y: 53, zero11W: 159, zero11H: 3)
+                    269, 53, 127, 3, 95, 53, 159, 3)
                 .Tagged("Podatnik.Identyfikator").Required();
 
             p.AddPageField("2", FieldKind.Textfield, 624, 62, 236, 26).ClickBlock()

@@ -1,0 +1,19 @@
+// Enums of the XML schema that the generated classes of this folder use (choice identifiers,
+// form code); their members are the element names of each choice and the form code.
+namespace Pity.Documents.EDeklaracje.Documents.PitDS36 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/PITDS36/", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        P_27,
+        P_28,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    public enum TKodFormularza_PIT_DS {
+        [System.Xml.Serialization.XmlEnumAttribute("PIT/DS")]
+        PITDS,
+    }
+}
