@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using Pity.Business.Enums;
 using Pity.Core.Business;
 using Pity.Core.Wizard;
-using Pity.Definitions.Definitions;
 using Pity.Documents;
-using Pity.Documents.Managers;
 using Generic.UI.Controls;
-using Pity.Core.Wizard.Collection;
 
 namespace OBRODOR.EDeklaracje.Forms.Pages
 {

@@ -8,10 +8,9 @@ using Pity.Core;
 using Pity.Core.Business;
 using Pity.Core.Data.Helper;
 using Pity.Core.Wizard;
-using Pity.Definitions.Definitions;
 using Pity.Documents;
 using Generic.UI.Tools;
-using Pity.Core.Optima.Managers;
+using OBRODOR.Metro.Wizard;
 using Pity.Core.Wizard.Base;
 using Pity.Core.Services;
 

@@ -6,11 +6,9 @@ using Pity.Business.Enums;
 using Pity.Core.Business;
 using Pity.Core.Wizard;
 using Pity.Core.Wizard.Base;
-using Pity.Definitions.Definitions;
 using Pity.Documents;
-using Pity.Documents.Managers;
 using Generic.UI.Controls;
-using Pity.Core.Wizard.Collection;
+using OBRODOR.Metro.Wizard;
 
 namespace OBRODOR.EDeklaracje.Forms.Pages
 {
@@ -52,7 +50,7 @@ namespace OBRODOR.EDeklaracje.Forms.Pages
             // When the base refuses activation, no buttons or options are changed.
             if (!base.OnSetActive())
                 return false;
-            Wizard.SetWizardButtons(WizardButton.Cancel | WizardButton.Back);
+            Wizard.SetWizardButtons(WizardButton.Cancel | WizardButton.Next);
 
             var mainDocument = (MasterDocument)((EDeklaracjeWizardForm)Wizard).Documents.GetMasterDocument();
             // SMD and SMDA documents force sending with a signature. The other option is disabled

@@ -108,7 +108,7 @@ namespace OBRODOR.EDeklaracje.Forms.Pages
         /// </summary>
         protected override bool OnSetActive()
         {
-            Wizard.SetWizardButtons(Pity.Core.Wizard.Base.WizardButton.Back | Pity.Core.Wizard.Base.WizardButton.Next);
+            Wizard.SetWizardButtons(OBRODOR.Metro.Wizard.WizardButton.Back | OBRODOR.Metro.Wizard.WizardButton.Next);
 
             store.Open(OpenFlags.OpenExistingOnly);
             var tblCertyfikaty = new DataTable("Certyfikaty");

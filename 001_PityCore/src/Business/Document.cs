@@ -438,7 +438,7 @@ namespace Pity.Core.Business
             }
 
             // Save the document...
-            string filename = path + string.Format("\\{0}.pdf", GetTitle() + "_" + (Documents.GetDocumentIndex(this) + 1).ToString());
+            string filename = Path.Combine(path, string.Format("{0}.pdf", GetTitle() + "_" + (Documents.GetDocumentIndex(this) + 1).ToString()));
             // File name is "<title>_<n>.pdf" inside path, where n is the document's one-based
             // position in the set.
             pdfDocument.Save(filename);

@@ -56,6 +56,8 @@ namespace Pity.Startup
             // Must be hooked before anything can raise an error form, so every report offers the
             // mail dialog.
             ExceptionForm.SendReportClick += ExceptionForm_SendReportClick;
+            Application.ThreadException += Application_ThreadException;
+            AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
 
             OppSettings.Load();
             DatabaseSettings.Load();

@@ -16,9 +16,7 @@ using Generic.Tools;
 using Pity.Documents;
 using System.Drawing.Drawing2D;
 using Generic.UI.Controls;
-using Pity.Resources;
 using Pity.Print.Forms.Print;
-using Pity.Plus.Services;
 
 using MetroFramework.Forms;
 using MetroFramework.Controls;
@@ -566,7 +564,7 @@ namespace Pity.Core.Forms {
         /// <param name="dpi">Rozdzielczość</param>
         /// <returns>Wartość w pixelach (int)</returns>
         private int MmToPixel(float mm, float dpi) {
-            return (int)Math.Round(mm / 25.4 * dpi);
+            return (int)System.Math.Round(mm / 25.4 * dpi);
         }
 
         private void ChangePreviewBackgroundSize(System.Drawing.Printing.PaperSize size) {

@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Linq;
-using Pity.Asystent.Core.Infrastructure;
 using Pity.Asystent.Core.Interfaces;
-using OBRODOR.Tools;
 
 namespace Pity.Asystent.Controls
 {

@@ -1,7 +1,6 @@
 using Pity.Asystent.Properties;
 using Pity.Core.Business;
 using Pity.Core.Controls;
-using Pity.Core.Pdf;
 using Pity.Documents.Attributes;
 using MetroFramework;
 using MetroFramework.Controls;
@@ -11,7 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Pity.Core.Extensions;
 using Pity.Business.Business;
 
 namespace Pity.Asystent.Controls

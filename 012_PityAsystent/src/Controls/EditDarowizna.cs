@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Pity.Asystent.Controls.Models;
 using Pity.Asystent.Interfaces;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;

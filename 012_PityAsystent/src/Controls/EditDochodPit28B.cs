@@ -1,13 +1,7 @@
 using System.Windows;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Generic.UI.Windows;
 
-using Pity.Asystent.Flows;
-using Pity.Documents.Api12.Models;
-using Pity.Asystent.Forms.Dialogs;
-using OBRODOR.EDeklaracje.Controls.Enums;
-using Pity.Business.Models.PIT19A;
 using Pity.Business.Models.Core;
 using Pity.Core.Interfaces;
 

@@ -124,7 +124,7 @@ namespace Pity.Asystent.Controls
             model.September = txtWrzesienM.Value;
 
             UlgaRehabilitacyjnaWorker worker = new UlgaRehabilitacyjnaWorker(model);
-            txtDoOdliczenia.Value = worker.Result;
+            txtDoOdliczenia.Value = (decimal)worker.Result;
         }
 
         public void RefreshView(IRehabilitation model)

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using MetroFramework.Controls;
 using OBRODOR.Metro.Controls;
 using OBRODOR.Metro.Forms;
-using OBRODOR.PNA.Controls;
-using OBRODOR.PNA.Forms;
 using Pity.Business.Models.Core;
 using Models = Pity.Business.Models;
 using Model = Pity.Business.Models;

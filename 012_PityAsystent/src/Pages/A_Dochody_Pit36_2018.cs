@@ -18,7 +18,7 @@ using Pity.Documents;
 
 namespace Pity.Asystent.Pages
 {
-    public class A_Dochody_Pit36_2018 : A_Dochody
+    public class A_Dochody_Pit37 : A_Dochody
     {
         private Business.Models.DochodPit36 dochod;
         private IList<IDocument> documents;
@@ -61,25 +61,25 @@ namespace Pity.Asystent.Pages
         }
 
         /// <summary>
-        /// Setting the count raises ValueChanged, which adds or removes one document unless refresh
-        /// is set.
+        /// Setting a count only shows it: refresh is set around it, so the step copying its counts
+        /// in does not add documents that Documents already holds.
         /// </summary>
         public int CountPit11
         {
             get { return (int)numericPit11.Value; }
-            set { numericPit11.Value = value; }
+            set { refresh = true; numericPit11.Value = value; refresh = false; }
         }
 
         public int CountPit8c
         {
             get { return (int)numericPit8c.Value; }
-            set { numericPit8c.Value = value; }
+            set { refresh = true; numericPit8c.Value = value; refresh = false; }
         }
 
         public int CountPit40
         {
             get { return (int)numericPit40.Value; }
-            set { numericPit40.Value = value; }
+            set { refresh = true; numericPit40.Value = value; refresh = false; }
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Pity.Asystent.Pages
             }
         }
 
-        public A_Dochody_Pit36_2018()
+        public A_Dochody_Pit37()
         {
             InitializeComponent();
             dochod = new DochodPit36();
@@ -512,7 +512,7 @@ namespace Pity.Asystent.Pages
 		    metroLabel1.Text = "Otrzymałem od pracodawcy PIT-11:";
 		    metroLabel1.UseCustomBackColor = true;
 		    // 
-		    // A_Dochody_Pit36_2018
+		    // A_Dochody_Pit37
 		    // 
 		    AutoScaleDimensions = new SizeF(6F, 13F);
 		    AutoScaleMode = AutoScaleMode.Font;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Pity.Asystent.Pages
 {
-    public partial class A_Informacje_Dodatkowe_Pit28_2 : Core.WizardPageView
+    public partial class A_Informacje_Dodatkowe_Pit28_2 : WizardPageView
     {
 
         /// <summary>

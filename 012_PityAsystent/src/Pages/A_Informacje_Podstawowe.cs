@@ -5,11 +5,8 @@ using MetroFramework;
 using MetroFramework.Controls;
 using Pity.Business.Business;
 using Pity.Business.Enums;
-using Pity.Business.Helpers;
-using Pity.Core.Controls;
 using Pity.Core.Forms;
 using Pity.Documents;
-using Pity.Documents.Common;
 
 namespace Pity.Asystent.Pages
 {

@@ -1,4 +1,3 @@
-using OBRODOR.EDeklaracje.Interfaces;
 using System;
 
 namespace Pity.Asystent.Pages

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Pity.Core;
-using Pity.Core.Sessions;
 using Pity.Asystent;
 using Generic.UI.Validators;
 

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Pity.Asystent.Core.Pages;
 
 using Pity.Business.Classes;
 using Pity.Documents;
-using OBRODOR.EDeklaracje.Model;
-using Pity.Asystent.DB;
-using Pity.Asystent.DB.Model;
-using Pity.Asystent.DB.DAO;
 using OBRODOR.EDeklaracje;
 
 namespace Pity.Asystent.Pages
@@ -182,7 +177,7 @@ namespace Pity.Asystent.Pages
                 KosztyNielimitowane = this.KosztyNielimitowane
             };
 
-            return new KosztyUzyskaniaWorker { Model = query }.Result;
+            return (decimal)new KosztyUzyskaniaWorker { Model = query }.Result;
         }
     }
 }

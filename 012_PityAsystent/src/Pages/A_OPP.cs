@@ -8,7 +8,6 @@ using Pity.Core.Classes;
 using Pity.Core.Forms;
 using Pity.Core.Opp;
 using Pity.Documents;
-using Pity.Forms;
 using System;
 using System.Drawing;
 using System.IO;

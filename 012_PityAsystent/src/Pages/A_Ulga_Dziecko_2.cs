@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pity.Business.Models;
-using Generic.UI.Controls.Validation;
 using MetroFramework.Controls;
 using System.Windows.Forms;
 using Generic.Tools;

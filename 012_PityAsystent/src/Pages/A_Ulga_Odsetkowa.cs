@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using OBRODOR.Metro;
 using OBRODOR.Metro.Controls;
 using MetroFramework;
-using Pity.Asystent.Routing;
-using Pity.Business.DataAccess;
 using Pity.Business.Enums;
-using Pity.Business.Event.Arguments;
-using Pity.Business.Event.Invoker;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;
-using Pity.Business.Properties;
-using Pity.Business.Validators;
 using Pity.Core.Controls;
 
 namespace Pity.Asystent.Pages

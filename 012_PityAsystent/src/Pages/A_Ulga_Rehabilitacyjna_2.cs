@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MetroFramework;
 using MetroFramework.Controls;
 using Pity.Asystent.Controls;
-using Pity.Asystent.Core.Context;
 using Pity.Business.Models;
 using Generic.UI.Tools;
 using Pity.Business.Models.Core;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Pity.Asystent.Pages
 {
-    public partial class KDRBankAccountPage : Core.WizardPageView
+    public partial class KDRBankAccountPage : WizardPageView
     {
         public bool IsKDRTaxpayer { get => editKDR.IsKDRTaxpayer; set => editKDR.IsKDRTaxpayer = value; }
         public bool IsKDRTaxpayer2 { get => editKDR.IsKDRTaxpayer2; set => editKDR.IsKDRTaxpayer2 = value; }

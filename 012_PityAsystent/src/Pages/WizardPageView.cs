@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using Pity.Asystent.Core.Interfaces;
-using Pity.Asystent.Core.Infrastructure;
-using Pity.Core.Validation;
-using Pity.Core.Business;
-using Pity.Core.Extensions;
-using OBRODOR.Tools;
 
 namespace Pity.Asystent.Pages
 {

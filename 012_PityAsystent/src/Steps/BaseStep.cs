@@ -76,8 +76,8 @@ namespace Pity.Asystent.Steps
         /// <summary>
         /// Copies each non-null public property from source to a writable, same-named property on
         /// dest. Name, Description and Visible are never copied, so a view cannot rename or hide
-        /// its step. Null source values leave dest untouched. A same-named property of a different
-        /// type makes SetValue throw.
+        /// its step. Null source values leave dest untouched, and so does a same-named property
+        /// whose type cannot take the source value.
         /// </summary>
         private void CopyValues(object source, object dest)
         {
@@ -90,7 +90,7 @@ namespace Pity.Asystent.Steps
             {
                 foreach (PropertyInfo destProperty in destProperties)
                 {
-                    if (destProperty.CanWrite)
+                    if (destProperty.CanWrite && sourceProperty.CanRead && destProperty.PropertyType.IsAssignableFrom(sourceProperty.PropertyType))
                     {
                         if (destProperty.Name == sourceProperty.Name && sourceProperty.Name != "Name" && sourceProperty.Name != "Description" && sourceProperty.Name != "Visible")
                         {

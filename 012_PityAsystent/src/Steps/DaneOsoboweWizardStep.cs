@@ -3,16 +3,13 @@ using Pity.Asystent.Core;
 using Pity.Asystent.Core.Interfaces;
 using Pity.Business;
 using Pity.Business.Enums;
-using Pity.Business.Helpers;
 using Pity.Business.Models;
 using Pity.Business.Models.Core;
 using Pity.Core;
-using Pity.Core.Documents.Pit28;
 using Pity.Documents.Helpers;
 using System.Xml.Linq;
 using Pity.Asystent.Core.Reader;
 using Pity.Documents;
-using Pity.Core.Documents.PitM;
 using Pity.Asystent.Pages;
 
 namespace Pity.Asystent.Steps
@@ -72,7 +69,7 @@ namespace Pity.Asystent.Steps
             // to the taxpayer's data.
             if(this.Name == "Dane_Osobowe_Podatnik" || informacjePodstawoweWizard.DocumentParameters.PayoffWay == PayoffWay.ROZLACZNIE || informacjePodstawoweWizard.DocumentParameters.PayoffWay == PayoffWay.ROZLACZNIE_PITZP)
             {
-                if (informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36_PITZAL)
+                if (informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT37 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36_PITZAL)
                 {
                     result = this.Wizard.GetStep("Informacje_Dodatkowe_Pit36");
                 }
@@ -115,7 +112,7 @@ namespace Pity.Asystent.Steps
             // does not list it. The spouse's copy always goes on to income.
             if (this.Name == "Dane_Osobowe_Malzonek" || informacjePodstawoweWizard.DocumentParameters.PayoffWay == PayoffWay.ROZLACZNIE || informacjePodstawoweWizard.DocumentParameters.PayoffWay == PayoffWay.ROZLACZNIE_PITZP || informacjePodstawoweWizard.DocumentParameters.PayoffWay == PayoffWay.PITZP )
             {
-                if (informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36_PITZAL)
+                if (informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT37 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36 || informacjePodstawoweWizard.DocumentKind == DocumentKind.PIT36_PITZAL)
                 {
                     var informacjeDodatkowePit36Step = (IInformacjeDodatkowePit36WizardStep)Wizard.GetStep("Informacje_Dodatkowe_Pit36");
 

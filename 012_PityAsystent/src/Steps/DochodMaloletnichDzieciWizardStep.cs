@@ -7,6 +7,7 @@ using Pity.Core;
 using Pity.Core.Business;
 using Pity.Business.Enums;
 using Pity.Documents.Helpers;
+using PitMDocumentHelper = Pity.Documents.Helpers.PitMDocumentHelper;
 using Pity.Core.Documents.PitM;
 using Pity.Asystent.Pages;
 using System.Xml.Linq;

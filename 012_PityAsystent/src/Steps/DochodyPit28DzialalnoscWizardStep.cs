@@ -1,9 +1,7 @@
 using System.Xml.Linq;
 using Pity.Asystent.Attributes;
-using Pity.Asystent.Core.Attributes;
 using Pity.Asystent.Core.Interfaces;
 using Pity.Asystent.Core.Reader;
-using Pity.Asystent.Core.Steps;
 using Pity.Asystent.Pages;
 using Pity.Business.Business;
 using Pity.Business.Enums;
@@ -14,6 +12,7 @@ using Pity.Core.Business;
 using Pity.Core.Documents.Pit28;
 using Pity.Documents.Helpers;
 
+using Pit28DocumentHelper = Pity.Documents.Helpers.Pit28DocumentHelper;
 namespace Pity.Asystent.Steps
 {
     /// <summary>

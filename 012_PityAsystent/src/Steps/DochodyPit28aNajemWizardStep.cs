@@ -7,6 +7,7 @@ using Pity.Core;
 using Pity.Documents;
 using Pity.Core.Documents.Pit28;
 using Pity.Documents.Helpers;
+using Pit28DocumentHelper = Pity.Documents.Helpers.Pit28DocumentHelper;
 using Pity.Asystent.Core.Reader;
 using System.Xml.Linq;
 using Pity.Core.Documents.Pit38;

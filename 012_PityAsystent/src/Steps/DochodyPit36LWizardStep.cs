@@ -1,9 +1,7 @@
 using System.Xml.Linq;
 using Pity.Asystent.Attributes;
-using Pity.Asystent.Core.Attributes;
 using Pity.Asystent.Core.Interfaces;
 using Pity.Asystent.Core.Reader;
-using Pity.Asystent.Core.Steps;
 using Pity.Asystent.Pages;
 using Pity.Business.Business;
 using Pity.Business.Enums;
@@ -13,6 +11,7 @@ using Pity.Core.Business;
 using Pity.Core.Documents.Pit36l;
 using Pity.Documents.Helpers;
 
+using Pit36lDocumentHelper = Pity.Documents.Helpers.Pit36lDocumentHelper;
 namespace Pity.Asystent.Steps
 {
     /// <summary>

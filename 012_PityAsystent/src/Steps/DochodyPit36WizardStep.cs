@@ -7,6 +7,7 @@ using Pity.Asystent.Pages;
 using Pity.Business.Business;
 using Pity.Business.Models;
 using Pity.Documents.Helpers;
+using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
 using Pity.Core;
 using Pity.Core.Documents.Pit36;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pity.Asystent.Attributes;
-using Pity.Asystent.Core.Attributes;
 using Pity.Asystent.Core.Interfaces;
-using Pity.Asystent.Core.Steps;
 using Pity.Asystent.Pages;
 using Pity.Business.Business;
 using Pity.Business.Enums;
@@ -11,9 +9,12 @@ using Pity.Business.Models;
 using Pity.Core.Business;
 using Pity.Core.Documents.Pit36;
 using Pity.Core.Documents.Pit37;
+using Pity.Core.Documents.Pit11;
+using Pity.Core.Documents.Pit11a;
+using Pity.Core.Documents.Pit8c;
 using Pity.Documents.Helpers;
-using Pity.Documents.Pit37.Main;
-using Pity.XmlSerialization.Extensions;
+using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
+using Pit37DocumentHelper = Pity.Documents.Helpers.Pit37DocumentHelper;
 
 using System.Xml.Linq;
 using Pity.Asystent.Core.Reader;
@@ -84,6 +85,43 @@ namespace Pity.Asystent.Steps
         }
 
         /// <summary>
+        /// Adds an empty input form of the kind: PIT-11, PIT-8C (other income) or PIT-40A/11A
+        /// (pension). Any other kind adds nothing and returns false.
+        /// </summary>
+        public bool AddFakeDocument(DocumentKind kind)
+        {
+            IDocument document = null;
+            if (kind == DocumentKind.Pit11 || kind == DocumentKind.Pit11Fake)
+                document = new Pit11Document_fake(null);
+            else if (kind == DocumentKind.Pit37Other || kind == DocumentKind.Pit8c || kind == DocumentKind.Pit8cFake)
+                document = new Pit8cDocument_fake(null);
+            else if (kind == DocumentKind.Pit40 || kind == DocumentKind.Pit11a || kind == DocumentKind.PIT_11A)
+                document = new Pit11aDocument_fake(null);
+
+            if (document == null)
+                return false;
+
+            AddDocument(document);
+            return true;
+        }
+
+        /// <summary>
+        /// Removes the input form with this guid; false when none has it.
+        /// </summary>
+        public bool RemoveFakeDocument(String guid)
+        {
+            foreach (IDocument document in Documents)
+            {
+                if (document.Guid == guid)
+                {
+                    Documents.Remove(document);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Renames the title for the spouse's instance when it becomes active.
         /// </summary>
         public override void Activate()
@@ -105,7 +143,8 @@ namespace Pity.Asystent.Steps
             DochodPit37 dochod = new DochodPit37();
             foreach (IDocument doc in Documents)
             {
-                if (doc.GetDocumentKind() == DocumentKind.Pit11)
+                var kind = doc.GetDocumentKind();
+                if (kind == DocumentKind.Pit11 || kind == DocumentKind.Pit11Fake)
                 {
                     dochod.PrzychodEtat += doc["29"];
                     dochod.KosztyEtat += doc["30"];
@@ -181,13 +220,13 @@ namespace Pity.Asystent.Steps
                     dochod.Art153 = (bool)doc.GetField("119").Value;
                     dochod.Art154 = (bool)doc.GetField("120").Value;
                 }
-                else if (doc.GetDocumentKind() == DocumentKind.Pit37Other)
+                else if (kind == DocumentKind.Pit37Other || kind == DocumentKind.Pit8cFake)
                 {
                     // Other income counts the first two fields minus the third.
                     dochod.PrzychodInne += doc["30"] + doc["31"] - doc["32"];
                     dochod.ZaliczkaInne += doc["34"];
                 }
-                else if (doc.GetDocumentKind() == DocumentKind.Pit40)
+                else if (kind == DocumentKind.Pit40 || kind == DocumentKind.PIT_11A)
                 {
                     dochod.PrzychodEmerytura += doc["36"];
                     dochod.ZaliczkaEmerytura += doc["37"];

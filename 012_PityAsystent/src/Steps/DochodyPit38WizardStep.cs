@@ -1,17 +1,17 @@
 using System.Xml.Linq;
 using Pity.Asystent.Attributes;
-using Pity.Asystent.Core.Attributes;
 using Pity.Asystent.Core.Interfaces;
 using Pity.Asystent.Core.Reader;
-using Pity.Asystent.Core.Steps;
 using Pity.Asystent.Pages;
 using Pity.Business.Business;
 using Pity.Business.Enums;
 using Pity.Business.Models;
+using Pity.Core;
 using Pity.Core.Business;
 using Pity.Core.Documents.Pit38;
 using Pity.Documents.Helpers;
 
+using Pit38DocumentHelper = Pity.Documents.Helpers.Pit38DocumentHelper;
 namespace Pity.Asystent.Steps
 {
     /// <summary>

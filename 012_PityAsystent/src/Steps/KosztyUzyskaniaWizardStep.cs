@@ -1,12 +1,12 @@
 using System.Xml.Linq;
 using Pity.Asystent.Core.Reader;
-using Pity.Asystent.Interactions;
 using Pity.Asystent.Pages;
 using Pity.Business.Classes;
 using Pity.Core;
 using Pity.Core.Business;
-using Pity.Documents.Documents;
 using Pity.Documents.Helpers;
+using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
+using Pit37DocumentHelper = Pity.Documents.Helpers.Pit37DocumentHelper;
 using Pity.Business.Enums;
 using Pity.Core.Documents.Pit36;
 using Pity.Core.Documents.Pit37;

@@ -1,4 +1,3 @@
-using Pity.Asystent.Interactions;
 using Pity.Asystent.Pages;
 using System.Xml.Linq;
 using Pity.Asystent.Core.Reader;

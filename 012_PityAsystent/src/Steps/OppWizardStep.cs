@@ -1,10 +1,6 @@
 using System.Xml.Linq;
 using Pity.Asystent.Core.Reader;
-using Pity.Asystent.Decorators;
-using Pity.Asystent.Interactions;
-using Pity.Asystent.Logic;
 using Pity.Asystent.Pages;
-using Pity.Asystent.Presenters;
 using Pity.Core;
 using Pity.Core.Opp;
 using Pity.Business.Enums;
@@ -21,7 +17,7 @@ namespace Pity.Asystent.Steps
         public JedenProcent JedenProcent { get; set; }
         public OppWizardStep()
         {
-            ViewType = typeof(A_OPP_2);
+            ViewType = typeof(A_OPP);
             Name = "Jeden_Procent";
             Title = "1.5% podatku dla OPP";
             Priority = 91;

@@ -14,6 +14,12 @@ using Pity.Core.Documents.Pit38;
 using Pity.Core.Documents.Pit39;
 using Pity.Core.Opp;
 using Pity.Documents.Helpers;
+using Pit28DocumentHelper = Pity.Documents.Helpers.Pit28DocumentHelper;
+using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
+using Pit36lDocumentHelper = Pity.Documents.Helpers.Pit36lDocumentHelper;
+using Pit37DocumentHelper = Pity.Documents.Helpers.Pit37DocumentHelper;
+using Pit38DocumentHelper = Pity.Documents.Helpers.Pit38DocumentHelper;
+using Pit39DocumentHelper = Pity.Documents.Helpers.Pit39DocumentHelper;
 using System.Linq;
 using System.Xml.Linq;
 

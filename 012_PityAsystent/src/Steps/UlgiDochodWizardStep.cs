@@ -5,6 +5,7 @@ using Pity.Asystent.Pages;
 using Pity.Core;
 using Pity.Core.Documents.PitO;
 using Pity.Documents.Helpers;
+using PitODocumentHelper = Pity.Documents.Helpers.PitODocumentHelper;
 using System.Xml.Linq;
 
 namespace Pity.Asystent.Steps

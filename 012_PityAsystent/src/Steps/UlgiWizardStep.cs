@@ -9,6 +9,8 @@ using Pity.Business.Models.Core;
 using Pity.Core.Documents.Pit36;
 using Pity.Core.Documents.Pit37;
 using Pity.Documents.Helpers;
+using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
+using Pit37DocumentHelper = Pity.Documents.Helpers.Pit37DocumentHelper;
 using System;
 using System.Linq;
 using System.Xml.Linq;

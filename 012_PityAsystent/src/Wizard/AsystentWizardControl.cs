@@ -1,11 +1,9 @@
 using OBRODOR.Metro.Wizard;
-using Pity.Asystent.Pages;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Pity.Core.Classes;
-using Pity.Core.Business;
 using MetroFramework.Controls;
 
 
@@ -54,7 +52,7 @@ namespace Pity.Asystent.Wizard
             base.Previous();
         }
 
-        public void AddStepOption(string id, string text, int width, EventHandler action)
+        public void AddStepOption(string id, string text, int width, EventHandler action, MetroFramework.MetroThemeStyle theme = MetroFramework.MetroThemeStyle.Light)
         {
             pnlButtons.Visible = true;
             // Grows the header from 55 to 102 px so the option strip (at y 55, 47 px tall) shows;
@@ -71,7 +69,7 @@ namespace Pity.Asystent.Wizard
             btn.Location = new System.Drawing.Point(70 + WidthOptions() + (3 * nraz), 6);
             btn.Enabled = true;
             btn.Style = MetroFramework.MetroColorStyle.Default;
-            btn.Theme = MetroFramework.MetroThemeStyle.Light;
+            btn.Theme = theme;
             btn.Text = text.ToUpper();
             btn.Size = new System.Drawing.Size(width, 35);
             btn.Cursor = System.Windows.Forms.Cursors.Hand;

@@ -163,6 +163,9 @@ namespace Pity.Asystent.Wizard
             XElement element = new XElement("appVersion", AppVersion);
             root.Add(element);
 
+            // The page on screen may hold answers its step has not taken in yet.
+            CurrentStep.SaveStep(CurrentStep.View);
+
             XElement current = new XElement("currentstep");
             CurrentStep.Save(current);
             root.Add(current);
@@ -232,9 +235,21 @@ namespace Pity.Asystent.Wizard
             return step;
         }
 
+        /// <summary>
+        /// Gives every step, the current one included, its back-reference to this wizard; Load
+        /// leaves the steps it builds without it.
+        /// </summary>
         public void SetWizardInSteps()
         {
-            throw new NotSupportedException();
+            foreach (var step in Steps)
+            {
+                step.Wizard = this;
+            }
+
+            if (CurrentStep != null)
+            {
+                CurrentStep.Wizard = this;
+            }
         }
 
         /// <summary>

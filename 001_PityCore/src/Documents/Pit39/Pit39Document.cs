@@ -129,11 +129,11 @@ namespace Pity.Core.Documents.Pit39
 
             string c = "Podatnik";
             var field3 = page.AddPageField((fieldIndex++).ToString(), FieldKind.Text, 104, 711, 391, 25, Category.Name1);
-            field3.Tag = c + "." + Category.Name1.ToString();
+            field3.Tag = c + "." + Category.Surname.ToString();
             field3.SetRequired();
 
             var field4 = page.AddPageField((fieldIndex++).ToString(), FieldKind.Text, 508, 711, 287, 25, Category.Name2);
-            field4.Tag = c + "." + Category.Name2.ToString();
+            field4.Tag = c + "." + Category.Name.ToString();
             field4.SetRequired();
 
             var field5 = page.AddPageField((fieldIndex++).ToString(), FieldKind.Date, 804, 711, 293, 25);

@@ -64,8 +64,9 @@ namespace Pity.Forms.Dialogs
         private void FilterTextChanged(object sender, EventArgs e)
         {
             // Every clause uses '%value%' so an empty box matches all rows; filters combine with
-            // AND, e.g. Imie "an" and Nip "12" keeps only rows containing both.
-            source.Filter = string.Format("Imie like '%{0}%' and Nazwisko like '%{1}%' and Nip like '%{2}%' and Pesel like '%{3}%'",
+            // AND, e.g. Imie "an" and Nip "12" keeps only rows containing both. The table keeps NIP
+            // or PESEL in one column (IdentyfikatorPodatkowy), which both boxes search.
+            source.Filter = string.Format("Imie like '%{0}%' and Nazwisko like '%{1}%' and IdentyfikatorPodatkowy like '%{2}%' and IdentyfikatorPodatkowy like '%{3}%'",
                                           EscapeLike(txtImie.Text), EscapeLike(txtNazwisko.Text), EscapeLike(txtNip.Text), EscapeLike(txtPesel.Text));
             // Called after refiltering because the visible row set, and so the selection, may have
             // changed.

@@ -81,6 +81,19 @@ namespace Pity.Core.Forms.Controls.Calculators
         }
 
         /// <summary>
+        /// An amount box for each flat rate of the lump-sum tax (3%, 5.5%, 8.5%, 10%, 17%, 20%),
+        /// bound to the properties prefix3, prefix55, prefix85, prefix10, prefix17 and prefix20.
+        /// </summary>
+        protected void AddRates(string prefix, string caption)
+        {
+            foreach (var rate in new[] { "3", "55", "85", "10", "17", "20" })
+            {
+                string shown = rate == "55" ? "5,5" : rate == "85" ? "8,5" : rate;
+                AddAmount(caption + " - stawka " + shown + "%", prefix + rate);
+            }
+        }
+
+        /// <summary>
         /// The box bound to the property.
         /// </summary>
         protected Control Box(string property)

@@ -1,5 +1,4 @@
 using Pity.Core.Controls;
-using Pity.Core.Forms.Main;
 using Pity.Business;
 using Pity.Business.Business;
 using System;

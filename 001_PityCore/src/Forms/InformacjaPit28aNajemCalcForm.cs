@@ -1,0 +1,33 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Pity.Core.Forms.Controls.Calculators;
+
+namespace Pity.Core.Forms
+{
+    /// <summary>
+    /// Dialog of the InformacjaPit28aNajemCalculatorControl calculator: adds or edits one entry of the assistant's list.
+    /// </summary>
+    public class InformacjaPit28aNajemCalcForm : CalcForm
+    {
+        private readonly InformacjaPit28aNajemCalculatorControl calculator = new InformacjaPit28aNajemCalculatorControl();
+
+        public InformacjaPit28aNajemCalcForm()
+        {
+            Text = "Najem";
+            ClientSize = new Size(600, 480);
+            calculator.Dock = DockStyle.Fill;
+            Controls.Add(calculator);
+            Controls.SetChildIndex(calculator, 0);
+        }
+
+        public override object GetResult()
+        {
+            return calculator.GetResult();
+        }
+
+        public override void SetResult(object result)
+        {
+            calculator.SetResult(result);
+        }
+    }
+}
