@@ -90,9 +90,15 @@ namespace Pity.Core.Business
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Writes into the field how many forms of the kind the set holds (the validators keep the
+        /// attachment counts up to date this way); a form without the field is left unchanged.
+        /// </summary>
         public void SetFieldChildCount(DocumentKind documentKind, string fieldName)
         {
-            throw new NotImplementedException();
+            IPageField field = this.GetField(fieldName);
+            if (field != null)
+                field.SetValue(Documents != null ? Documents.GetDocuments(documentKind).Count : GetAttachments(documentKind).Count);
         }
 
         public List<IAttachmentDocument> GetAttachments(DocumentKind documentKind)

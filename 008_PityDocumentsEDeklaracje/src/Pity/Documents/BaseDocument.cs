@@ -322,8 +322,44 @@ namespace Pity.Documents
                             return field;
                 }
             }
+            // The layouts build personal tags as prefix + "." + Category name and name one role by
+            // several Category members ("Podatnik.Imie", "Podatnik.ImiePierwsze"), while readers ask
+            // for the first name ("Podatnik.Name"): look the role up under its other names.
+            var text = tag as string;
+            var dot = text == null ? -1 : text.IndexOf('.');
+            var names = dot < 0 ? null : TagSynonyms.FirstOrDefault(g => g.Contains(text.Substring(dot + 1)));
+            if (names != null)
+                foreach (var name in names)
+                    foreach (var page in Pages)
+                        foreach (var field in page.PageFields)
+                            if (field.Tag is string t && t == text.Substring(0, dot + 1) + name)
+                                return field;
             return pgField;
         }
+
+        /// <summary>
+        /// The Category names that tag one personal role; the first is the name readers use. Names
+        /// only one form uses follow its boxes: PIT-39 (Taxpayer*) and PIT-38 (BirthCountry,
+        /// BirthPlace, Address1..5) list them in the printed order country, province, county,
+        /// commune, street, house, flat, town, postcode.
+        /// </summary>
+        static readonly string[][] TagSynonyms =
+        {
+            new[] { "Name", "Imie", "ImiePierwsze", "Imie1", "TaxpayerName", "PersonName" },
+            new[] { "Surname", "Nazwisko", "TaxpayerTaxIssuer", "NazwiskoOrazImiona1", "SurnameLetters" },
+            new[] { "BirthDate", "DataUrodzenia", "Birthday", "PodatnikDataUrodzenia", "TaxpayerBirthdate" },
+            new[] { "Country", "Kraj", "KodKraju", "AdresKraj", "PodatnikKraj", "TaxpayerCountry", "BirthCountry" },
+            new[] { "Poviat", "Powiat", "TaxpayerSurname" },
+            new[] { "Commune", "Gmina", "TaxpayerPost", "Address1" },
+            new[] { "Province", "Wojewodztwo", "PodatnikWojewodztwo", "Voivodeship", "TaxpayerProvince", "BirthPlace" },
+            new[] { "Street", "Ulica", "AdresUlica", "PodatnikUlica", "TaxpayerCounty", "Address2" },
+            new[] { "HomeNumber", "NrDomu", "NumerDomu", "Numer", "AdresNrDomu", "PodatnikNumerDomu", "TaxpayerApartment", "Address3" },
+            new[] { "StrictHomeNumber", "NrLokalu", "NumerLokalu", "NumerMieszkania", "NrMieszkania", "AdresNrLokalu", "PodatnikNumerLokalu", "TaxpayerCommunity", "Address4" },
+            new[] { "City", "Miejscowosc", "Miasto", "AdresMiejscowosc", "PodatnikMiejscowosc", "TaxpayerStreet", "Address5" },
+            new[] { "PostCode", "KodPocztowy", "Kod", "PostalCode", "AdresKod", "PodatnikKod", "NumerKodPocztowy", "TaxpayerHome" },
+            new[] { "Post", "Poczta", "AdresPoczta", "PodatnikMiejscowoscPoczty" },
+            new[] { "Phone", "NrTelefonu", "PhoneNumber", "PodatnikNumerTelefonu" },
+        };
 
         public int GetPageFieldsCount()
         {
