@@ -9,7 +9,7 @@ namespace Pity.Tests
 {
     /// <summary>
     /// Points the per-user data folder at a fresh temporary folder, so tests neither read nor change the
-    /// user's settings and database.
+    /// user's settings and database, and opens the program's database there as its start does.
     /// </summary>
     public static class TestEnvironment
     {
@@ -27,6 +27,7 @@ namespace Pity.Tests
             string data = Path.Combine(folder, Pity.Core.AssemblyInformation.FullAssemblyTitle);
             Directory.CreateDirectory(data);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Pity.sqlite"), Path.Combine(data, "Pity.sqlite"));
+            Pity.Core.Data.Initializer.InitializeDatabase();
         }
     }
 }

@@ -31,7 +31,6 @@ namespace Pity.Tests.Core
         [Fact]
         public void Configuration_stores_and_reads_a_value_in_the_database()
         {
-            Assert.True(Initializer.InitializeDatabase());
             Configuration.SetValue("TestKey", "O'Brien");
             Assert.Equal("O'Brien", Configuration.GetValue("TestKey"));
             Assert.NotNull(Configuration.GetValue("DatabaseVersion"));

@@ -14,7 +14,6 @@ namespace Pity.Tests.Core
         public BundleTests()
         {
             TestEnvironment.Isolate();
-            Initializer.InitializeDatabase();
         }
 
         [Fact]

@@ -9,6 +9,11 @@ namespace Pity.Tests.Core
 {
     public class FieldKindTests
     {
+        public FieldKindTests()
+        {
+            TestEnvironment.Isolate();
+        }
+
         [Theory]
         [InlineData(FieldKind.Text, typeof(TextPageField))]
         [InlineData(FieldKind.CheckBox, typeof(SelectPageField))]

@@ -115,7 +115,9 @@ namespace Pity.Core.Business
                 {
                     if (pageField.Tag != null)
                     {
-                        PageField spousePageField = (PageField)GetFieldByTag(pageField.Tag);
+                        // Looked up by the role the master's box plays, as the forms tag one
+                        // role by different names.
+                        PageField spousePageField = (PageField)GetFieldByTag(masterDocument.GetTagRole(pageField.Tag));
                         if (spousePageField != null)
                         {
                             spousePageField.CopyValue(pageField.Value);
@@ -287,8 +289,10 @@ namespace Pity.Core.Business
 
                 if (pageField.Tag != null)
                 {
-                    if (pageField.Tag.ToString() == "Malzonek.Surname" ||
-                       pageField.Tag.ToString() == "Malzonek.Name" ||
+                    // The role is matched through GetFieldByTag, since the layouts tag the boxes
+                    // by other Category names ("Malzonek.Nazwisko").
+                    if (pageField == GetFieldByTag("Malzonek.Surname") ||
+                       pageField == GetFieldByTag("Malzonek.Name") ||
                        pageField.Tag.ToString() == "Malzonek.Identyfikator")
                     {
                         onlyIdentification = false;
@@ -301,7 +305,7 @@ namespace Pity.Core.Business
                     string value = form.Podatnik.Nazwisko;
                     // Tag decides what is written back: Name gives first name, Identyfikator the
                     // tax id, anything else the surname.
-                    if (pageField.Tag.ToString().Contains("Name"))
+                    if (pageField == GetFieldByTag("Podatnik.Name") || pageField == GetFieldByTag("Malzonek.Name"))
                     {
                         value = form.Podatnik.Imie;
                     }

@@ -130,16 +130,23 @@ namespace Pity.Core.Business
                     res = true;
                 }
             }
+            // The current layouts tag the joint-settlement box "SposobWspolnie" instead.
+            PageField wspolnie = (PageField)this.GetFieldByTag("SposobWspolnie");
+            if (wspolnie != null && (bool)wspolnie.Value == true)
+            {
+                res = true;
+            }
             return res;
         }
 
         /// <summary>
-        /// True only when field 6.4 exists and is checked.
+        /// True only when the single-parent box (tag "SposobSamotnie", else field 6.4) exists and
+        /// is checked.
         /// </summary>
         public bool IsSamotnie()
         {
             bool res = false;
-            PageField pf1 = (PageField)this.GetField("6.4");
+            PageField pf1 = (PageField)(this.GetFieldByTag("SposobSamotnie") ?? this.GetField("6.4"));
             if (pf1 != null)
             {
                 if ((bool)pf1.Value == true)

@@ -474,6 +474,12 @@ namespace Pity.Core.Business
                 return;
             }
 
+            // Virtual fields have no place on the form, and NoPrinted ones are for the screen only.
+            if (State == FieldState.Virtual || State == FieldState.NoPrinted)
+            {
+                return;
+            }
+
             // When the status setting is off, the submission reference and status fields are not
             // drawn.
             if (!Settings.Settings.Instance.ShowEdeklaracjeStatus && Tag != null)
@@ -530,6 +536,11 @@ namespace Pity.Core.Business
         {
             // Same hiding rules as the on-screen Draw, so print matches the screen.
             if (HideZero && (this.Value is decimal) && (decimal)this.Value == 0)
+            {
+                return;
+            }
+
+            if (State == FieldState.Virtual || State == FieldState.NoPrinted)
             {
                 return;
             }

@@ -186,7 +186,8 @@ namespace Pity.Documents.EDeklaracje.Helpers
                         }
                         else
                         {
-                            pi.SetValue(obj, Convert.ToDecimal(value), null);
+                            // Read through the document, where an empty text box counts as 0.
+                            pi.SetValue(obj, doc[pos], null);
                         }                            
                     }
                     if (pi.PropertyType == typeof(Boolean)) pi.SetValue(obj, Convert.ToBoolean(value), null);

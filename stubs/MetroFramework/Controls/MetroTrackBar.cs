@@ -6,6 +6,12 @@ namespace MetroFramework.Controls
 {
     public class MetroTrackBar : TrackBar
     {
+        public MetroTrackBar()
+        {
+            // Metro controls take their parent's transparent back colour.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public bool UseCustomBackColor { get; set; }
     }
 }

@@ -47,36 +47,14 @@ namespace Pity.Core.Documents.Pit11a
             return new DocumentParameters();
         }
 
+        /// <summary>
+        /// The current layout (one page) comes from 008's Pit11aFakeDocumentHelper, the one the validator,
+        /// the assistant and the e-Deklaracja read; the base call comes after all pages are added.
+        /// </summary>
         public override void NewDocument()
         {
-            #region Strona 1
-
-            int n = 0;
-            Page page1 = new Page(this, n++);
-
-            // Disabled fields "46", "48" and "49" hold results rather than typed amounts; field
-            // names continue the numbering of the printed form.
-            page1.AddPageField("38", FieldKind.CurrencyJustify, 517, 195, 275, 26);
-            page1.AddPageField("39", FieldKind.CurrencyJustify, 811, 195, 275, 26);
-            page1.AddPageField("40", FieldKind.CurrencyJustify, 517, 243, 275, 26);
-            page1.AddPageField("41", FieldKind.CurrencyJustify, 811, 243, 275, 26);
-
-            page1.AddPageField("42", FieldKind.CurrencyJustify, 849, 338, 239, 27);
-            page1.AddPageField("43", FieldKind.CurrencyJustify, 850, 384, 238, 28);
-            page1.AddPageField("44", FieldKind.CurrencyJustify, 850, 432, 239, 25);
-            page1.AddPageField("45", FieldKind.CurrencyJustify, 850, 479, 238, 27);
-
-            ((IField)page1.AddPageField("46", FieldKind.Currency, 851, 572, 237, 25)).State = FieldState.Disabled;
-            page1.AddPageField("47", FieldKind.Currency, 851, 615, 236, 28);
-
-            ((IField)page1.AddPageField("48", FieldKind.Currency, 852, 705, 235, 28)).State = FieldState.Disabled;
-
-            ((IField)page1.AddPageField("49", FieldKind.Currency, 851, 808, 236, 28)).State = FieldState.Disabled;
-            page1.AddPageField("50", FieldKind.Currency, 853, 904, 234, 28);
-
-            Pages.AddPage(page1);
-            #endregion
-
+            var helper = new Pity.Documents.Helpers.Pit11aFakeDocumentHelper(this);
+            helper.NewDocument(new IPage[] { new Page(this, 0) });
             base.NewDocument();
         }
         #endregion

@@ -51,7 +51,7 @@ namespace Pity.Core.Documents.Pit28
         {
             get
             {
-                return 23;
+                return 27; // the variant of the current layout (WariantFormularza)
             }
         }
 

@@ -31,7 +31,7 @@ namespace Pity.Core.Documents.Pit36
     {
         public override string PdfPath { get { return Classes.PathHelper.GetAppDataPath("Pdf\\pit-36.pdf"); } }
 
-        public override int Version { get { return 28; } }
+        public override int Version { get { return 31; } } // the variant of the current layout (WariantFormularza)
 
         public Pit36Document(IDocuments documents): base(documents) { }
         

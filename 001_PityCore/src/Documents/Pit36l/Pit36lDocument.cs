@@ -42,7 +42,7 @@ namespace Pity.Core.Documents.Pit36l
         {
             // Returned as the form layout version; changing field names or positions here should
             // move this number with them.
-            get { return 17; }
+            get { return 20; } // the variant of the current layout (WariantFormularza)
         }
 
         public Pit36lDocument(IDocuments documents)

@@ -30,7 +30,7 @@ namespace Pity.Core.Documents.Pit37
     public class Pit37Document : Core.Business.MasterDocument, IEMasterDocument
     {
         public override string PdfPath { get { return Pity.Core.Classes.PathHelper.GetAppDataPath(@"Pdf\pit-37.pdf"); } }
-        public override int Version { get { return 27; } }
+        public override int Version { get { return 30; } } // the variant of the current layout (WariantFormularza)
         public override int ValidatePriority { get { return 10; } }
 
         public Pit37Document(IDocuments documents)

@@ -37,7 +37,7 @@ namespace Pity.Core.Documents.Pit38
 
         public override int Version
         {
-            get { return 14; }
+            get { return 17; } // the variant of the current layout (WariantFormularza)
         }
 
         public Pit38Document(IDocuments documents)

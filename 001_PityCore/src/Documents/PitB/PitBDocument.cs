@@ -32,7 +32,7 @@ namespace Pity.Core.Documents.PitB
 		{
 			get
 			{
-				return 18;
+				return 21; // the variant of the current layout (WariantFormularza)
 			}
 		}
 
@@ -70,66 +70,15 @@ namespace Pity.Core.Documents.PitB
 			}
 		}
 
+		/// <summary>
+		/// The current layout (two pages) comes from 008's PitBDocumentHelper, the one the validator,
+		/// the assistant and the e-Deklaracja read; the base call comes after all pages are added.
+		/// </summary>
 		public override void NewDocument()
 		{
-			int index = 0;
-			Page page = new Page(this, index++);
-			// The identifier is a single PeselNipSymple box rather than the three-rectangle field
-			// the other forms use. IsSpecialValidation marks it for separate handling.
-			IPageField pageField = page.AddPageField("1", FieldKind.PeselNipSymple, 182, 89, 331, 26);
-			pageField.SetRequired();
-			pageField.IsSpecialValidation = true;
-			pageField.Tag = "Podatnik.Identyfikator";
-	
-			page.AddPageField("2", FieldKind.Year, 563, 219, 135, 26).Tag = "Year";
-			page.AddPageField("3", FieldKind.NotEditable, 1000, 270, 78, 26).State = FieldState.ReadOnly;
-			IPageField pageField3 = page.AddPageField("4", FieldKind.Normal, 101, 411, 350, 26, Category.Surname);
-			pageField3.Tag = "Podatnik." + Category.Surname.ToString();
-			pageField3.SetRequired();
-
-			IPageField pageField4 = page.AddPageField("5", FieldKind.Normal, 462, 411, 323, 26, Category.Name);
-			pageField4.Tag = "Podatnik." + Category.Name.ToString();
-			pageField4.SetRequired();
-
-			IPageField pageField5 = page.AddPageField("6", FieldKind.Date, 797, 411, 296, 26, Category.BirthDate);
-			pageField5.Tag = "Podatnik." + Category.BirthDate.ToString();
-			pageField5.SetRequired();
-
-			// Fields 7 to 10: the first two take input and the last two are read-only.
-			AddShortSpolkaPrzychody(page, 7, 574);
-
-			// Each of the two partnership blocks uses fields 11 to 13 and 14 to 21. The blocks are
-			// kept apart by the prefixes "C1." and "C2.", so keys like "C1.11" and "C2.11" do not
-			// clash. Plain field numbers then resume at 22 on page 2.
-			AddSpolkaFields(page, 11, 731, "C1.");
-			AddSpolkaPrzychody(page, 14, 945, "C1.");
-
-			AddSpolkaFields(page, 11, 1038, "C2.");
-			AddSpolkaPrzychody(page, 14, 1251, "C2.");
-
-			Pages.AddPage(page);
-
-			Page page2 = new Page(this, index++);
-
-			page2.AddPageField("22", FieldKind.Money, 106, 259, 245, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("23", FieldKind.Money, 362, 259, 239, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("24", FieldKind.Money, 609, 259, 243, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("25", FieldKind.Money, 862, 259, 223, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("26", FieldKind.Money, 862, 352, 224, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("27", FieldKind.Money, 862, 402, 224, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("28", FieldKind.Money, 862, 449, 224, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("29", FieldKind.Money, 862, 499, 224, 26).State = FieldState.ReadOnly;
-
-			page2.AddPageField("30", FieldKind.Money, 106, 738, 245, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("31", FieldKind.Money, 362, 738, 239, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("32", FieldKind.Money, 609, 738, 243, 26).State = FieldState.ReadOnly;
-			page2.AddPageField("33", FieldKind.Money, 862, 738, 223, 26).State = FieldState.ReadOnly;
-
-			page2.AddPageField("34", FieldKind.Money, 866, 849, 220, 26);
-			page2.AddPageField("35", FieldKind.Normal, 107, 1010, 979, 186);
-			Pages.AddPage(page2);
-
-			base.NewDocument();
+		    var helper = new Pity.Documents.Helpers.PitBDocumentHelper(this);
+		    helper.NewDocument(Documents != null ? Documents.GetMasterDocument() : null, new IPage[] { new Page(this, 0), new Page(this, 1) });
+		    base.NewDocument();
 		}
 
 		/// <summary>

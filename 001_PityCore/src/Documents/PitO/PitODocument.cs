@@ -35,7 +35,7 @@ namespace Pity.Core.Documents.PitO
 
         public override int Version
         {
-            get { return 25; }
+            get { return 29; } // the variant of the current layout (WariantFormularza)
         }
 
         public PitODocument(IDocuments documents)
@@ -44,133 +44,15 @@ namespace Pity.Core.Documents.PitO
 
         }
 
+        /// <summary>
+        /// The current layout (five pages) comes from 008's PitODocumentHelper, the one the validator,
+        /// the assistant and the e-Deklaracja read; the master set so far decides the state of the child
+        /// boxes. The base call comes after all pages are added.
+        /// </summary>
         public override void NewDocument()
         {
-            // Page numbers are handed out in building order, so the pages must stay in the order
-            // they are added.
-            int currentPage = 0;
-            Page Page1 = new Page(this, currentPage++);
-
-            // Tags connect these fields to the filer and spouse data used by AddControls and by
-            // the taxpayer buttons; renaming a tag breaks GetFieldByTag.
-            Page1.AddPeselNipField("1", 151, 93, 329, 26, 258, 82, 89, 3, 65, 82, 185, 3).Tagged("Podatnik.Identyfikator").Required();
-            Page1.AddPeselNipField("2", 681, 91, 328, 26, 792, 82, 89, 3, 602, 82, 180, 3).Tagged("Malzonek.Identyfikator").Required();
-
-            Page1.AddPageField("3", FieldKind.Number, 515, 246, 124, 26).ReadOnly().Tagged("Year");
-            Page1.AddPageField("4", FieldKind.ShortNumeric, 950, 246, 63, 26).ReadOnly();
-
-            Page1.AddPageField("5", FieldKind.SimpleText, 122, 451, 392, 26).Tagged("Podatnik.Surname");
-            Page1.AddPageField("6", FieldKind.SimpleText, 526, 451, 264, 26).Tagged("Podatnik.Name");
-            Page1.AddPageField("7", FieldKind.Date, 804, 451, 290, 26).Tagged("Podatnik.BirthDate");
-
-            Page1.AddPageField("8", FieldKind.SimpleText, 122, 536, 392, 26).Tagged("Malzonek.Surname");
-            Page1.AddPageField("9", FieldKind.SimpleText, 526, 536, 264, 26).Tagged("Malzonek.Name");
-            Page1.AddPageField("10", FieldKind.Date, 804, 536, 290, 26).Tagged("Malzonek.BirthDate");
-
-            // Fields 11 to 24 are read-only and calculated. AddControls gives them a key handler
-            // that explains they fill in once part D is complete.
-            Page1.AddPageField("11", FieldKind.Numeric2, 736, 707, 183, 26).ReadOnly();
-            Page1.AddPageField("12", FieldKind.Numeric2, 930, 707, 165, 26).ReadOnly();
-
-            Page1.AddPageField("13", FieldKind.Numeric2, 736, 755, 183, 26).ReadOnly();
-            Page1.AddPageField("14", FieldKind.Numeric2, 930, 755, 165, 26).ReadOnly();
-            Page1.AddPageField("15", FieldKind.Numeric2, 736, 802, 183, 26).ReadOnly();
-            Page1.AddPageField("16", FieldKind.Numeric2, 930, 802, 165, 26).ReadOnly();
-            Page1.AddPageField("17", FieldKind.Numeric2, 736, 848, 183, 26).ReadOnly();
-            Page1.AddPageField("18", FieldKind.Numeric2, 930, 848, 165, 26).ReadOnly();
-            Page1.AddPageField("19", FieldKind.Numeric2, 736, 893, 183, 26).ReadOnly();
-            Page1.AddPageField("20", FieldKind.Numeric2, 930, 893, 165, 26).ReadOnly();
-            Page1.AddPageField("21", FieldKind.Numeric2, 736, 939, 183, 26).ReadOnly();
-            Page1.AddPageField("22", FieldKind.Numeric2, 930, 939, 165, 26).ReadOnly();
-            Page1.AddPageField("23", FieldKind.Numeric2, 736, 986, 183, 26).ReadOnly();
-            Page1.AddPageField("24", FieldKind.Numeric2, 930, 986, 165, 26).ReadOnly();
-            Page1.AddPageField("25", FieldKind.Numeric2, 736, 1033, 183, 26);
-            Page1.AddPageField("26", FieldKind.Numeric2, 930, 1033, 165, 26);
-            Page1.AddPageField("27", FieldKind.Numeric2, 736, 1080, 183, 26);
-            Page1.AddPageField("28", FieldKind.Numeric2, 930, 1080, 165, 26);
-            Page1.AddPageField("29", FieldKind.Numeric2, 736, 1127, 183, 26);
-            Page1.AddPageField("30", FieldKind.Numeric2, 930, 1127, 165, 26);
-            Page1.AddPageField("31", FieldKind.Numeric2, 736, 1173, 183, 26);
-            Page1.AddPageField("32", FieldKind.Numeric2, 930, 1173, 165, 26);
-            Page1.AddPageField("33", FieldKind.Numeric2, 736, 1219, 183, 26);
-            Page1.AddPageField("34", FieldKind.Numeric2, 930, 1219, 165, 26);
-            Page1.AddPageField("35", FieldKind.SimpleText, 303, 1264, 420, 64);
-            Page1.AddPageField("36", FieldKind.Numeric2, 736, 1301, 183, 26);
-            Page1.AddPageField("37", FieldKind.Numeric2, 930, 1301, 165, 26);
-
-            Page1.AddPageField("38", FieldKind.Numeric2, 736, 1396, 183, 26).ReadOnly();
-            Page1.AddPageField("39", FieldKind.Numeric2, 930, 1396, 165, 26).ReadOnly();
-
-            Pages.AddPage(Page1);
-
-            Page Page2 = new Page(this, currentPage++);
-            Page2.AddPageField("40", FieldKind.Numeric2, 716, 216, 185, 26);
-            Page2.AddPageField("41", FieldKind.Numeric2, 911, 216, 182, 26);
-
-            Page2.AddPageField("42", FieldKind.Numeric2, 716, 264, 185, 26);
-            Page2.AddPageField("43", FieldKind.Numeric2, 911, 264, 182, 26);
-
-
-            // Fields 44 to 46 are calculated from part E. The handlers explain that the child
-            // count and the deduction amounts appear automatically.
-            Page2.AddPageField("44", FieldKind.ShortNumeric, 560, 309, 77, 26).ReadOnly();
-            Page2.AddPageField("45", FieldKind.Numeric2, 716, 309, 185, 26).ReadOnly();
-            Page2.AddPageField("46", FieldKind.Numeric2, 911, 309, 182, 26).ReadOnly();
-
-            Page2.AddPageField("47", FieldKind.Numeric2, 716, 357, 185, 26);
-            Page2.AddPageField("48", FieldKind.Numeric2, 911, 357, 182, 26);
-
-            Page2.AddPageField("49", FieldKind.SimpleText, 288, 405, 420, 68);
-
-            Page2.AddPageField("50", FieldKind.Numeric2, 716, 449, 185, 26);
-            Page2.AddPageField("51", FieldKind.Numeric2, 911, 449, 182, 26);
-
-
-            Page2.AddPageField("52", FieldKind.Numeric2, 716, 562, 185, 26).ReadOnly();
-            Page2.AddPageField("53", FieldKind.Numeric2, 911, 562, 182, 26).ReadOnly();
-
-            AddGranteeData(Page2, "D1.", 96, 736);
-            AddGranteeData(Page2, "D2.", 96, 957);
-            AddGranteeData(Page2, "D3.", 96, 1177);
-
-            Pages.AddPage(Page2);
-
-            Page Page3 = new Page(this, currentPage++);
-
-            AddGranteeData(Page3, "D4.", 96, 156);
-            AddGranteeData(Page3, "D5.", 96, 376);
-            AddGranteeData(Page3, "D6.", 96, 595);
-            AddGranteeData(Page3, "D7.", 96, 817);
-
-
-            AddChildData(Page3, string.Format("E1."), 96, 1108);
-
-            // E2 has no fields 7 and 8 here because they do not fit on page 3; they are added at
-            // the top of page 4 with the same names, so GetField("E2.7") still finds them.
-            AddChildData(Page3, string.Format("E2."), 96, 1363, addLastTwoFields: false);
-
-
-            Pages.AddPage(Page3);
-
-            Page Page4 = new Page(this, currentPage++);
-
-            Page4.AddPageField("E2.7", FieldKind.Numeric2, 618, 89, 235, 25).ReadOnly();
-            Page4.AddPageField("E2.8", FieldKind.Numeric2, 864, 89, 235, 25).ReadOnly();
-
-
-            AddChildData(Page4, string.Format("E3."), 96, 172);
-            AddChildData(Page4, string.Format("E4."), 96, 429);
-            AddChildData(Page4, string.Format("E5."), 96, 684);
-            AddChildData(Page4, string.Format("E6."), 96, 939);
-
-
-
-
-            Pages.AddPage(Page4);
-
-
-
-            // Called last, after every page exists, so the base code sees the full set of fields.
+            var helper = new Pity.Documents.Helpers.PitODocumentHelper(this);
+            helper.NewDocument(Documents != null ? Documents.GetMasterDocument() : null, new IPage[] { new Page(this, 0), new Page(this, 1), new Page(this, 2), new Page(this, 3), new Page(this, 4) });
             base.NewDocument();
         }
 
@@ -505,12 +387,11 @@ namespace Pity.Core.Documents.PitO
             ((NumericPageField)GetField("20")).EditControlKeyPress += PitODocument_EditControlKeyPress;
             ((NumericPageField)GetField("21")).EditControlKeyPress += PitODocument_EditControlKeyPress;
             ((NumericPageField)GetField("22")).EditControlKeyPress += PitODocument_EditControlKeyPress;
-            ((NumericPageField)GetField("23")).EditControlKeyPress += PitODocument_EditControlKeyPress;
-            ((NumericPageField)GetField("24")).EditControlKeyPress += PitODocument_EditControlKeyPress;
 
-            ((ShortNumericPageField)GetField("44")).EditControlKeyPress += PitODocument_EditControlKeyPress2;
-            ((NumericPageField)GetField("45")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
-            ((NumericPageField)GetField("46")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
+            // The count of children and the child relief amounts of the current layout.
+            ((ShortNumericPageField)GetField("48")).EditControlKeyPress += PitODocument_EditControlKeyPress2;
+            ((NumericPageField)GetField("50")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
+            ((NumericPageField)GetField("51")).EditControlKeyPress += PitODocument_EditControlKeyPress3;
         }
 
         /// <summary>

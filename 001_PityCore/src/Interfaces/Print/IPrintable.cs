@@ -17,6 +17,9 @@ namespace Pity.Core.Interfaces.Print
         ObrazZDanymi,
         TylkoObraz,
         TylkoDane,
-        ObrazIDane = ObrazZDanymi
+        ObrazIDane = ObrazZDanymi,
+        DATA_IMAGE = ObrazZDanymi,
+        IMAGE_ONLY = TylkoObraz,
+        DATA_ONLY = TylkoDane
     }
 }

@@ -20,9 +20,12 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit2k
                 osoba = new Zalacznik_PIT2KPodmiot2();
 
             string co = podatnik ? "Podatnik" : "Malzonek";
-            osoba.DataUrodzenia = DocumentHelper.GetDate((string)doc.GetFieldByTag(co + ".BirthDate").Value);
-            osoba.ImiePierwsze = (string)doc.GetFieldByTag(co + ".Name").Value;
-            osoba.Nazwisko = (string)doc.GetFieldByTag(co + ".Surname").Value;
+            // PIT-2K has boxes only for the identifiers; the names come from the return it is
+            // attached to.
+            IDocument dane = doc.GetFieldByTag(co + ".Name") == null && doc.Documents != null ? doc.Documents.GetMasterDocument() : doc;
+            osoba.DataUrodzenia = DocumentHelper.GetDate((string)dane.GetFieldByTag(co + ".BirthDate").Value);
+            osoba.ImiePierwsze = (string)dane.GetFieldByTag(co + ".Name").Value;
+            osoba.Nazwisko = (string)dane.GetFieldByTag(co + ".Surname").Value;
 
             // Dashes are removed; a number that passes the NIP check goes out as NIP, anything
             // else as PESEL.

@@ -32,7 +32,7 @@ namespace Pity.Documents.EDeklaracje.Documents.PitOp
             ddock.Podmiot1 = new DeklaracjaPodmiot1();
             ddock.Podmiot1.OsobaFizyczna = Helper.GetTIdentyfikatorOsobyFizycznej1(Document, true);
             ddock.PozycjeSzczegolowe = new DeklaracjaPozycjeSzczegolowe();
-            ddock.PozycjeSzczegolowe.P_9 = Document.GetField("9").Value.ToString();
+            ddock.PozycjeSzczegolowe.P_9 = Convert.ToString(Document.GetField("9").Value); // an empty KRS box holds no value yet
             // Value must not be null: ToString on it throws before the emptiness check runs.
             if (!string.IsNullOrEmpty(Document.GetField("10").Value.ToString()))
             {
