@@ -47,7 +47,7 @@ namespace Pity.Business.Validations
 			int k;
 			// A year that is empty or not a number gets no warning. Only parsed years below 2019
 			// raise an error.
-			if (Int32.TryParse((string)x.Value, out k)) {
+			if (Int32.TryParse(Convert.ToString(x.Value), out k)) {
 				if (k < 2019) {
 					RemoveWarning(x);
 					SaveWarning(new Warning(x, WarningKind.Error, "W tym przypadku rok nie powinien być mniejszy niż 2019"));
