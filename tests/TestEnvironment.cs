@@ -22,11 +22,14 @@ namespace Pity.Tests
             folder = Path.Combine(Path.GetTempPath(), "pity-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            // The test host does not start from the program's folder, so the database template that
-            // ships beside the program is put where the program's first run would copy it.
+            // The test host does not start from the program's folder, so the database template and
+            // the form templates that ship beside the program go to the per-user folder, where the
+            // program looks next.
             string data = Path.Combine(folder, Pity.Core.AssemblyInformation.FullAssemblyTitle);
-            Directory.CreateDirectory(data);
+            Directory.CreateDirectory(Path.Combine(data, "Pdf"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Pity.sqlite"), Path.Combine(data, "Pity.sqlite"));
+            foreach (string pdf in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pdf")))
+                File.Copy(pdf, Path.Combine(data, "Pdf", Path.GetFileName(pdf)));
             Pity.Core.Data.Initializer.InitializeDatabase();
         }
     }
