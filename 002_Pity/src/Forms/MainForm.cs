@@ -357,14 +357,8 @@ namespace Pity.Forms
         {
             RefreshViewer();
             var documents = OperatingModeContext.Documents;
-            documents.CheckDocuments();
-
-            if (documents.ValidateTool.Count(WarningKind.Error) > 0)
-            {
-                ShowMessage("W wypełnionym zeznaniu wystąpiły błędy i/lub braki, uniemożliwiające wysyłkę elektroniczną deklaracji.\nSprawdź zakładkę komunikatów.");
-                docsViewer.ShowMessagesTab();
+            if (HasErrors(documents))
                 return;
-            }
 
             if (!documents.IsEDeklaracjeAllow())
             {
@@ -381,6 +375,21 @@ namespace Pity.Forms
             }
 
             SendEDeklaracja();
+        }
+
+        /// <summary>
+        /// Checks the return; errors (which leave no e-declaration to build) are reported and the
+        /// messages tab is shown.
+        /// </summary>
+        private bool HasErrors(IDocuments documents)
+        {
+            documents.CheckDocuments();
+            if (documents.ValidateTool.Count(WarningKind.Error) == 0)
+                return false;
+
+            ShowMessage("W wypełnionym zeznaniu wystąpiły błędy i/lub braki, uniemożliwiające utworzenie e-deklaracji.\nSprawdź zakładkę komunikatów.");
+            docsViewer.ShowMessagesTab();
+            return true;
         }
 
         private void docsViewer_ZapiszPDFClick(object sender, EventArgs e)
@@ -406,6 +415,9 @@ namespace Pity.Forms
         {
             RefreshViewer();
             var documents = OperatingModeContext.Documents;
+            if (HasErrors(documents))
+                return;
+
             EDeklaracjaSendDocument sendDocument;
             using (new WaitCursor())
             {

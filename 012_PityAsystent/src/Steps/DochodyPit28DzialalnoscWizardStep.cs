@@ -10,6 +10,7 @@ using Pity.Business.Models.Core;
 using Pity.Core;
 using Pity.Core.Business;
 using Pity.Core.Documents.Pit28;
+using Pity.Documents;
 using Pity.Documents.Helpers;
 
 using Pit28DocumentHelper = Pity.Documents.Helpers.Pit28DocumentHelper;

@@ -12,6 +12,7 @@ using Pity.Core.Documents.Pit37;
 using Pity.Core.Documents.Pit11;
 using Pity.Core.Documents.Pit11a;
 using Pity.Core.Documents.Pit8c;
+using Pity.Documents;
 using Pity.Documents.Helpers;
 using Pit36DocumentHelper = Pity.Documents.Helpers.Pit36DocumentHelper;
 using Pit37DocumentHelper = Pity.Documents.Helpers.Pit37DocumentHelper;

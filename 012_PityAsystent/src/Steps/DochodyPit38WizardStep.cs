@@ -9,6 +9,7 @@ using Pity.Business.Models;
 using Pity.Core;
 using Pity.Core.Business;
 using Pity.Core.Documents.Pit38;
+using Pity.Documents;
 using Pity.Documents.Helpers;
 
 using Pit38DocumentHelper = Pity.Documents.Helpers.Pit38DocumentHelper;

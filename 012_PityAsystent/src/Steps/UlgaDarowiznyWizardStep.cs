@@ -156,7 +156,7 @@ namespace Pity.Asystent.Steps
                     var pitO = (PitODocument)documents.GetDocuments(DocumentKind.PitO)[docIndex];
 
                     pitO.AddGrantee(grantee);
-                    pitO.Validate();
+                    pitO.Validate(null);
 
                     lp++;
                 }

@@ -142,7 +142,7 @@ namespace Pity.Asystent.Steps
                 else
                     pitO.RemoveInternet("Malzonek.");
 
-                pitO.Validate();
+                pitO.Validate(null);
             }
             // Runs even when the relief is off, so removals made by RemoveUlga are validated too.
             OperatingModeContext.Documents.Validate();

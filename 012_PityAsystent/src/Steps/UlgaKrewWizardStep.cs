@@ -121,7 +121,7 @@ namespace Pity.Asystent.Steps
                         document = new PitODocument(ds);
                         ds.AddDocument(document);
                     }
-                    document.Validate();
+                    document.Validate(null);
                 }
             }
             // The whole set is validated even when the relief is off, so removals are checked too.

@@ -147,7 +147,7 @@ namespace Pity.Asystent.Steps
                         OperatingModeContext.Documents.AddDocument(documentPitD);
                     }
                     new PitDDocumentHelper(documentPitD).SetHousingRelief(HousingRelief);
-                    documentPitD.Validate();
+                    documentPitD.Validate(null);
                 }
             }
             OperatingModeContext.Documents.Validate();

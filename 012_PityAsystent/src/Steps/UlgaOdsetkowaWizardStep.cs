@@ -90,7 +90,7 @@ namespace Pity.Asystent.Steps
                     OperatingModeContext.Documents.AddDocument(document);
                 }
                 new Pit2kDocumentHelper(document).SetInterestRelief(InterestRelief);
-                document.Validate();
+                document.Validate(null);
             }
             OperatingModeContext.Documents.Validate();
         }

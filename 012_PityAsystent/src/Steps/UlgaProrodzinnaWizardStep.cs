@@ -126,7 +126,7 @@ namespace Pity.Asystent.Steps
                 }
                 var pitOdocument = ((PitODocument)ds.GetDocuments(DocumentKind.PitO)[docInd]);
                 pitOdocument.AddChild(d);
-                pitOdocument.Validate();
+                pitOdocument.Validate(null);
                 moveNumberPerPitO++;
             }
             // Children stay listed even when the child relief itself is off, for example when only
@@ -138,7 +138,7 @@ namespace Pity.Asystent.Steps
                 {
                     ((PitODocument)document).ClearUlgaProrodzinna(true);
                     ((PitODocument)document).ClearUlgaProrodzinna(false);
-                    ((PitODocument)document).Validate();
+                    ((PitODocument)document).Validate(null);
                 }
             }
             ds.Validate();

@@ -198,7 +198,7 @@ namespace Pity.Asystent.Steps
                 };
 
                 helper.ChangeUlgiDochod(ulgaDochod);
-                pitO.Validate();
+                pitO.Validate(null);
             }
             // Runs even when income reliefs are off, so the emptied values are validated.
             OperatingModeContext.Documents.Validate();

@@ -103,9 +103,10 @@ namespace Pity.Asystent.Wizard
                     {
                         // The instance keeps the requested name, so a spouse step built from the
                         // taxpayer template reports Dochody_Pit37_Malzonek and not the template
-                        // name.
+                        // name, and is marked as the spouse's.
                         result = (IWizardStep)Activator.CreateInstance(type);
                         result.Name = stepName;
+                        result.IsTaxpayer = attribute.Name == stepName;
                         break;
                     }
                 }
@@ -189,6 +190,7 @@ namespace Pity.Asystent.Wizard
 
             var d = XDocument.Parse(xml);
             var root = d.Descendants("wizard").FirstOrDefault();
+            AppVersion = root.Element("appVersion")?.Value;
             // This takes the first <step> in the document. Because Save writes <currentstep>
             // before <steps>, that is the current step.
             var e = d.Descendants("step").FirstOrDefault();
