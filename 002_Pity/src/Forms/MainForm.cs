@@ -9,8 +9,10 @@ using Generic.Tools;
 using Generic.UI.Forms;
 using Generic.UI.Tools;
 using OBRODOR.EDeklaracje;
+using OBRODOR.EDeklaracje.Forms;
 using OBRODOR.Mail;
 using OBRODOR.Updates;
+using Pity.Asystent;
 using Pity.Business.Business;
 using Pity.Business.Entities;
 using Pity.Business.Enums;
@@ -210,24 +212,15 @@ namespace Pity.Forms
             if (activeView != null)
                 ClearViewPanel();
 
+            var asystentControl = new AsystentControl();
+            asystentControl.Dock = DockStyle.Fill;
+            asystentControl.CloseClick += delegate (object sender, EventArgs e) { NewClick?.Invoke(this, e); };
+            panelView.Controls.Add(asystentControl);
+            activeView = asystentControl;
             Method = SettlementMethod.Wizard;
-            StartWizard(xml);
+            ShowPanel(asystentControl);
+            asystentControl.Start(xml);
         }
-
-        /// <summary>
-        /// Shows 012's assistant (MainForm.Asystent.cs) as the open return's view.
-        /// </summary>
-        partial void StartWizard(string xml);
-
-        /// <summary>
-        /// Prints the open return with 005's PrintForm2 (MainForm.Print.cs).
-        /// </summary>
-        partial void PrintDocuments();
-
-        /// <summary>
-        /// Sends the open, saved return with 009's EDeklaracjeWizardForm (MainForm.EDeklaracje.cs).
-        /// </summary>
-        partial void SendEDeklaracja();
 
         public void RefreshViewer()
         {
@@ -346,7 +339,11 @@ namespace Pity.Forms
         private void docsViewer_WydrukujClick(object sender, EventArgs e)
         {
             RefreshViewer();
-            PrintDocuments();
+            using (var dialog = new PrintForm2())
+            {
+                dialog.SetDocuments(OperatingModeContext.Documents);
+                dialog.ShowDialog(this);
+            }
         }
 
         /// <summary>
@@ -374,7 +371,11 @@ namespace Pity.Forms
                     return;
             }
 
-            SendEDeklaracja();
+            using (var form = new EDeklaracjeWizardForm())
+            {
+                form.Documents = documents;
+                form.ShowDialog(this);
+            }
         }
 
         /// <summary>

@@ -12,10 +12,10 @@ namespace Pity.Business.Enums
         /// Other names the parts use; the first box of the purpose section is the return, the
         /// second the correction.
         /// </summary>
-        Tax = Zeznanie, Scheduled = Zeznanie, NowyDokument = Zeznanie, DokumentPoczatkowy = Zeznanie,
+        Tax = Zeznanie, Scheduled = Zeznanie, DokumentPoczatkowy = Zeznanie,
         US = Zeznanie, FromEmployer_05 = Zeznanie, Get = Zeznanie, SystemHandlowy = Zeznanie, Nfz = Zeznanie,
         Osoba = Zeznanie, Paperless = Zeznanie,
-        Correction = Korekta, CorrectingTheTaxReturn = Korekta, Correctional = Korekta, Corrected = Korekta, KOREKTA = Korekta, Korygujacy = Korekta,
+        Correction = Korekta, NowyDokument = Korekta, CorrectingTheTaxReturn = Korekta, Correctional = Korekta, Corrected = Korekta, KOREKTA = Korekta, Korygujacy = Korekta,
         Korekta_rozliczenia = Korekta, ReplacingSingle = Korekta, FromEmployer_07 = Korekta, Send = Korekta,
         Mail = Korekta, Ksiegowosc = Korekta, Us = Korekta, Urzad = Korekta, Paper = Korekta, PIT = Korekta
     }
