@@ -24,6 +24,9 @@ namespace Pity.Asystent.Pages
 
         public decimal Dochod { get { return dochod; } set { dochod = value; lblDochod.Text = value.ToString("N2"); } }
 
+        /// <summary>
+        /// The tax still to pay: the return's field tagged "Tax" (tax due less the advances).
+        /// </summary>
         public decimal Podatek { get { return podatek; } set { podatek = value; lblPodatek.Text = value.ToString("N2"); } }
 
         /// <summary>
@@ -76,7 +79,7 @@ namespace Pity.Asystent.Pages
         {
             this.lblGratulacje = NewLabel("lblGratulacje", "Gratulacje! Wypełniono zeznanie z pomocą PIT-Asystenta.", 30, 20, true);
             this.lblDochodOpis = NewLabel("lblDochodOpis", "Dochód wykazany w zeznaniu:", 30, 70, false);
-            this.lblPodatekOpis = NewLabel("lblPodatekOpis", "Naliczony podatek:", 30, 100, false);
+            this.lblPodatekOpis = NewLabel("lblPodatekOpis", "Podatek do zapłaty:", 30, 100, false);
             this.lblZwrotOpis = NewLabel("lblZwrotOpis", "Kwota do zwrotu:", 30, 130, false);
             this.lblDochod = NewLabel("lblDochod", "0,00", 300, 70, true);
             this.lblPodatek = NewLabel("lblPodatek", "0,00", 300, 100, true);

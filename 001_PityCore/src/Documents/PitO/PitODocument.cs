@@ -143,14 +143,14 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Maps a 1-based child number onto one of the six E slots, wrapping every six: 7 gives 1,
-        /// 12 gives 6, 13 gives 1. Ceiling(n/6)-1 is the number of full blocks of six before n, so
-        /// a multiple of six maps to 6, never to 0.
+        /// Maps a 1-based child number onto one of the eight E slots, wrapping every eight: 9 gives
+        /// 1, 16 gives 8, 17 gives 1. Ceiling(n/8)-1 is the number of full blocks of eight before n,
+        /// so a multiple of eight maps to 8, never to 0.
         /// </summary>
         private int GetChildIndex(int childIndex)
         {
-            int i2 = (int)Math.Ceiling(childIndex / (decimal)6) - 1;
-            int i1 = ((int)i2) * 6;
+            int i2 = (int)Math.Ceiling(childIndex / (decimal)8) - 1;
+            int i1 = ((int)i2) * 8;
             int index = childIndex - i1;
             return index;
         }
@@ -159,10 +159,10 @@ namespace Pity.Core.Documents.PitO
         {
             int index = child.ChildIndex;
 
-            // Numbers 1 to 6 are used as they are; higher numbers wrap onto the six slots, so
-            // children 1 and 7 write to the same fields E1.1 to E1.6 and the later call overwrites
-            // the earlier one.
-            if (index > 6)
+            // Numbers 1 to 8 are used as they are; higher numbers wrap onto the eight slots of the
+            // layout, so children 1 and 9 write to the same fields E1.1 to E1.6 and the later call
+            // overwrites the earlier one.
+            if (index > 8)
             {
                 index = GetChildIndex(child.ChildIndex);
 
@@ -195,7 +195,7 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Takes a slot number 1 to 6. E{n}.7 and E{n}.8 are left untouched.
+        /// Takes a slot number 1 to 8. E{n}.7 and E{n}.8 are left untouched.
         /// </summary>
         public void RemoveChild(int childIndex)
         {
@@ -210,14 +210,28 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Clears exactly the six E slots that NewDocument creates; changing the slot count there
+        /// Clears exactly the eight E slots that NewDocument creates; changing the slot count there
         /// means changing this bound and the wrap in GetChildIndex too.
         /// </summary>
         public void RemoveAllChilds()
         {
-            for (int i = 1; i <= 6; ++i)
+            for (int i = 1; i <= 8; ++i)
             {
                 RemoveChild(i);
+            }
+        }
+
+        /// <summary>
+        /// Zeroes the months (E{n}.5 for the taxpayer, E{n}.6 for the spouse) and the relief
+        /// (E{n}.7, E{n}.8) of every child row, so the validator gives that person no child relief
+        /// while the children stay listed.
+        /// </summary>
+        public void ClearUlgaProrodzinna(bool isTaxpayer)
+        {
+            for (int i = 1; i <= 8; ++i)
+            {
+                this[string.Format("E{0}.{1}", i, isTaxpayer ? 5 : 6)] = 0;
+                this[string.Format("E{0}.{1}", i, isTaxpayer ? 7 : 8)] = 0;
             }
         }
 
@@ -252,14 +266,13 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Same wrapping as GetChildIndex but over the seven D slots: 8 gives 1, 14 gives 7, 15
-        /// gives 1.
+        /// Same wrapping as GetChildIndex over the eight D slots: 9 gives 1, 16 gives 8, 17 gives 1.
         /// </summary>
         private int GetGranteeIndex(int granteeIndex)
         {
 
-            int i2 = (int)Math.Ceiling(granteeIndex / (decimal)7) - 1;
-            int i1 = ((int)i2) * 7;
+            int i2 = (int)Math.Ceiling(granteeIndex / (decimal)8) - 1;
+            int i1 = ((int)i2) * 8;
             int index = granteeIndex - i1;
             return index;
         }
@@ -268,9 +281,9 @@ namespace Pity.Core.Documents.PitO
         {
             int index = obj.GranteeIndex;
 
-            // Grantees above seven wrap onto the seven D slots, so grantees 1 and 8 share the same
+            // Grantees above eight wrap onto the eight D slots, so grantees 1 and 9 share the same
             // fields.
-            if (index > 7)
+            if (index > 8)
             {
                 index = GetGranteeIndex(obj.GranteeIndex);
             }
@@ -333,7 +346,7 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Takes a slot number 1 to 7, not a wrapped grantee number; callers with higher numbers
+        /// Takes a slot number 1 to 8, not a wrapped grantee number; callers with higher numbers
         /// must wrap them first.
         /// </summary>
         public void RemoveGrantee(int index)
@@ -351,11 +364,11 @@ namespace Pity.Core.Documents.PitO
         }
 
         /// <summary>
-        /// Bound must match the seven D slots built in NewDocument and the wrap in GetGranteeIndex.
+        /// Bound must match the eight D slots built in NewDocument and the wrap in GetGranteeIndex.
         /// </summary>
         public void RemoveAllGrantees()
         {
-            for (int i = 1; i <= 7; ++i)
+            for (int i = 1; i <= 8; ++i)
             {
                 RemoveGrantee(i);
             }
