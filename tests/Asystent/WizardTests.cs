@@ -7,6 +7,7 @@ using Pity.Business.Classes;
 using Pity.Business.Enums;
 using Pity.Business.Models;
 using Pity.Core;
+using Pity.Core.Documents.Pit36;
 using Pity.Core.Documents.Pit37;
 using Xunit;
 using Wizard = Pity.Asystent.Wizard.Wizard;
@@ -122,6 +123,40 @@ namespace Pity.Tests.Asystent
             Assert.Equal(2, dochody.Documents.Count);
             Assert.Equal(70000m, dochody.Dochod.PrzychodEtat);
             Assert.Equal(700m, ((UlgaDarowiznyWizardStep)loaded.GetStep("Darowizny")).GranteeList[0].TaxpayerAmount);
+        }
+
+        [Fact]
+        public void A_PIT_36_with_a_business_puts_it_on_PIT_B_and_its_advances_in_their_section()
+        {
+            var wizard = new Wizard();
+            var podstawowe = Add<InformacjePodstawoweWizardStep>(wizard, "Informacje_Podstawowe");
+            var dodatkowe = Add<InformacjeDodatkowePit36WizardStep>(wizard, "Informacje_Dodatkowe_Pit36");
+            var dochody = Add<DochodyPit37WizardStep>(wizard, "Dochody_Pit37_Podatnik");
+            var dzialalnosc = Add<DzialalnoscGospodarczaWizardStep>(wizard, "Dzialalnosc_Gospodarcza");
+            podstawowe.DocumentKind = DocumentKind.Pit36;
+            podstawowe.SaveDocuments();
+            dodatkowe.SaveDocuments();
+            dochody.AddFakeDocument(DocumentKind.Pit11);
+            dochody.Documents[0]["29"] = 50000m; dochody.Documents[0]["33"] = 4000m;
+            dochody.SaveDocuments();
+            dzialalnosc.ActivityList.Add(new Activity
+            {
+                CompanyType = CompanyType.OnePerson, IsTaxpayer = true,
+                Advances = new Advances { JanuaryDue = 6000m, JanuaryPaid = 6000m, JulyDue = 3000m, JulyPaid = 3000m },
+                OnePersonActivity = new OnePersonActivity { OnePersonActivityName = "Firma", OnePersonActivityIncome = 200000m, OnePersonActivityIncomeCosts = 100000m, OnePersonActivityProfit = 100000m }
+            });
+            dzialalnosc.SaveDocuments();
+            dzialalnosc.SaveDocuments();
+
+            var documents = OperatingModeContext.Documents;
+            var pit36 = Assert.IsType<Pit36Document>(documents.GetMasterDocument());
+            Assert.Equal(200000m, Assert.Single(documents.GetDocuments(DocumentKind.PitB))["7"]);
+            Assert.Equal(50000m, pit36["77"]);
+            Assert.Equal(100000m, pit36["89"]);
+            Assert.Equal(9000m, pit36["337"]);
+            Assert.Equal(9000m, pit36["344"]);
+            Assert.Equal(20400m, pit36["296"]);
+            Assert.Equal(7400m, pit36["423"]);
         }
 
         [Fact]

@@ -60,9 +60,9 @@ namespace Pity.Asystent.Steps
         #endregion Activation
 
         /// <summary>
-        /// Goes back to the income step that matches the return kind. For PIT-37, single taxation
-        /// and joint progressive settlement return to the taxpayer's income step, while any other
-        /// payoff way returns to the spouse's income step.
+        /// Goes back to the income step that matches the return kind. For PIT-37 and PIT-36, single
+        /// taxation and joint progressive settlement return to the taxpayer's income step, while any
+        /// other payoff way returns to the spouse's income step.
         /// </summary>
         public override IWizardStep GetPreviousStep()
         {
@@ -72,6 +72,7 @@ namespace Pity.Asystent.Steps
 
             switch (infoWizardStep.DocumentKind)
             {
+                case DocumentKind.Pit36:
                 case DocumentKind.Pit37:
                     step = infoWizardStep.DocumentParameters.PayoffWay == PayoffWay.SingleTaxation ||
                            infoWizardStep.DocumentParameters.PayoffWay == PayoffWay.ProgressiveJoint
@@ -127,26 +128,26 @@ namespace Pity.Asystent.Steps
             ClearActivityList();
             SetIndexInActivityList();
 
-            if (infoWizardStep.GetDocumentKind() == DocumentKind.Pit37)
+            if (infoWizardStep.GetDocumentKind() != DocumentKind.Pit36l)
             {
                 var infoDodatkoweWizardStep = (IInformacjeDodatkowePit36WizardStep)Wizard.GetStep("Informacje_Dodatkowe_Pit36");
-                masterDocument["103"] = 0.0M;
-                masterDocument["160"] = 0.0M;
+                masterDocument["337"] = 0.0M;
+                masterDocument["389"] = 0.0M;
 
                 // AddAdvances adds each activity's months onto the current field values, so these
                 // ranges must be zeroed first; otherwise every save would add the same advances
                 // again.
-                ResetMasterFields(320, 326, masterDocument);
-                ResetMasterFields(298, 303, masterDocument);
+                ResetMasterFields(306, 311, masterDocument);
+                ResetMasterFields(331, 336, masterDocument);
 
-                ResetMasterFields(372, 378, masterDocument);
-                ResetMasterFields(396, 403, masterDocument);
+                ResetMasterFields(358, 363, masterDocument);
+                ResetMasterFields(383, 388, masterDocument);
 
-                ResetMasterFields(338, 344, masterDocument);
-                ResetMasterFields(365, 372, masterDocument);
+                ResetMasterFields(312, 317, masterDocument);
+                ResetMasterFields(338, 343, masterDocument);
 
-                ResetMasterFields(390, 396, masterDocument);
-                ResetMasterFields(417, 424, masterDocument);
+                ResetMasterFields(364, 369, masterDocument);
+                ResetMasterFields(390, 395, masterDocument);
 
                 // Sole businesses are placed before partnerships for each spouse, so the first
                 // call creates all forms needed for both kinds and the second call finds them
@@ -157,7 +158,7 @@ namespace Pity.Asystent.Steps
                 AddActivityOnPit(CompanyType.OnePerson, false);
                 AddActivityOnPit(CompanyType.Partner,   false);
 
-                // The taxpayer's advances are always written on PIT-37, while the spouse's are
+                // The taxpayer's advances are always written on PIT-36, while the spouse's are
                 // added only for the two payoff ways listed below.
                 AddAdvances(true);
 
@@ -171,13 +172,13 @@ namespace Pity.Asystent.Steps
             {
                 var infoDodatkoweWizardStep = (IInformacjeDodatkowePit36lWizardStep)Wizard.GetStep("Informacje_Dodatkowe_Pit36L");
 
-                masterDocument["26"] = 0.0M;
+                masterDocument["121"] = 0.0M;
                 // PODATNIK
 
-                ResetMasterFields(77,  82, masterDocument);
-                ResetMasterFields(101, 106, masterDocument);
+                ResetMasterFields(90,  95, masterDocument);
+                ResetMasterFields(115, 120, masterDocument);
 
-                ResetMasterFields(95,  100, masterDocument);
+                ResetMasterFields(96,  101, masterDocument);
                 ResetMasterFields(122, 127, masterDocument);
 
                 // On this return only the taxpayer's activities are placed, and only when the
@@ -209,7 +210,7 @@ namespace Pity.Asystent.Steps
             var documents = Pity.Core.OperatingModeContext.Documents;
             var masterDocument = documents.GetMasterDocument();
 
-            if (masterDocument.DocumentKind == DocumentKind.Pit37)
+            if (masterDocument.DocumentKind != DocumentKind.Pit36l)
             {
                 var dochodyWizardStepPodatnik = (IDochodyPit37WizardStep)Wizard.GetStep("Dochody_Pit37_Podatnik");
 
@@ -239,59 +240,59 @@ namespace Pity.Asystent.Steps
                         {
                             // The taxpayer's months are split across two field ranges: January to
                             // June here, and July to December further down in a separate range.
-                            masterDocument["320"] = masterDocument["320"] + activity.Advances.JanuaryDue;
-                            masterDocument["321"] = masterDocument["321"] + activity.Advances.FebruaryDue;
-                            masterDocument["322"] = masterDocument["322"] + activity.Advances.MarchDue;
-                            masterDocument["323"] = masterDocument["323"] + activity.Advances.AprilDue;
-                            masterDocument["324"] = masterDocument["324"] + activity.Advances.MayDue;
-                            masterDocument["325"] = masterDocument["325"] + activity.Advances.JuneDue;
-                            masterDocument["344"] = masterDocument["344"] + activity.Advances.JulyDue;
-                            masterDocument["345"] = masterDocument["345"] + activity.Advances.AugustDue;
-                            masterDocument["346"] = masterDocument["346"] + activity.Advances.SeptemberDue;
-                            masterDocument["347"] = masterDocument["347"] + activity.Advances.OctoberDue;
-                            masterDocument["348"] = masterDocument["348"] + activity.Advances.NovemberDue;
-                            masterDocument["349"] = masterDocument["349"] + activity.Advances.DecemberDue;
+                            masterDocument["306"] = masterDocument["306"] + activity.Advances.JanuaryDue;
+                            masterDocument["307"] = masterDocument["307"] + activity.Advances.FebruaryDue;
+                            masterDocument["308"] = masterDocument["308"] + activity.Advances.MarchDue;
+                            masterDocument["309"] = masterDocument["309"] + activity.Advances.AprilDue;
+                            masterDocument["310"] = masterDocument["310"] + activity.Advances.MayDue;
+                            masterDocument["311"] = masterDocument["311"] + activity.Advances.JuneDue;
+                            masterDocument["331"] = masterDocument["331"] + activity.Advances.JulyDue;
+                            masterDocument["332"] = masterDocument["332"] + activity.Advances.AugustDue;
+                            masterDocument["333"] = masterDocument["333"] + activity.Advances.SeptemberDue;
+                            masterDocument["334"] = masterDocument["334"] + activity.Advances.OctoberDue;
+                            masterDocument["335"] = masterDocument["335"] + activity.Advances.NovemberDue;
+                            masterDocument["336"] = masterDocument["336"] + activity.Advances.DecemberDue;
 
-                            masterDocument["338"] = masterDocument["338"] + activity.Advances.JanuaryPaid;
-                            masterDocument["339"] = masterDocument["339"] + activity.Advances.FebruaryPaid;
-                            masterDocument["340"] = masterDocument["340"] + activity.Advances.MarchPaid;
-                            masterDocument["341"] = masterDocument["341"] + activity.Advances.AprilPaid;
-                            masterDocument["342"] = masterDocument["342"] + activity.Advances.MayPaid;
-                            masterDocument["343"] = masterDocument["343"] + activity.Advances.JunePaid;
-                            masterDocument["365"] = masterDocument["365"] + activity.Advances.JulyPaid;
-                            masterDocument["366"] = masterDocument["366"] + activity.Advances.AugustPaid;
-                            masterDocument["367"] = masterDocument["367"] + activity.Advances.SeptemberPaid;
-                            masterDocument["368"] = masterDocument["368"] + activity.Advances.OctoberPaid;
-                            masterDocument["369"] = masterDocument["369"] + activity.Advances.NovemberPaid;
-                            masterDocument["370"] = masterDocument["370"] + activity.Advances.DecemberPaid;
+                            masterDocument["312"] = masterDocument["312"] + activity.Advances.JanuaryPaid;
+                            masterDocument["313"] = masterDocument["313"] + activity.Advances.FebruaryPaid;
+                            masterDocument["314"] = masterDocument["314"] + activity.Advances.MarchPaid;
+                            masterDocument["315"] = masterDocument["315"] + activity.Advances.AprilPaid;
+                            masterDocument["316"] = masterDocument["316"] + activity.Advances.MayPaid;
+                            masterDocument["317"] = masterDocument["317"] + activity.Advances.JunePaid;
+                            masterDocument["338"] = masterDocument["338"] + activity.Advances.JulyPaid;
+                            masterDocument["339"] = masterDocument["339"] + activity.Advances.AugustPaid;
+                            masterDocument["340"] = masterDocument["340"] + activity.Advances.SeptemberPaid;
+                            masterDocument["341"] = masterDocument["341"] + activity.Advances.OctoberPaid;
+                            masterDocument["342"] = masterDocument["342"] + activity.Advances.NovemberPaid;
+                            masterDocument["343"] = masterDocument["343"] + activity.Advances.DecemberPaid;
                         }
                         else
                         {
-                            masterDocument["372"] = masterDocument["372"] + activity.Advances.JanuaryDue;
-                            masterDocument["373"] = masterDocument["373"] + activity.Advances.FebruaryDue;
-                            masterDocument["374"] = masterDocument["374"] + activity.Advances.MarchDue;
-                            masterDocument["375"] = masterDocument["375"] + activity.Advances.AprilDue;
-                            masterDocument["376"] = masterDocument["376"] + activity.Advances.MayDue;
-                            masterDocument["377"] = masterDocument["377"] + activity.Advances.JuneDue;
-                            masterDocument["396"] = masterDocument["396"] + activity.Advances.JulyDue;
-                            masterDocument["397"] = masterDocument["397"] + activity.Advances.AugustDue;
-                            masterDocument["398"] = masterDocument["398"] + activity.Advances.SeptemberDue;
-                            masterDocument["399"] = masterDocument["399"] + activity.Advances.OctoberDue;
-                            masterDocument["400"] = masterDocument["400"] + activity.Advances.NovemberDue;
-                            masterDocument["401"] = masterDocument["401"] + activity.Advances.DecemberDue;
+                            masterDocument["358"] = masterDocument["358"] + activity.Advances.JanuaryDue;
+                            masterDocument["359"] = masterDocument["359"] + activity.Advances.FebruaryDue;
+                            masterDocument["360"] = masterDocument["360"] + activity.Advances.MarchDue;
+                            masterDocument["361"] = masterDocument["361"] + activity.Advances.AprilDue;
+                            masterDocument["362"] = masterDocument["362"] + activity.Advances.MayDue;
+                            masterDocument["363"] = masterDocument["363"] + activity.Advances.JuneDue;
+                            masterDocument["383"] = masterDocument["383"] + activity.Advances.JulyDue;
+                            masterDocument["384"] = masterDocument["384"] + activity.Advances.AugustDue;
+                            masterDocument["385"] = masterDocument["385"] + activity.Advances.SeptemberDue;
+                            masterDocument["386"] = masterDocument["386"] + activity.Advances.OctoberDue;
+                            masterDocument["387"] = masterDocument["387"] + activity.Advances.NovemberDue;
+                            masterDocument["388"] = masterDocument["388"] + activity.Advances.DecemberDue;
 
-                            masterDocument["390"] = masterDocument["390"] + activity.Advances.JanuaryPaid;
-                            masterDocument["391"] = masterDocument["391"] + activity.Advances.FebruaryPaid;
-                            masterDocument["392"] = masterDocument["392"] + activity.Advances.MarchPaid;
-                            masterDocument["393"] = masterDocument["393"] + activity.Advances.AprilPaid;
-                            masterDocument["394"] = masterDocument["394"] + activity.Advances.MayPaid;
-                            masterDocument["395"] = masterDocument["395"] + activity.Advances.JunePaid;
-                            masterDocument["417"] = masterDocument["417"] + activity.Advances.JulyPaid;
-                            masterDocument["418"] = masterDocument["418"] + activity.Advances.AugustPaid;
-                            masterDocument["419"] = masterDocument["419"] + activity.Advances.SeptemberPaid;
-                            masterDocument["420"] = masterDocument["420"] + activity.Advances.OctoberPaid;
-                            masterDocument["421"] = masterDocument["421"] + activity.Advances.NovemberPaid;
-                            masterDocument["422"] = masterDocument["422"] + activity.Advances.DecemberPaid;
+                            masterDocument["364"] = masterDocument["364"] + activity.Advances.JanuaryPaid;
+                            masterDocument["365"] = masterDocument["365"] + activity.Advances.FebruaryPaid;
+                            masterDocument["366"] = masterDocument["366"] + activity.Advances.MarchPaid;
+                            masterDocument["367"] = masterDocument["367"] + activity.Advances.AprilPaid;
+                            masterDocument["368"] = masterDocument["368"] + activity.Advances.MayPaid;
+                            masterDocument["369"] = masterDocument["369"] + activity.Advances.JunePaid;
+                            masterDocument["390"] = masterDocument["390"] + activity.Advances.JulyPaid;
+                            masterDocument["391"] = masterDocument["391"] + activity.Advances.AugustPaid;
+                            masterDocument["392"] = masterDocument["392"] + activity.Advances.SeptemberPaid;
+                            masterDocument["393"] = masterDocument["393"] + activity.Advances.OctoberPaid;
+                            masterDocument["394"] = masterDocument["394"] + activity.Advances.NovemberPaid;
+                            masterDocument["395"] = masterDocument["395"] + activity.Advances.DecemberPaid;
                         }
                     }
                 }
@@ -300,11 +301,11 @@ namespace Pity.Asystent.Steps
                 // call. It relies on SaveDocuments calling this once per spouse.
                 if (isTaxpayer)
                 {
-                    masterDocument["103"] = sumZaliczkaDo;
+                    masterDocument["337"] = sumZaliczkaDo;
                 }
                 else
                 {
-                    masterDocument["160"] = sumZaliczkaDo;
+                    masterDocument["389"] = sumZaliczkaDo;
                 }
             }
             else
@@ -324,25 +325,25 @@ namespace Pity.Asystent.Steps
 
                     if (!activity.Advances.SimpleForm)
                     {
-                        masterDocument["77"]  = masterDocument["77"]  + activity.Advances.JanuaryDue;
-                        masterDocument["78"]  = masterDocument["78"]  + activity.Advances.FebruaryDue;
-                        masterDocument["79"]  = masterDocument["79"]  + activity.Advances.MarchDue;
-                        masterDocument["80"]  = masterDocument["80"]  + activity.Advances.AprilDue;
-                        masterDocument["81"]  = masterDocument["81"]  + activity.Advances.MayDue;
-                        masterDocument["82"]  = masterDocument["82"]  + activity.Advances.JuneDue;
-                        masterDocument["101"] = masterDocument["101"] + activity.Advances.JulyDue;
-                        masterDocument["102"] = masterDocument["102"] + activity.Advances.AugustDue;
-                        masterDocument["103"] = masterDocument["103"] + activity.Advances.SeptemberDue;
-                        masterDocument["104"] = masterDocument["104"] + activity.Advances.OctoberDue;
-                        masterDocument["105"] = masterDocument["105"] + activity.Advances.NovemberDue;
-                        masterDocument["106"] = masterDocument["106"] + activity.Advances.DecemberDue;
+                        masterDocument["90"]  = masterDocument["90"]  + activity.Advances.JanuaryDue;
+                        masterDocument["91"]  = masterDocument["91"]  + activity.Advances.FebruaryDue;
+                        masterDocument["92"]  = masterDocument["92"]  + activity.Advances.MarchDue;
+                        masterDocument["93"]  = masterDocument["93"]  + activity.Advances.AprilDue;
+                        masterDocument["94"]  = masterDocument["94"]  + activity.Advances.MayDue;
+                        masterDocument["95"]  = masterDocument["95"]  + activity.Advances.JuneDue;
+                        masterDocument["115"] = masterDocument["115"] + activity.Advances.JulyDue;
+                        masterDocument["116"] = masterDocument["116"] + activity.Advances.AugustDue;
+                        masterDocument["117"] = masterDocument["117"] + activity.Advances.SeptemberDue;
+                        masterDocument["118"] = masterDocument["118"] + activity.Advances.OctoberDue;
+                        masterDocument["119"] = masterDocument["119"] + activity.Advances.NovemberDue;
+                        masterDocument["120"] = masterDocument["120"] + activity.Advances.DecemberDue;
 
-                        masterDocument["95"]  = masterDocument["95"]  + activity.Advances.JanuaryPaid;
-                        masterDocument["96"]  = masterDocument["96"]  + activity.Advances.FebruaryPaid;
-                        masterDocument["97"]  = masterDocument["97"]  + activity.Advances.MarchPaid;
-                        masterDocument["98"]  = masterDocument["98"]  + activity.Advances.AprilPaid;
-                        masterDocument["99"]  = masterDocument["99"]  + activity.Advances.MayPaid;
-                        masterDocument["100"] = masterDocument["100"] + activity.Advances.JunePaid;
+                        masterDocument["96"]  = masterDocument["96"]  + activity.Advances.JanuaryPaid;
+                        masterDocument["97"]  = masterDocument["97"]  + activity.Advances.FebruaryPaid;
+                        masterDocument["98"]  = masterDocument["98"]  + activity.Advances.MarchPaid;
+                        masterDocument["99"]  = masterDocument["99"]  + activity.Advances.AprilPaid;
+                        masterDocument["100"] = masterDocument["100"] + activity.Advances.MayPaid;
+                        masterDocument["101"] = masterDocument["101"] + activity.Advances.JunePaid;
                         masterDocument["122"] = masterDocument["122"] + activity.Advances.JulyPaid;
                         masterDocument["123"] = masterDocument["123"] + activity.Advances.AugustPaid;
                         masterDocument["124"] = masterDocument["124"] + activity.Advances.SeptemberPaid;
@@ -353,7 +354,7 @@ namespace Pity.Asystent.Steps
                 }
 
                 // This return has a single total field for the taxpayer's advances due.
-                masterDocument["26"] = sumZaliczkaDo;
+                masterDocument["121"] = sumZaliczkaDo;
             }
         }
 

@@ -323,7 +323,7 @@ namespace Pity.Documents.Helpers
         {
             var dochodPodatekZwrot = new DochodPodatekZwrot
             {
-                Dochod = Document["131"] + Document["189"],
+                Dochod = Document["133"] + Document["191"],
                 Podatek = (decimal) Document.GetFieldByTag("Tax").Value,
                 Zwrot = Document["426"]
             };

@@ -231,9 +231,9 @@ namespace Pity.Documents.Helpers
         public DochodPodatekZwrot GetDochodPodatekZwrot()
         {
             var model = new DochodPodatekZwrot();
-            // Income is the sum of the taxpayer total (83) and the spouse total (118). Tax is
-            // taken by tag, not by field number.
-            model.Dochod = Document["83"] + Document["118"];
+            // Income is the sum of the taxpayer income total (85) and the spouse's (120); 83 and
+            // 118 are the revenue totals. Tax is taken by tag, not by field number.
+            model.Dochod = Document["85"] + Document["120"];
             model.Podatek = (decimal)Document.GetFieldByTag("Tax").Value;
             model.Zwrot = Document["145"];
             return model;
