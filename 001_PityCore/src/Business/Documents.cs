@@ -199,8 +199,8 @@ namespace Pity.Core.Business
             pf = (PageField)md.GetFieldByTag("Year");
             if (pf != null)
             {
-                // Throws if the Year field holds text that is not an integer.
-                rok = Convert.ToInt32(pf.Value.ToString());
+                // A year not chosen yet (an empty field) stays 0, as for a form without one.
+                int.TryParse(Convert.ToString(pf.Value), out rok);
             }
             res.Zestaw.id = Guid.NewGuid().ToString();
             res.Zestaw.data_utworzenia = DateTime.Now.ToString("yyyy-MM-dd");

@@ -122,6 +122,12 @@ namespace Pity.Core.Controls
 
             field.EditValue(Range);
             field.EditFieldClick();
+
+            // The click is still being handled (Mono gives the focus back to the page, or to the
+            // field's tip, after it): the opened edit box takes the keyboard once it is over.
+            Control editControl = field is PageField ? ((PageField)field).EditControl : null;
+            if (editControl != null)
+                BeginInvoke((Action)(() => editControl.Focus()));
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

@@ -31,6 +31,9 @@ namespace Pity.Core.Fields
         public OppPageField(IPage page, RectangleF r)
             : base(page, r)
         {
+            // The field starts with the default Krs (empty without a list), as text fields start
+            // empty, so a saved return never holds a null value.
+            SetDefaultKrs();
         }
 
         private bool SourceContainsKrs(ICollection<OppItem> cource, string krs)

@@ -205,7 +205,7 @@ namespace Pity.Core.Helpers
             field = masterDocument.GetFieldByTag("Year");
             int rok = 0;
             if (field != null)
-                rok = Convert.ToInt32(((IField)field).Value.ToString());
+                int.TryParse(Convert.ToString(((IField)field).Value), out rok);
 
             zestaw.PodatnikImie = podatnikImie;
             zestaw.PodatnikNazwisko = podatnikNazwisko;

@@ -199,6 +199,7 @@ namespace Pity.Forms
 
             panelView.Controls.Add(docsViewer);
             docsViewer.SetDocuments(documents);
+            docsViewer.UpdateDocumentNames();
             activeView = docsViewer;
             Method = SettlementMethod.Manually;
             ShowPanel(docsViewer);
@@ -397,14 +398,15 @@ namespace Pity.Forms
         {
             RefreshViewer();
             var documents = OperatingModeContext.Documents;
-            using (var dialog = new SaveFileDialog { Filter = "Pliki PDF (*.pdf)|*.pdf", FileName = documents.GetCaption() + ".pdf" })
+            // ExportTo writes one "<title>_<n>.pdf" per form into the chosen folder.
+            using (var dialog = new FolderBrowserDialog { Description = "Wybierz folder, w którym zostaną zapisane pliki PDF zeznania." })
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
 
                 using (new WaitCursor())
                 {
-                    documents.ExportTo(ExportOption.PDF, dialog.FileName);
+                    documents.ExportTo(ExportOption.PDF, dialog.SelectedPath);
                 }
             }
         }
@@ -448,12 +450,13 @@ namespace Pity.Forms
         {
             RefreshViewer();
             var documents = OperatingModeContext.Documents;
-            string path = Path.Combine(Path.GetTempPath(), documents.GetCaption() + ".pdf");
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(path);
             using (new WaitCursor())
             {
                 documents.ExportTo(ExportOption.PDF, path);
             }
-            MailSender.SendMailAttachmentViaDefaultMailClient(string.Empty, documents.GetCaption(), string.Empty, new List<string> { path });
+            MailSender.SendMailAttachmentViaDefaultMailClient(string.Empty, documents.GetCaption(), string.Empty, Directory.GetFiles(path, "*.pdf").ToList());
         }
 
         private void docsViewer_WarningCountSend(int count)
@@ -702,7 +705,9 @@ namespace Pity.Forms
                 {
                     using (new WaitCursor())
                     {
-                        Context.Instance.DefaultDatabase.Backup(dialog.FileName);
+                        // SQLite keeps the database in one file and its driver has no Backup:
+                        // the copy of that file is the backup.
+                        File.Copy(((SqlDatabase)Context.Instance.DefaultDatabase).DatabaseName, dialog.FileName, true);
                     }
                     ShowMessage("Kopia zapasowa została zapisana.");
                 }

@@ -127,7 +127,8 @@ namespace Pity.Documents
 
         /// <summary>
         /// A required field left empty gets the "Pole wymagane" error in the set's warnings; once
-        /// it is filled that warning goes away. Other warnings of the field are left alone.
+        /// it is filled that warning goes away. Other warnings of the field are left alone. A field the
+        /// user cannot fill (not used, or made read-only by a rule) raises none.
         /// </summary>
         public virtual void Check(object value)
         {
@@ -137,7 +138,7 @@ namespace Pity.Documents
 
             var validateTool = documents.ValidateTool;
             bool empty = value == null || Convert.ToString(value).Trim() == "";
-            if (IsRequired && !AllowEmpty && empty && State != FieldState.NotUsed)
+            if (IsRequired && !AllowEmpty && empty && State != FieldState.NotUsed && State != FieldState.ReadOnly)
             {
                 validateTool.SaveWarning(new Warning(this, WarningKind.Error, RequiredMessage));
             }
