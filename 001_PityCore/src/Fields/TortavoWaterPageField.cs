@@ -16,6 +16,8 @@ namespace Pity.Core.Fields
         public TortavoWaterPageField(IPage page, RectangleF r)
             : base(page, r)
         {
+            // A printed caption, not an answer: readers that fill fields skip labels.
+            Kind = Pity.Business.Enums.FieldKind.Label;
             BrushColor = Color.Black;
             FamilyFont = "Arial";
             SetValue("");

@@ -14,11 +14,11 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit11v29s20E {
 
     public class DeklaracjaZalaczniki {
 
-        private Documents.Pit11.Zalacznik_ORDZU zalacznik_ORDZUField;
+        private Zalacznik_ORDZU zalacznik_ORDZUField;
 
         [System.Xml.Serialization.XmlElementAttribute("Zalacznik_ORD-ZU", Namespace= "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/03/15/eD/ORDZU/")]
 
-        public Documents.Pit11.Zalacznik_ORDZU Zalacznik_ORDZU {
+        public Zalacznik_ORDZU Zalacznik_ORDZU {
 
             get {
 

@@ -7,6 +7,7 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit11v29s20E
     using System.ComponentModel;
     using System.Reflection;
     using Pity.Documents.EDeklaracje.Base;
+    using OBRODOR.EDeklaracje.API.ProviderInterfaces;
 
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [SerializableAttribute()]
@@ -48,11 +49,19 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit11v29s20E
         {
             get
             {
-                object value = this.PozycjeSzczegolowe.GetType().GetProperty("P_" + name).GetValue(this.PozycjeSzczegolowe);
+                // A box "N.k" of a choice is 1 when position N holds k; a name without a
+                // position in this schema (the form's own fields) reads as 0.
+                string[] parts = name.Split('.');
+                PropertyInfo property = this.PozycjeSzczegolowe.GetType().GetProperty("P_" + parts[0]);
+                if (property == null)
+                    return 0m;
+                object value = property.GetValue(this.PozycjeSzczegolowe);
+                if (parts.Length > 1)
+                    return Convert.ToString(value) == parts[1] ? 1m : 0m;
                 if (value is decimal)
                     return (decimal)value;
                 else
-                    return (decimal)Convert.ToInt32(this.PozycjeSzczegolowe.GetType().GetProperty("P_" + name).GetValue(this.PozycjeSzczegolowe));
+                    return Convert.ToDecimal(value, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
