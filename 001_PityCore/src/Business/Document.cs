@@ -115,9 +115,7 @@ namespace Pity.Core.Business
                 {
                     if (pageField.Tag != null)
                     {
-                        // Looked up by the role the master's box plays, as the forms tag one
-                        // role by different names.
-                        PageField spousePageField = (PageField)GetFieldByTag(masterDocument.GetTagRole(pageField.Tag));
+                        PageField spousePageField = (PageField)GetFieldByTag(pageField.Tag);
                         if (spousePageField != null)
                         {
                             spousePageField.CopyValue(pageField.Value);
@@ -144,19 +142,19 @@ namespace Pity.Core.Business
 
             fieldName = (startName++).ToString();
             IPageField surnamePageField = p.AddTextPageField(fieldName, new Rectangle(x, (int)yy, 390, 25), Category.Nazwisko);
-            surnamePageField.Tag = rola + "." + Category.Nazwisko;
+            surnamePageField.Tag = rola + "." + nameof(Category.Surname);
             surnamePageField.SetRequired();
 
             //! Imie
             fieldName = (startName++).ToString();
             IPageField namePageField = p.AddTextPageField(fieldName, new Rectangle(x + 403, (int)yy, 309, 25), Category.Imie);
-            namePageField.Tag = rola + "." + Category.Imie;
+            namePageField.Tag = rola + "." + nameof(Category.Name);
             namePageField.SetRequired();
 
             //! Data urodzenia
             fieldName = (startName++).ToString();
             IPageField birthDatePageField = p.AddDatePageField(fieldName, new Rectangle(x + 724, (int)yy, 263, 25));
-            birthDatePageField.Tag = rola + "." + Category.DataUrodzenia;
+            birthDatePageField.Tag = rola + "." + nameof(Category.BirthDate);
             birthDatePageField.SetRequired();
 
             yy = y + (offset * 1);
@@ -165,7 +163,7 @@ namespace Pity.Core.Business
             IPageField countryPageField = p.AddTextPageField(fieldName, new Rectangle(x, (int)yy, 203, 25), Category.Kraj);
             PageField countryPageField1 = (PageField)countryPageField;
             countryPageField1.AddButton(ButtonType.Search, new System.EventHandler(this.KrajeClick), false);
-            countryPageField.Tag = rola + "." + Category.Kraj;
+            countryPageField.Tag = rola + "." + nameof(Category.Country);
             // Country starts as POLSKA so the common case needs no lookup.
             countryPageField.SetValue("POLSKA");
             countryPageField.SetRequired();
@@ -174,12 +172,12 @@ namespace Pity.Core.Business
             IPageField territoryPageField = p.AddTextPageField(fieldName, new Rectangle(x + 215, (int)yy, 433, 25), Category.Wojewodztwo);
             PageField territoryPageField1 = (PageField)territoryPageField;
             territoryPageField1.AddButton(ButtonType.Search, new System.EventHandler(this.WojewodztwoClick), false);
-            territoryPageField.Tag = rola + "." + Category.Wojewodztwo;
+            territoryPageField.Tag = rola + "." + nameof(Category.Province);
             territoryPageField.SetRequired();
 
             fieldName = (startName++).ToString();
             IPageField cityPageField = p.AddTextPageField(fieldName, new Rectangle(x + 661, (int)yy, 323, 25), Category.Miejscowosc);
-            cityPageField.Tag = rola + "." + Category.Miejscowosc;
+            cityPageField.Tag = rola + "." + nameof(Category.City);
             cityPageField.SetRequired();
 
 
@@ -188,23 +186,23 @@ namespace Pity.Core.Business
 
             fieldName = (startName++).ToString();
             IPageField streetPageField = p.AddTextPageField(fieldName, new Rectangle(x, (int)yy, 250, 25), Category.Ulica);
-            streetPageField.Tag = rola + "." + Category.Ulica;
+            streetPageField.Tag = rola + "." + nameof(Category.Street);
             streetPageField.SetRequired();
 
             fieldName = (startName++).ToString();
             // House number is not marked required, unlike the neighbouring fields.
             IPageField streetNumberPageField = p.AddTextPageField(fieldName, new Rectangle(x + 265, (int)yy, 498, 25), Category.NrDomu);
-            streetNumberPageField.Tag = rola + "." + Category.NrDomu;
+            streetNumberPageField.Tag = rola + "." + nameof(Category.HomeNumber);
 
             fieldName = (startName++).ToString();
             IPageField apartmentNumberPageField = p.AddTextPageField(fieldName, new Rectangle(x + 780, (int)yy, 96, 25), Category.NrLokalu);
-            apartmentNumberPageField.Tag = rola + "." + Category.NrLokalu;
+            apartmentNumberPageField.Tag = rola + "." + nameof(Category.StrictHomeNumber);
             apartmentNumberPageField.SetRequired();
 
             fieldName = (startName++).ToString();
             // Post code is not marked required.
             IPageField postCodePageField = p.AddTextPageField(fieldName, new Rectangle(x + 892, (int)yy, 96, 25), Category.KodPocztowy);
-            postCodePageField.Tag = rola + "." + Category.KodPocztowy;
+            postCodePageField.Tag = rola + "." + nameof(Category.PostCode);
 
 
             //! Kontakt
@@ -212,17 +210,17 @@ namespace Pity.Core.Business
 
             fieldName = (startName++).ToString();
             IPageField phonePageField = p.AddTextPageField(fieldName, new Rectangle(x, (int)yy, 412, 25), Category.NrTelefonu);
-            phonePageField.Tag = rola + "." + Category.NrTelefonu;
+            phonePageField.Tag = rola + "." + nameof(Category.Phone);
             phonePageField.SetRequired();
 
             fieldName = (startName++).ToString();
             IPageField cellularNumberPageField = p.AddTextPageField(fieldName, new Rectangle(x + 432, (int)yy, 149, 25), Category.NrKomorki);
-            cellularNumberPageField.Tag = rola + "." + Category.NrKomorki;
+            cellularNumberPageField.Tag = rola + "." + nameof(Category.NrKomorki);
             cellularNumberPageField.SetRequired();
 
             fieldName = (startName++).ToString();
             IPageField emailPageField = p.AddTextPageField(fieldName, new Rectangle(x + 598, (int)yy, 392, 25), Category.Email);
-            emailPageField.Tag = rola + "." + Category.Email;
+            emailPageField.Tag = rola + "." + nameof(Category.Email);
             emailPageField.SetRequired();
         }
 
@@ -289,10 +287,8 @@ namespace Pity.Core.Business
 
                 if (pageField.Tag != null)
                 {
-                    // The role is matched through GetFieldByTag, since the layouts tag the boxes
-                    // by other Category names ("Malzonek.Nazwisko").
-                    if (pageField == GetFieldByTag("Malzonek.Surname") ||
-                       pageField == GetFieldByTag("Malzonek.Name") ||
+                    if (pageField.Tag.ToString() == "Malzonek.Surname" ||
+                       pageField.Tag.ToString() == "Malzonek.Name" ||
                        pageField.Tag.ToString() == "Malzonek.Identyfikator")
                     {
                         onlyIdentification = false;
@@ -305,7 +301,7 @@ namespace Pity.Core.Business
                     string value = form.Podatnik.Nazwisko;
                     // Tag decides what is written back: Name gives first name, Identyfikator the
                     // tax id, anything else the surname.
-                    if (pageField == GetFieldByTag("Podatnik.Name") || pageField == GetFieldByTag("Malzonek.Name"))
+                    if (pageField.Tag.ToString().Contains("Name"))
                     {
                         value = form.Podatnik.Imie;
                     }

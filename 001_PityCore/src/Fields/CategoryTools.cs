@@ -14,8 +14,6 @@ namespace Pity.Core.Fields
             switch (category)
             {
                 case Category.Imie:
-                case Category.ImiePierwsze:
-                case Category.Imie1:
                     return 30;
                 case Category.Nazwisko:
                     return 81;

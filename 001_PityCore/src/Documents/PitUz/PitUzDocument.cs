@@ -68,23 +68,23 @@ namespace Pity.Core.Documents.PitUz
             field = page.AddPageField("4", FieldKind.Tekst, 106, 590, 391, 26);
             // Tags are built from Category names, so renaming an enum member also changes the
             // bound data path.
-            field.Tag = "Podatnik." + Category.Nazwisko.ToString();
+            field.Tag = "Podatnik." + nameof(Category.Surname);
             field.SetRequired();
             field = page.AddPageField("5", FieldKind.Tekst, 507, 590, 309, 26);
-            field.Tag = "Podatnik." + Category.Imie.ToString();
+            field.Tag = "Podatnik." + nameof(Category.Name);
             field.SetRequired();
             field = page.AddPageField("6", FieldKind.Date, 828, 590, 267, 26);
-            field.Tag = "Podatnik." + Category.DataUrodzenia.ToString();
+            field.Tag = "Podatnik." + nameof(Category.BirthDate);
             field.SetRequired();
 
             field = page.AddPageField("7", FieldKind.Tekst, 105, 674, 391, 26);
-            field.Tag = "Malzonek." + Category.Nazwisko.ToString();
+            field.Tag = "Malzonek." + nameof(Category.Surname);
             field.SetRequired();
             field = page.AddPageField("8", FieldKind.Tekst, 506, 674, 310, 26);
-            field.Tag = "Malzonek." + Category.Imie.ToString();
+            field.Tag = "Malzonek." + nameof(Category.Name);
             field.SetRequired();
             field = page.AddPageField("9", FieldKind.Date, 828, 674, 259, 26);
-            field.Tag = "Malzonek." + Category.DataUrodzenia.ToString();
+            field.Tag = "Malzonek." + nameof(Category.BirthDate);
             field.SetRequired();
 
             // Fields 10 and 11 are custom amount fields added directly under the explicit names 10

@@ -322,64 +322,8 @@ namespace Pity.Documents
                             return field;
                 }
             }
-            // The layouts build personal tags as prefix + "." + Category name and name one role by
-            // several Category members ("Podatnik.Imie", "Podatnik.ImiePierwsze"), while readers ask
-            // for the role ("Podatnik.Name"): look the role up under the name this form gives it.
-            var text = tag as string;
-            var dot = text == null ? -1 : text.IndexOf('.');
-            if (dot < 0)
-                return pgField;
-            var role = text.Substring(dot + 1);
-            string formTags;
-            IEnumerable<string> names = FormTags.TryGetValue(GetDocumentKind(), out formTags)
-                ? formTags.Split(' ').Where(n => n.StartsWith(role + "=")).Select(n => n.Substring(role.Length + 1))
-                : TagSynonyms.Where(g => g[0] == role).SelectMany(g => g);
-            foreach (var name in names)
-                foreach (var page in Pages)
-                    foreach (var field in page.PageFields)
-                        if (field.Tag is string t && t == text.Substring(0, dot + 1) + name)
-                            return field;
             return pgField;
         }
-
-        /// <summary>
-        /// The Category names that tag one personal role; the first is the role readers ask for,
-        /// the last its number ("_2" is the surname).
-        /// </summary>
-        static readonly string[][] TagSynonyms =
-        {
-            new[] { "Name", "Imie", "ImiePierwsze", "Imie1", "PersonName", "_1" },
-            new[] { "Surname", "Nazwisko", "_2" },
-            new[] { "BirthDate", "DataUrodzenia", "Birthday", "PodatnikDataUrodzenia", "_3" },
-            new[] { "Country", "Kraj", "KodKraju", "AdresKraj", "PodatnikKraj", "_4" },
-            new[] { "Poviat", "Powiat", "_5" },
-            new[] { "Commune", "Gmina", "_6" },
-            new[] { "Province", "Wojewodztwo", "PodatnikWojewodztwo", "_7" },
-            new[] { "Street", "Ulica", "AdresUlica", "PodatnikUlica", "_8" },
-            new[] { "HomeNumber", "NrDomu", "NumerDomu", "Numer", "AdresNrDomu", "PodatnikNumerDomu", "_9" },
-            new[] { "StrictHomeNumber", "NrLokalu", "NumerLokalu", "NumerMieszkania", "NrMieszkania", "AdresNrLokalu", "PodatnikNumerLokalu", "_10" },
-            new[] { "City", "Miejscowosc", "Miasto", "AdresMiejscowosc", "PodatnikMiejscowosc", "_11" },
-            new[] { "PostCode", "KodPocztowy", "Kod", "PostalCode", "AdresKod", "PodatnikKod", "_12" },
-            new[] { "Post", "Poczta", "AdresPoczta", "PodatnikMiejscowoscPoczty", "_13" },
-            new[] { "Phone", "NrTelefonu", "PhoneNumber", "PodatnikNumerTelefonu" },
-        };
-
-        /// <summary>
-        /// Forms whose layout (008's helpers) tags the personal boxes with Category names that do
-        /// not say their role: role=name pairs taken from the printed order of the boxes (surname,
-        /// first name, birth date, country, province, county, commune, street, house, flat, town,
-        /// postcode).
-        /// </summary>
-        static readonly Dictionary<DocumentKind, string> FormTags = new Dictionary<DocumentKind, string>
-        {
-            { DocumentKind.Pit, "Surname=Imie Name=Nazwisko BirthDate=DataUrodzenia Country=Kraj Province=Miejscowosc Poviat=Ulica Commune=NumerDomu Street=NumerLokalu HomeNumber=KodPocztowy StrictHomeNumber=Poczta City=Wojewodztwo PostCode=IdentyfikatorFinansowy" },
-            { DocumentKind.Pit36, "Surname=Nazwisko Name=Imie BirthDate=DataUrodzenia Country=KodKraju Province=Miejscowosc Poviat=Kod Commune=Poczta Street=Ulica HomeNumber=NrDomu StrictHomeNumber=NrLokalu City=Wojewodztwo PostCode=NrTelefonu" },
-            { DocumentKind.Pit36l, "Surname=Imie Name=Nazwisko BirthDate=Email" },
-            { DocumentKind.PIT_28, "Surname=Nazwisko Name=ImiePierwsze BirthDate=DataUrodzenia Country=Kraj Province=Ulica Poviat=NrDomu Commune=Wojewodztwo Street=Powiat HomeNumber=NrLokalu StrictHomeNumber=Miejscowosc City=Gmina PostCode=KodPocztowy" },
-            { DocumentKind.Pit38, "Country=BirthCountry Province=BirthPlace Poviat=Phone Commune=Address1 Street=Address2 HomeNumber=Address3 StrictHomeNumber=Address4 City=Address5 PostCode=Email" },
-            { DocumentKind.PitOp, "Surname=TaxpayerTaxIssuer Name=TaxpayerName BirthDate=TaxpayerBirthdate" },
-            { DocumentKind.PIT39, "Surname=TaxpayerTaxIssuer Name=TaxpayerName BirthDate=TaxpayerBirthdate Country=TaxpayerCountry Province=TaxpayerProvince Poviat=TaxpayerSurname Commune=TaxpayerPost Street=TaxpayerCounty HomeNumber=TaxpayerApartment StrictHomeNumber=TaxpayerCommunity City=TaxpayerStreet PostCode=TaxpayerHome" },
-        };
 
         public int GetPageFieldsCount()
         {
@@ -441,37 +385,15 @@ namespace Pity.Documents
         public void PrescribeTagValue(object tag, object value)
         {
             if (Documents == null) return;
-            // Personal tags are compared by the role they stand for, since forms name one role by
-            // different Category members.
-            var role = GetTagRole(tag).ToString();
             foreach (var iDoc in Documents)
             {
                 foreach (var pg in iDoc.Pages)
                     foreach (var pageField in pg.PageFields)
                     {
-                        if (pageField.Tag != null && (pageField.Tag.ToString() == tag.ToString()
-                            || (iDoc is BaseDocument && ((BaseDocument)iDoc).GetTagRole(pageField.Tag).ToString() == role)))
+                        if (pageField.Tag != null && pageField.Tag.ToString() == tag.ToString())
                             pageField.CopyValue(value);
                     }
             }
-        }
-
-        /// <summary>
-        /// The tag under which readers ask for the role a field of this form plays ("Podatnik.Imie"
-        /// on PIT-37 is "Podatnik.Surname"); any other tag comes back as it is.
-        /// </summary>
-        public object GetTagRole(object tag)
-        {
-            var text = tag as string;
-            var dot = text == null ? -1 : text.IndexOf('.');
-            if (dot < 0)
-                return tag;
-            var name = text.Substring(dot + 1);
-            string formTags;
-            var role = FormTags.TryGetValue(GetDocumentKind(), out formTags)
-                ? formTags.Split(' ').Where(n => n.EndsWith("=" + name)).Select(n => n.Substring(0, n.IndexOf('='))).FirstOrDefault()
-                : TagSynonyms.Where(g => g.Contains(name)).Select(g => g[0]).FirstOrDefault();
-            return role == null ? tag : text.Substring(0, dot + 1) + role;
         }
 
         /// <summary>
@@ -532,34 +454,33 @@ namespace Pity.Documents
         }
 
         /// <summary>
-        /// Field names are consecutive numbers from startName. The first field is placed with
-        /// category NazwaSkrocona but tagged Imie, and the second the other way round.
+        /// Field names are consecutive numbers from startName: surname, first name and birth date.
         /// </summary>
         protected void AddShortIdentification(IPage page, string rola, int startName, int x, int y)
         {
             var p = page;
-            var f = p.AddPageField((startName++).ToString(), FieldKind.Text, x, y, 390, 25, Category.NazwaSkrocona);
-            f.Tag = rola + "." + Category.Imie;
+            var f = p.AddPageField((startName++).ToString(), FieldKind.Text, x, y, 390, 25, Category.Surname);
+            f.Tag = rola + "." + nameof(Category.Surname);
             f.SetRequired();
-            f = p.AddPageField((startName++).ToString(), FieldKind.Text, x + 403, y, 269, 25, Category.Imie);
-            f.Tag = rola + "." + Category.NazwaSkrocona;
+            f = p.AddPageField((startName++).ToString(), FieldKind.Text, x + 403, y, 269, 25, Category.Name);
+            f.Tag = rola + "." + nameof(Category.Name);
             f.SetRequired();
             f = p.AddPageField((startName++).ToString(), FieldKind.Date, x + 684, y, 303, 25);
-            f.Tag = rola + "." + Category.DataUrodzenia;
+            f.Tag = rola + "." + nameof(Category.BirthDate);
             f.SetRequired();
         }
 
         protected void AddShortIdentification2(IPage page, string rola, int startName, int x, int y)
         {
             var p = page;
-            var f = p.AddPageField((startName++).ToString(), FieldKind.Text, x, y, 320, 26, Category.NazwaSkrocona);
-            f.Tag = rola + "." + Category.Imie;
+            var f = p.AddPageField((startName++).ToString(), FieldKind.Text, x, y, 320, 26, Category.Surname);
+            f.Tag = rola + "." + nameof(Category.Surname);
             f.SetRequired();
-            f = p.AddPageField((startName++).ToString(), FieldKind.Text, x + 334, y, 320, 26, Category.Imie);
-            f.Tag = rola + "." + Category.NazwaSkrocona;
+            f = p.AddPageField((startName++).ToString(), FieldKind.Text, x + 334, y, 320, 26, Category.Name);
+            f.Tag = rola + "." + nameof(Category.Name);
             f.SetRequired();
             f = p.AddPageField((startName++).ToString(), FieldKind.Date, x + 670, y, 320, 26);
-            f.Tag = rola + "." + Category.DataUrodzenia;
+            f.Tag = rola + "." + nameof(Category.BirthDate);
             f.SetRequired();
         }
 

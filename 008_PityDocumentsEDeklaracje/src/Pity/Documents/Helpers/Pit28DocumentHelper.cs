@@ -62,19 +62,19 @@ namespace Pity.Documents.Helpers
             page.AddPageField("6a.2", FieldKind.Checkbox, 506, 649, 15, 15);
             // The tags are built from the Category enum name, so renaming an enum member changes
             // the tag that other code looks up.
-            page.AddPageField("7", FieldKind.Input, 98, 736, 336, 26, Category.Nazwisko).Tagged("Podatnik." + Category.Nazwisko.ToString()).Required();
-            page.AddPageField("8", FieldKind.Input, 444, 736, 334, 26, Category.ImiePierwsze).Tagged("Podatnik." + Category.ImiePierwsze.ToString()).Required();
-            page.AddPageField("9", FieldKind.DateWithIP, 787, 736, 308, 26).Tagged("Podatnik." + Category.DataUrodzenia.ToString()).Required();
+            page.AddPageField("7", FieldKind.Input, 98, 736, 336, 26, Category.Surname).Tagged("Podatnik." + nameof(Category.Surname)).Required();
+            page.AddPageField("8", FieldKind.Input, 444, 736, 334, 26, Category.Name).Tagged("Podatnik." + nameof(Category.Name)).Required();
+            page.AddPageField("9", FieldKind.DateWithIP, 787, 736, 308, 26).Tagged("Podatnik." + nameof(Category.BirthDate)).Required();
             // The country defaults to "POLSKA" when it is not filled.
-            page.AddPageField("10", FieldKind.Input, 98, 783, 336, 26, Category.Kraj).Tagged("Podatnik." + Category.Kraj.ToString()).Required().Default("POLSKA");
-            page.AddPageField("11", FieldKind.Input, 444, 783, 334, 26, Category.Ulica).Tagged("Podatnik." + Category.Ulica.ToString()).Required();
-            page.AddPageField("12", FieldKind.Input, 786, 783, 309, 26, Category.NrDomu).Tagged("Podatnik." + Category.NrDomu.ToString()).Required();
-            page.AddPageField("13", FieldKind.Input, 98, 830, 336, 26, Category.Wojewodztwo).Tagged("Podatnik." + Category.Wojewodztwo.ToString()).Required();
-            page.AddPageField("14", FieldKind.Input, 444, 830, 334, 26, Category.Powiat).Tagged("Podatnik." + Category.Powiat.ToString());
-            page.AddPageField("15", FieldKind.Input, 787, 830, 149, 26, Category.NrLokalu).Tagged("Podatnik." + Category.NrLokalu.ToString()).Required();
-            page.AddPageField("16", FieldKind.Input, 945, 830, 149, 26, Category.Miejscowosc).Tagged("Podatnik." + Category.Miejscowosc.ToString());
-            page.AddPageField("17", FieldKind.Input, 98, 877, 680, 26, Category.Gmina).Tagged("Podatnik." + Category.Gmina.ToString()).Required();
-            page.AddPageField("18", FieldKind.Input, 786, 877, 309, 26, Category.KodPocztowy).Tagged("Podatnik." + Category.KodPocztowy.ToString()).Required();
+            page.AddPageField("10", FieldKind.Input, 98, 783, 336, 26, Category.Country).Tagged("Podatnik." + nameof(Category.Country)).Required().Default("POLSKA");
+            page.AddPageField("11", FieldKind.Input, 444, 783, 334, 26, Category.Province).Tagged("Podatnik." + nameof(Category.Province)).Required();
+            page.AddPageField("12", FieldKind.Input, 786, 783, 309, 26, Category.Poviat).Tagged("Podatnik." + nameof(Category.Poviat)).Required();
+            page.AddPageField("13", FieldKind.Input, 98, 830, 336, 26, Category.Commune).Tagged("Podatnik." + nameof(Category.Commune)).Required();
+            page.AddPageField("14", FieldKind.Input, 444, 830, 334, 26, Category.Street).Tagged("Podatnik." + nameof(Category.Street));
+            page.AddPageField("15", FieldKind.Input, 787, 830, 149, 26, Category.HomeNumber).Tagged("Podatnik." + nameof(Category.HomeNumber)).Required();
+            page.AddPageField("16", FieldKind.Input, 945, 830, 149, 26, Category.StrictHomeNumber).Tagged("Podatnik." + nameof(Category.StrictHomeNumber));
+            page.AddPageField("17", FieldKind.Input, 98, 877, 680, 26, Category.City).Tagged("Podatnik." + nameof(Category.City)).Required();
+            page.AddPageField("18", FieldKind.Input, 786, 877, 309, 26, Category.PostCode).Tagged("Podatnik." + nameof(Category.PostCode)).Required();
             page.AddPageField("19", FieldKind.Checkbox, 730, 1154, 15, 15);
             page.AddPageField("20", FieldKind.MoneyInput, 866, 1157, 226, 26);
             page.AddPageField("21", FieldKind.Checkbox, 730, 1213, 15, 15);

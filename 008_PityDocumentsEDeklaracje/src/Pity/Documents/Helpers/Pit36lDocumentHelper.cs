@@ -42,14 +42,14 @@ namespace Pity.Documents.Helpers
                 .Special().Tagged("CelZlozeniaKorekta");
             page.AddPageField("7.1", FieldKind.Checkbox, 596, 507, 15, 15);
             page.AddPageField("7.2", FieldKind.Checkbox, 596, 537, 15, 15);
-            // The tag is built from the category name, so it reads "Podatnik." followed by
-            // Category.Imie. Renaming the category value changes the tag.
-            page.AddPageField("8", FieldKind.Text, 103, 633, 373, 26, Category.Imie)
-               .Tagged("Podatnik." + Category.Imie).Required();
-            page.AddPageField("9", FieldKind.Text, 484, 633, 316, 26, Category.Nazwisko)
-                .Tagged("Podatnik." + Category.Nazwisko).Required();
-            page.AddPageField("10", FieldKind.Email, 809, 633, 287, 26, Category.Email)
-                .Tagged("Podatnik." + Category.Email).Required();
+            // Surname, first name and birth date, as on the form; the tag is "Podatnik." followed
+            // by the member's name.
+            page.AddPageField("8", FieldKind.Text, 103, 633, 373, 26, Category.Surname)
+               .Tagged("Podatnik." + nameof(Category.Surname)).Required();
+            page.AddPageField("9", FieldKind.Text, 484, 633, 316, 26, Category.Name)
+                .Tagged("Podatnik." + nameof(Category.Name)).Required();
+            page.AddPageField("10", FieldKind.Date, 809, 633, 287, 26)
+                .Tagged("Podatnik." + nameof(Category.BirthDate)).Required();
             page.AddPageField("11", FieldKind.Checkbox, 130, 727, 15, 15);
             page.AddPageField("12", FieldKind.Checkbox, 130, 789, 15, 15);
             page.AddPageField("13", FieldKind.Checkbox, 130, 824, 15, 15);

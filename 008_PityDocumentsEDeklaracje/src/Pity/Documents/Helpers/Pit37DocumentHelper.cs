@@ -437,40 +437,40 @@ namespace Pity.Documents.Helpers
             // Podatnik
             var tagName = "Podatnik";
 
-            page.AddPageField("10", FieldKind.Text, 46, 1004, 483, 26, Category.Imie).Tagged(tagName + "." + Category.Imie).Required();
-            page.AddPageField("11", FieldKind.Text, 542, 1004, 264, 26, Category.Nazwisko).Tagged(tagName + "." + Category.Nazwisko).Required();
-            page.AddPageField("12", FieldKind.Date, 814, 1004, 292, 26).Tagged(tagName + "." + Category.DataUrodzenia).Required();
+            page.AddPageField("10", FieldKind.Text, 46, 1004, 483, 26, Category.Surname).Tagged(tagName + "." + nameof(Category.Surname)).Required();
+            page.AddPageField("11", FieldKind.Text, 542, 1004, 264, 26, Category.Name).Tagged(tagName + "." + nameof(Category.Name)).Required();
+            page.AddPageField("12", FieldKind.Date, 814, 1004, 292, 26).Tagged(tagName + "." + nameof(Category.BirthDate)).Required();
 
-            page.AddPageField("13", FieldKind.Text, 46, 1053, 286, 26, Category.Kraj).Tagged(tagName + "." + Category.Kraj).Required().Default("POLSKA");
-            page.AddPageField("14", FieldKind.Text, 342, 1053, 394, 26, Category.Miejscowosc).Tagged(tagName + "." + Category.Miejscowosc).Required();
-            page.AddPageField("15", FieldKind.Text, 746, 1053, 360, 26, Category.Ulica).Tagged(tagName + "." + Category.Ulica).Required();
+            page.AddPageField("13", FieldKind.Text, 46, 1053, 286, 26, Category.Country).Tagged(tagName + "." + nameof(Category.Country)).Required().Default("POLSKA");
+            page.AddPageField("14", FieldKind.Text, 342, 1053, 394, 26, Category.Province).Tagged(tagName + "." + nameof(Category.Province)).Required();
+            page.AddPageField("15", FieldKind.Text, 746, 1053, 360, 26, Category.Poviat).Tagged(tagName + "." + nameof(Category.Poviat)).Required();
 
-            page.AddPageField("16", FieldKind.Text, 46, 1102, 347, 26, Category.NumerDomu).Tagged(tagName + "." + Category.NumerDomu).Required();
-            page.AddPageField("17", FieldKind.Text, 403, 1102, 456, 26, Category.NumerLokalu).Tagged(tagName + "." + Category.NumerLokalu);
-            page.AddPageField("18", FieldKind.Text, 869, 1102, 114, 26, Category.KodPocztowy).Tagged(tagName + "." + Category.KodPocztowy).Required();
-            page.AddPageField("19", FieldKind.Text, 992, 1102, 114, 26, Category.Poczta).Tagged(tagName + "." + Category.Poczta);
+            page.AddPageField("16", FieldKind.Text, 46, 1102, 347, 26, Category.Commune).Tagged(tagName + "." + nameof(Category.Commune)).Required();
+            page.AddPageField("17", FieldKind.Text, 403, 1102, 456, 26, Category.Street).Tagged(tagName + "." + nameof(Category.Street));
+            page.AddPageField("18", FieldKind.Text, 869, 1102, 114, 26, Category.HomeNumber).Tagged(tagName + "." + nameof(Category.HomeNumber)).Required();
+            page.AddPageField("19", FieldKind.Text, 992, 1102, 114, 26, Category.StrictHomeNumber).Tagged(tagName + "." + nameof(Category.StrictHomeNumber));
 
-            page.AddPageField("20", FieldKind.Text, 46, 1152, 810, 26, Category.Wojewodztwo).Tagged(tagName + "." + Category.Wojewodztwo).Required();
-            page.AddPageField("21", FieldKind.Text, 869, 1152, 236, 26, Category.IdentyfikatorFinansowy).Tagged(tagName + "." + Category.IdentyfikatorFinansowy).Required();
+            page.AddPageField("20", FieldKind.Text, 46, 1152, 810, 26, Category.City).Tagged(tagName + "." + nameof(Category.City)).Required();
+            page.AddPageField("21", FieldKind.Text, 869, 1152, 236, 26, Category.PostCode).Tagged(tagName + "." + nameof(Category.PostCode)).Required();
 
             // Malzonek
             tagName = "Malzonek";
 
-            page.AddPageField("22", FieldKind.Text, 46, 1250, 483, 26, Category.Imie).Tagged(tagName + "." + Category.Imie).Required();
-            page.AddPageField("23", FieldKind.Text, 542, 1250, 264, 26, Category.Nazwisko).Tagged(tagName + "." + Category.Nazwisko).Required();
-            page.AddPageField("24", FieldKind.Date, 814, 1250, 292, 26).Tagged(tagName + "." + Category.DataUrodzenia).Required();
+            page.AddPageField("22", FieldKind.Text, 46, 1250, 483, 26, Category.Surname).Tagged(tagName + "." + nameof(Category.Surname)).Required();
+            page.AddPageField("23", FieldKind.Text, 542, 1250, 264, 26, Category.Name).Tagged(tagName + "." + nameof(Category.Name)).Required();
+            page.AddPageField("24", FieldKind.Date, 814, 1250, 292, 26).Tagged(tagName + "." + nameof(Category.BirthDate)).Required();
 
-            page.AddPageField("25", FieldKind.Text, 46, 1299, 286, 26, Category.Kraj).Tagged(tagName + "." + Category.Kraj).Required().Default("POLSKA");
-            page.AddPageField("26", FieldKind.Text, 342, 1299, 394, 26, Category.Miejscowosc).Tagged(tagName + "." + Category.Miejscowosc).Required();
-            page.AddPageField("27", FieldKind.Text, 746, 1299, 360, 26, Category.Ulica).Tagged(tagName + "." + Category.Ulica).Required();
+            page.AddPageField("25", FieldKind.Text, 46, 1299, 286, 26, Category.Country).Tagged(tagName + "." + nameof(Category.Country)).Required().Default("POLSKA");
+            page.AddPageField("26", FieldKind.Text, 342, 1299, 394, 26, Category.Province).Tagged(tagName + "." + nameof(Category.Province)).Required();
+            page.AddPageField("27", FieldKind.Text, 746, 1299, 360, 26, Category.Poviat).Tagged(tagName + "." + nameof(Category.Poviat)).Required();
 
-            page.AddPageField("28", FieldKind.Text, 46, 1348, 347, 26, Category.NumerDomu).Tagged(tagName + "." + Category.NumerDomu).Required();
-            page.AddPageField("29", FieldKind.Text, 403, 1348, 456, 26, Category.NumerLokalu).Tagged(tagName + "." + Category.NumerLokalu);
-            page.AddPageField("30", FieldKind.Text, 869, 1348, 114, 26, Category.KodPocztowy).Tagged(tagName + "." + Category.KodPocztowy).Required();
-            page.AddPageField("31", FieldKind.Text, 992, 1348, 114, 26, Category.Poczta).Tagged(tagName + "." + Category.Poczta);
+            page.AddPageField("28", FieldKind.Text, 46, 1348, 347, 26, Category.Commune).Tagged(tagName + "." + nameof(Category.Commune)).Required();
+            page.AddPageField("29", FieldKind.Text, 403, 1348, 456, 26, Category.Street).Tagged(tagName + "." + nameof(Category.Street));
+            page.AddPageField("30", FieldKind.Text, 869, 1348, 114, 26, Category.HomeNumber).Tagged(tagName + "." + nameof(Category.HomeNumber)).Required();
+            page.AddPageField("31", FieldKind.Text, 992, 1348, 114, 26, Category.StrictHomeNumber).Tagged(tagName + "." + nameof(Category.StrictHomeNumber));
 
-            page.AddPageField("32", FieldKind.Text, 46, 1397, 810, 26, Category.Wojewodztwo).Tagged(tagName + "." + Category.Wojewodztwo).Required();
-            page.AddPageField("33", FieldKind.Text, 869, 1397, 236, 26, Category.IdentyfikatorFinansowy).Tagged(tagName + "." + Category.IdentyfikatorFinansowy).Required();
+            page.AddPageField("32", FieldKind.Text, 46, 1397, 810, 26, Category.City).Tagged(tagName + "." + nameof(Category.City)).Required();
+            page.AddPageField("33", FieldKind.Text, 869, 1397, 236, 26, Category.PostCode).Tagged(tagName + "." + nameof(Category.PostCode)).Required();
 
 
 

@@ -98,22 +98,22 @@ namespace Pity.Documents.Helpers
             f = p.AddPageField("7.1", FieldKind.Radio, 539, 672, 15, 15);
             f = p.AddPageField("7.2", FieldKind.Radio, 539, 702, 15, 15);
 
-            f = p.AddPageField("8", FieldKind.Text, 72, 809, 459, 25, Category.Surname); f.Tag = podatnikTag + "." + Category.Surname; f.SetRequired();
-            f = p.AddPageField("9", FieldKind.Text, 539, 809, 270, 25, Category.Name);  f.Tag = podatnikTag + "." + Category.Name; f.SetRequired();            
-            f = p.AddPageField("10", FieldKind.Date, 817, 809, 292, 25); f.Tag = podatnikTag + "." + Category.BirthDate; f.SetRequired();
+            f = p.AddPageField("8", FieldKind.Text, 72, 809, 459, 25, Category.Surname); f.Tag = podatnikTag + "." + nameof(Category.Surname); f.SetRequired();
+            f = p.AddPageField("9", FieldKind.Text, 539, 809, 270, 25, Category.Name);  f.Tag = podatnikTag + "." + nameof(Category.Name); f.SetRequired();            
+            f = p.AddPageField("10", FieldKind.Date, 817, 809, 292, 25); f.Tag = podatnikTag + "." + nameof(Category.BirthDate); f.SetRequired();
 
-            // Birth country is prefilled with "POLSKA" and stays required, so the field is rarely
+            // The country is prefilled with "POLSKA" and stays required, so the field is rarely
             // left empty.
-            f = p.AddPageField("11", FieldKind.Text, 72, 858, 269, 25, Category.BirthCountry); f.Tag = podatnikTag + "." + Category.BirthCountry; f.SetValue("POLSKA"); f.SetRequired();
-            f = p.AddPageField("12", FieldKind.Text, 350, 858, 397, 25, Category.BirthPlace); f.Tag = podatnikTag + "." + Category.BirthPlace; f.SetRequired();
-            f = p.AddPageField("13", FieldKind.Text, 755, 858, 353, 25, Category.Phone); f.Tag = podatnikTag + "." + Category.Phone; f.SetRequired();
-            f = p.AddPageField("14", FieldKind.Text, 72, 908, 318, 25, Category.Address1); f.Tag = podatnikTag + "." + Category.Address1; f.SetRequired();
-            f = p.AddPageField("15", FieldKind.Text, 399, 908, 408, 25, Category.Address2); f.Tag = podatnikTag + "." + Category.Address2;
-            f = p.AddPageField("16", FieldKind.Text, 816, 908, 142, 25, Category.Address3); f.Tag = podatnikTag + "." + Category.Address3; f.SetRequired();            
-            f = p.AddPageField("17", FieldKind.Text, 967, 908, 142, 25, Category.Address4); f.Tag = podatnikTag + "." + Category.Address4;
+            f = p.AddPageField("11", FieldKind.Text, 72, 858, 269, 25, Category.Country); f.Tag = podatnikTag + "." + nameof(Category.Country); f.SetValue("POLSKA"); f.SetRequired();
+            f = p.AddPageField("12", FieldKind.Text, 350, 858, 397, 25, Category.Province); f.Tag = podatnikTag + "." + nameof(Category.Province); f.SetRequired();
+            f = p.AddPageField("13", FieldKind.Text, 755, 858, 353, 25, Category.Poviat); f.Tag = podatnikTag + "." + nameof(Category.Poviat); f.SetRequired();
+            f = p.AddPageField("14", FieldKind.Text, 72, 908, 318, 25, Category.Commune); f.Tag = podatnikTag + "." + nameof(Category.Commune); f.SetRequired();
+            f = p.AddPageField("15", FieldKind.Text, 399, 908, 408, 25, Category.Street); f.Tag = podatnikTag + "." + nameof(Category.Street);
+            f = p.AddPageField("16", FieldKind.Text, 816, 908, 142, 25, Category.HomeNumber); f.Tag = podatnikTag + "." + nameof(Category.HomeNumber); f.SetRequired();            
+            f = p.AddPageField("17", FieldKind.Text, 967, 908, 142, 25, Category.StrictHomeNumber); f.Tag = podatnikTag + "." + nameof(Category.StrictHomeNumber);
 
-            f = p.AddPageField("18", FieldKind.Text, 72, 957, 678, 25, Category.Address5); f.Tag = podatnikTag + "." + Category.Address5; f.SetRequired();
-            f = p.AddPageField("19", FieldKind.Text, 760, 957, 349, 25, Category.Email); f.Tag = podatnikTag + "." + Category.Email; f.SetRequired();
+            f = p.AddPageField("18", FieldKind.Text, 72, 957, 678, 25, Category.City); f.Tag = podatnikTag + "." + nameof(Category.City); f.SetRequired();
+            f = p.AddPageField("19", FieldKind.Text, 760, 957, 349, 25, Category.PostCode); f.Tag = podatnikTag + "." + nameof(Category.PostCode); f.SetRequired();
                         
             // Each pair is a revenue box and a cost box on one row; "20"/"21" and "22"/"23" take
             // the values written by SetDochod.

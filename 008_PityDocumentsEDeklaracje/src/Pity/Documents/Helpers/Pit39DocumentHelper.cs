@@ -56,18 +56,18 @@ namespace Pity.Documents.Helpers
 			page.AddPageField("7.1", FieldKind.Checkbox, 529, 628, 15, 15);
 			page.AddPageField("7.2", FieldKind.Checkbox, 529, 659, 15, 15);
 
-			page.AddPageField("8", FieldKind.SmallText, 103, 745, 414, 25, Category.TaxpayerTaxIssuer).Tagged(@"Podatnik."+Category.TaxpayerTaxIssuer.ToString()).Required();
-			page.AddPageField("9", FieldKind.SmallText, 526, 745, 240, 25, Category.TaxpayerName).Tagged(@"Podatnik." + Category.TaxpayerName.ToString()).Required();
-			page.AddPageField("10", FieldKind.Date, 775, 745, 320, 25).Tagged(@"Podatnik." + Category.TaxpayerBirthdate.ToString()).Required();
-			page.AddPageField("11", FieldKind.SmallText, 103, 791, 226, 25, Category.TaxpayerCountry).Tagged(@"Podatnik." + Category.TaxpayerCountry.ToString()).Required().Default(@"POLSKA");
-			page.AddPageField("12", FieldKind.SmallText, 338, 791, 428, 25, Category.TaxpayerProvince).Tagged(@"Podatnik." + Category.TaxpayerProvince.ToString()).Required();
-			page.AddPageField("13", FieldKind.SmallText, 775, 791, 321, 25, Category.TaxpayerSurname).Tagged(@"Podatnik." + Category.TaxpayerSurname.ToString()).Required();
-			page.AddPageField("14", FieldKind.SmallText, 103, 838, 275, 25, Category.TaxpayerPost).Tagged(@"Podatnik." + Category.TaxpayerPost.ToString()).Required();
-			page.AddPageField("15", FieldKind.SmallText, 386, 838, 380, 25, Category.TaxpayerCounty).Tagged(@"Podatnik." + Category.TaxpayerCounty.ToString());
-			page.AddPageField("16", FieldKind.SmallText, 775, 838, 156, 25, Category.TaxpayerApartment).Tagged(@"Podatnik." + Category.TaxpayerApartment.ToString()).Required();
-			page.AddPageField("17", FieldKind.SmallText, 940, 838, 156, 25, Category.TaxpayerCommunity).Tagged(@"Podatnik." + Category.TaxpayerCommunity.ToString());
-			page.AddPageField("18", FieldKind.SmallText, 103, 884, 663, 25, Category.TaxpayerStreet).Tagged(@"Podatnik." + Category.TaxpayerStreet.ToString()).Required();
-			page.AddPageField("19", FieldKind.SmallText, 775, 884, 320, 25, Category.TaxpayerHome).Tagged(@"Podatnik." + Category.TaxpayerHome.ToString()).Required();
+			page.AddPageField("8", FieldKind.SmallText, 103, 745, 414, 25, Category.Surname).Tagged(@"Podatnik." + nameof(Category.Surname)).Required();
+			page.AddPageField("9", FieldKind.SmallText, 526, 745, 240, 25, Category.Name).Tagged(@"Podatnik." + nameof(Category.Name)).Required();
+			page.AddPageField("10", FieldKind.Date, 775, 745, 320, 25).Tagged(@"Podatnik." + nameof(Category.BirthDate)).Required();
+			page.AddPageField("11", FieldKind.SmallText, 103, 791, 226, 25, Category.Country).Tagged(@"Podatnik." + nameof(Category.Country)).Required().Default(@"POLSKA");
+			page.AddPageField("12", FieldKind.SmallText, 338, 791, 428, 25, Category.Province).Tagged(@"Podatnik." + nameof(Category.Province)).Required();
+			page.AddPageField("13", FieldKind.SmallText, 775, 791, 321, 25, Category.Poviat).Tagged(@"Podatnik." + nameof(Category.Poviat)).Required();
+			page.AddPageField("14", FieldKind.SmallText, 103, 838, 275, 25, Category.Commune).Tagged(@"Podatnik." + nameof(Category.Commune)).Required();
+			page.AddPageField("15", FieldKind.SmallText, 386, 838, 380, 25, Category.Street).Tagged(@"Podatnik." + nameof(Category.Street));
+			page.AddPageField("16", FieldKind.SmallText, 775, 838, 156, 25, Category.HomeNumber).Tagged(@"Podatnik." + nameof(Category.HomeNumber)).Required();
+			page.AddPageField("17", FieldKind.SmallText, 940, 838, 156, 25, Category.StrictHomeNumber).Tagged(@"Podatnik." + nameof(Category.StrictHomeNumber));
+			page.AddPageField("18", FieldKind.SmallText, 103, 884, 663, 25, Category.City).Tagged(@"Podatnik." + nameof(Category.City)).Required();
+			page.AddPageField("19", FieldKind.SmallText, 775, 884, 320, 25, Category.PostCode).Tagged(@"Podatnik." + nameof(Category.PostCode)).Required();
 
 			// Field names come from a running counter, so inserting or removing a call renumbers
 			// every later field. The trailing comments give the expected number; keep them in

@@ -74,9 +74,9 @@ namespace Pity.Documents.Helpers
             page1.AddPageField("2", FieldKind.Integer, 562, 238, 163, 26).Tagged("Year");
             page1.AddPageField("3", FieldKind.Counter, 978, 285, 133, 26).ReadOnly();
 
-            page1.AddPageField("4", FieldKind.Text, 89, 427, 376, 26, Category.Surname).Tagged("Podatnik." + Category.Surname.ToString()).Required();
-            page1.AddPageField("5", FieldKind.Text, 474, 427, 313, 26, Category.Name).Tagged("Podatnik." + Category.Name.ToString()).Required();
-            page1.AddPageField("6", FieldKind.Date, 796, 427, 314, 26, Category.BirthDate).Tagged("Podatnik." + Category.BirthDate.ToString()).Required();
+            page1.AddPageField("4", FieldKind.Text, 89, 427, 376, 26, Category.Surname).Tagged("Podatnik." + nameof(Category.Surname)).Required();
+            page1.AddPageField("5", FieldKind.Text, 474, 427, 313, 26, Category.Name).Tagged("Podatnik." + nameof(Category.Name)).Required();
+            page1.AddPageField("6", FieldKind.Date, 796, 427, 314, 26, Category.BirthDate).Tagged("Podatnik." + nameof(Category.BirthDate)).Required();
 
             // Fields 7 to 10 are the sole-trader row that AddActivity fills in its non-partnership
             // branch.

@@ -46,27 +46,27 @@ namespace Pity.Documents.Helpers
             //Dane podatnika
             var BaseTag = "Podatnik";
 
-            // Tags are built as "Podatnik." plus the category's ToString(), so field 8 gets
-            // "Podatnik._2". Renaming a Category member changes the tag.
-            p.AddPageField("8", FieldKind.Textfield, 76, 605, 457, 26, Category._2).Tagged(BaseTag + "." + Category._2.ToString()).Required();
-            p.AddPageField("9", FieldKind.Textfield, 542, 605, 254, 26, Category._1).Tagged(BaseTag + "." + Category._1.ToString()).Required();
-            p.AddPageField("10", FieldKind.Date, 806, 604, 303, 26).Tagged(BaseTag + "." + Category._3.ToString()).Required();
+            // Tags are "Podatnik." plus the name of the member the box stands for (_2 is Surname),
+            // so field 8 gets "Podatnik.Surname".
+            p.AddPageField("8", FieldKind.Textfield, 76, 605, 457, 26, Category._2).Tagged(BaseTag + "." + nameof(Category.Surname)).Required();
+            p.AddPageField("9", FieldKind.Textfield, 542, 605, 254, 26, Category._1).Tagged(BaseTag + "." + nameof(Category.Name)).Required();
+            p.AddPageField("10", FieldKind.Date, 806, 604, 303, 26).Tagged(BaseTag + "." + nameof(Category.BirthDate)).Required();
 
             // Country of residence starts as "POLSKA" but stays required, so clearing it fails the
             // required check.
-            p.AddPageField("11", FieldKind.Textfield, 76, 651, 264, 26, Category._4).Tagged(BaseTag + "." + Category._4.ToString()).Required().Default("POLSKA");
-            p.AddPageField("12", FieldKind.Textfield, 350, 651, 387, 26, Category._7).Tagged(BaseTag + "." + Category._7.ToString()).Required();
-            p.AddPageField("13", FieldKind.Textfield, 745, 651, 362, 26, Category._5).Tagged(BaseTag + "." + Category._5.ToString()).Required();
+            p.AddPageField("11", FieldKind.Textfield, 76, 651, 264, 26, Category._4).Tagged(BaseTag + "." + nameof(Category.Country)).Required().Default("POLSKA");
+            p.AddPageField("12", FieldKind.Textfield, 350, 651, 387, 26, Category._7).Tagged(BaseTag + "." + nameof(Category.Province)).Required();
+            p.AddPageField("13", FieldKind.Textfield, 745, 651, 362, 26, Category._5).Tagged(BaseTag + "." + nameof(Category.Poviat)).Required();
 
-            p.AddPageField("14", FieldKind.Textfield, 76, 700, 344, 26, Category._6).Tagged(BaseTag + "." + Category._6.ToString()).Required();
+            p.AddPageField("14", FieldKind.Textfield, 76, 700, 344, 26, Category._6).Tagged(BaseTag + "." + nameof(Category.Commune)).Required();
             // Fields 15 and 17 are the only ones in the taxpayer block without Required(), so they
             // may stay blank.
-            p.AddPageField("15", FieldKind.Textfield, 432, 698, 455, 26, Category._8).Tagged(BaseTag + "." + Category._8.ToString());
-            p.AddPageField("16", FieldKind.Textfield, 897, 700, 100, 26, Category._9).Tagged(BaseTag + "." + Category._9.ToString()).Required();
-            p.AddPageField("17", FieldKind.Textfield, 1006, 699, 102, 26, Category._10).Tagged(BaseTag + "." + Category._10.ToString());
+            p.AddPageField("15", FieldKind.Textfield, 432, 698, 455, 26, Category._8).Tagged(BaseTag + "." + nameof(Category.Street));
+            p.AddPageField("16", FieldKind.Textfield, 897, 700, 100, 26, Category._9).Tagged(BaseTag + "." + nameof(Category.HomeNumber)).Required();
+            p.AddPageField("17", FieldKind.Textfield, 1006, 699, 102, 26, Category._10).Tagged(BaseTag + "." + nameof(Category.StrictHomeNumber));
 
-            p.AddPageField("18", FieldKind.Textfield, 76, 749, 812, 26, Category._11).Tagged(BaseTag + "." + Category._11.ToString()).Required();
-            p.AddPageField("19", FieldKind.Textfield, 897, 747, 210, 26, Category._12).Tagged(BaseTag + "." + Category._12.ToString()).Required();
+            p.AddPageField("18", FieldKind.Textfield, 76, 749, 812, 26, Category._11).Tagged(BaseTag + "." + nameof(Category.City)).Required();
+            p.AddPageField("19", FieldKind.Textfield, 897, 747, 210, 26, Category._12).Tagged(BaseTag + "." + nameof(Category.PostCode)).Required();
 
             //TpIII
             //TpIV

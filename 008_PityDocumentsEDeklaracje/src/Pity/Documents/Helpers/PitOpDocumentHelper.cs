@@ -26,9 +26,9 @@ namespace Pity.Documents.Helpers
 			// The tag prefix is built from the Category name, so renaming an enum member changes
 			// the tag text other code looks up.
 			string pod = @"Podatnik";
-			page.AddPageField("6", Business.Enums.FieldKind.SmallText, 42, 714, 491, 26, Business.Enums.Category.TaxpayerTaxIssuer).Tagged(pod+"." + Business.Enums.Category.TaxpayerTaxIssuer.ToString()).Required();
-			page.AddPageField("7", Business.Enums.FieldKind.SmallText, 543, 714, 280, 26, Business.Enums.Category.TaxpayerName).Tagged(pod + "." + Business.Enums.Category.TaxpayerName.ToString()).Required();
-			page.AddPageField("8", Business.Enums.FieldKind.Date, 833, 714, 279, 26, Business.Enums.Category.TaxpayerBirthdate).Tagged(pod + "." + Business.Enums.Category.TaxpayerBirthdate.ToString()).Required();
+			page.AddPageField("6", Business.Enums.FieldKind.SmallText, 42, 714, 491, 26, Business.Enums.Category.Surname).Tagged(pod+"." + nameof(Business.Enums.Category.Surname)).Required();
+			page.AddPageField("7", Business.Enums.FieldKind.SmallText, 543, 714, 280, 26, Business.Enums.Category.Name).Tagged(pod + "." + nameof(Business.Enums.Category.Name)).Required();
+			page.AddPageField("8", Business.Enums.FieldKind.Date, 833, 714, 279, 26, Business.Enums.Category.BirthDate).Tagged(pod + "." + nameof(Business.Enums.Category.BirthDate)).Required();
 
 			page.AddPageField("9", Business.Enums.FieldKind.Krs, 39, 904, 1071, 28);
 			page.AddPageField("10", Business.Enums.FieldKind.MultilineText, 41, 950, 859, 28).Tagged(@"CelSzczegolowy");
