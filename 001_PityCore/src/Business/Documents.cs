@@ -189,7 +189,8 @@ namespace Pity.Core.Business
             string imie = ((PageField)md.GetFieldByTag("Podatnik.Name")).Value.ToString();
             string nazwisko = ((PageField)md.GetFieldByTag("Podatnik.Surname")).Value.ToString();
             int korekta = 0;
-            pf = (PageField)md.GetFieldByTag("Korekta");
+            // The 008 layouts tag the correction box "CelZlozeniaKorekta".
+            pf = (PageField)(md.GetFieldByTag("Korekta") ?? md.GetFieldByTag("CelZlozeniaKorekta"));
             if (pf != null)
             {
                 // A correction flag is stored as 1 and anything else as 0.

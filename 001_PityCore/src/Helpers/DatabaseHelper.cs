@@ -197,7 +197,7 @@ namespace Pity.Core.Helpers
             var podatnikImie = ((IField)masterDocument.GetFieldByTag("Podatnik.Name")).Value.ToString();
             var podatnikNazwisko = ((IField)masterDocument.GetFieldByTag("Podatnik.Surname")).Value.ToString();
 
-            var field = masterDocument.GetFieldByTag("Korekta");
+            var field = masterDocument.GetFieldByTag("Korekta") ?? masterDocument.GetFieldByTag("CelZlozeniaKorekta");
             int korekta = 0;
             if (field != null)
                 korekta = Convert.ToBoolean(((IField)field).Value) ? 1 : 0;
