@@ -10,8 +10,8 @@ namespace Pity.Core.Fields
     public YearPageField(IPage page, RectangleF r)
       : base(page, r, "^20[0-9][0-9]$")
     {
-      // The pattern accepts only 2000–2099. The field starts with 2020.
-      SetValue(2020.ToString());
+      // The pattern accepts only 2000–2099. The field starts with the tax year the program files for.
+      SetValue(Pity.Business.Constants.ROK_PODATKOWY.ToString());
 
       _errorMessage = "Wpisany rok powinien być wiekszy od 1999 i mniejszy od 2099." +
         "\n\nPrzykład poprawnie wpisanego roku: 2011";

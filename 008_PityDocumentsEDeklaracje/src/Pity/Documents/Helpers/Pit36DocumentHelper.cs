@@ -495,7 +495,7 @@ namespace Pity.Documents.Helpers
             field = firstPage.AddPageField("4", FieldKind.Text, 827, 107, 279, 79)
                 .Tagged("StatusWyslania").ClickBlock();
 
-            field = firstPage.AddPageField("5", FieldKind.Numeric, 469, 357, 180, 26)
+            field = firstPage.AddPageField("5", FieldKind.Year, 469, 357, 180, 26)
                 .ReadOnly().Tagged("Year");
 
             field = firstPage.AddPageField("6.1", FieldKind.Bool, 67, 574, 15, 15)

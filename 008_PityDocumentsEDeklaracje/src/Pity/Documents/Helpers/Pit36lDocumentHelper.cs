@@ -30,7 +30,7 @@ namespace Pity.Documents.Helpers
                 .ClickBlock().Tagged("NumerReferencyjny");
             page.AddPageField("3", FieldKind.Text, 913, 99, 182, 26)
                 .ClickBlock().Tagged("StatusWyslania");
-            page.AddPageField("4", FieldKind.Number, 612, 226, 133, 26)
+            page.AddPageField("4", FieldKind.Year, 612, 226, 133, 26)
                 .Tagged("Year").ReadOnly();
             // The NIP field has Category.PodatnikNIP and the tag "Us". It is both required and
             // marked NormalReadOnly.

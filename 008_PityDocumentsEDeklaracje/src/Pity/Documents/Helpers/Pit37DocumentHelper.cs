@@ -416,7 +416,7 @@ namespace Pity.Documents.Helpers
             page.AddPeselNipField("2", 49, 109, 536, 26, 245, 100, 119, 3, 72, 100, 151, 3).Tagged("Malzonek.Identyfikator").Required();
             page.AddPageField("3", FieldKind.Text, 595, 60, 250, 76).ClickBlock().Tagged("NumerReferencyjny");
             page.AddPageField("4", FieldKind.Text, 855, 60, 252, 76).ClickBlock().Tagged("StatusWyslania");
-            page.AddPageField("5", FieldKind.Number, 515, 255, 153, 26).ReadOnly().Tagged("Year");
+            page.AddPageField("5", FieldKind.Year, 515, 255, 153, 26).ReadOnly().Tagged("Year");
             page.AddPageField("6", FieldKind.ComboBox, 49, 555, 1060, 26).WithCategory(Category.UrzadSkarbowy).NormalReadOnly().Required().Tagged("Us");
 
             page.AddPageField("7.1", FieldKind.CheckBox, 68, 616, 15, 15).Tagged("CelZlozeniaZeznanie").Special();

@@ -71,7 +71,7 @@ namespace Pity.Documents.Helpers
             // used by the other annexes.
             page1.AddPageField("1", FieldKind.TextLong, 50, 88, 341, 26).Required().Special().Tagged("Podatnik.Identyfikator");
 
-            page1.AddPageField("2", FieldKind.Integer, 562, 238, 163, 26).Tagged("Year");
+            page1.AddPageField("2", FieldKind.Year, 562, 238, 163, 26).Tagged("Year");
             page1.AddPageField("3", FieldKind.Counter, 978, 285, 133, 26).ReadOnly();
 
             page1.AddPageField("4", FieldKind.Text, 89, 427, 376, 26, Category.Surname).Tagged("Podatnik." + Category.Surname.ToString()).Required();

@@ -43,8 +43,8 @@ namespace Pity.Documents.Helpers
                 762, 52, 120, 3,     //NIP
                 599, 52, 149, 3).Tagged("Malzonek.Identyfikator").Required();    //Identyfikator
 
-            // The year is read-only here, so it has to be filled from the document's "Year" tag.
-            page1.AddPageField("3", FieldKind.Integer, 520, 201, 163, 27).Tagged("Year").ReadOnly();
+            // The year is read-only here: the year field holds the tax year, like the master's "Year" box.
+            page1.AddPageField("3", FieldKind.Year, 520, 201, 163, 27).Tagged("Year").ReadOnly();
 
             page1.AddPageField("4", FieldKind.Text, 47, 467, 463, 27).Tagged("Podatnik.Surname").Required();
             page1.AddPageField("5", FieldKind.Text, 521, 467, 284, 27).Tagged("Podatnik.Name").Required();

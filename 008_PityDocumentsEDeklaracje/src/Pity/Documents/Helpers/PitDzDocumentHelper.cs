@@ -30,8 +30,8 @@ namespace Pity.Documents.Helpers
             p.AddPageField("3", FieldKind.Textfield, 870, 62, 238, 26).ClickBlock()
                 .Tagged("StatusWyslania");
 
-            // The year comes from a read-only combo and is tagged "Year".
-            p.AddPageField("4", FieldKind.Combo, 510, 248, 163, 26).ReadOnly().Tagged("Year");
+            // The year is a read-only year field tagged "Year".
+            p.AddPageField("4", FieldKind.Year, 510, 248, 163, 26).ReadOnly().Tagged("Year");
             // This hidden field is fixed to 1 and read-only, so the user can never change it.
             p.AddPageField("5", FieldKind.Hidden, 918, 249, 189, 26).Default(1).ReadOnly();
 

@@ -56,7 +56,7 @@ namespace Pity.Documents.Helpers
             pesel.SetRequired();
 
             // The year is read-only and has no tag here, unlike in PIT-D.
-            IPageField year = page1.AddPageField("2", FieldKind.Integer, 541, 250, 167, 26).ReadOnly();
+            IPageField year = page1.AddPageField("2", FieldKind.Year, 541, 250, 167, 26).ReadOnly();
             IPageField surname = page1.AddPageField("3", FieldKind.Text, 105, 394, 393, 26);
             surname.Tag = "Podatnik.Surname";
             IPageField name = page1.AddPageField("4", FieldKind.Text, 509, 394, 282, 26);
