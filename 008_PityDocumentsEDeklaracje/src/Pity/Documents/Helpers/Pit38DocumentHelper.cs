@@ -87,7 +87,7 @@ namespace Pity.Documents.Helpers
             f = p.AddPageField("2", FieldKind.Text, 573, 98, 366, 24); f.State = FieldState.ReadOnly; f.Tag = "NumerReferencyjny";
             f = p.AddPageField("3", FieldKind.Text, 948, 98, 163, 24); f.State = FieldState.ReadOnly; f.Tag = "StatusWyslania";
             // The year combo is fixed, so it keeps the preset year rather than taking user input.
-            f = p.AddPageField("4", FieldKind.Combo, 532, 274, 200, 26); f.Tag = "Year"; f.State = FieldState.Fixed;
+            f = p.AddPageField("4", FieldKind.Year, 532, 274, 200, 26); f.Tag = "Year"; f.State = FieldState.Fixed;
 
             f = p.AddPageField("5", FieldKind.TextArea, 72, 618, 1037, 26); f.Tag = "Us"; f.Category = Category.US; f.SetRequired(); f.State = FieldState.Normal;
             
@@ -117,50 +117,50 @@ namespace Pity.Documents.Helpers
                         
             // Each pair is a revenue box and a cost box on one row; "20"/"21" and "22"/"23" take
             // the values written by SetDochod.
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 433, 1130, 169, 26);
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 611, 1130, 169, 26);
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 433, 1130, 169, 26);
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 611, 1130, 169, 26);
             
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 433, 1177, 169, 26);
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 611, 1177, 169, 26);
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 433, 1177, 169, 26);
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 611, 1177, 169, 26);
 
             // Ids "24" to "27" hold the row's totals, fixed so they show computed values; "26" is
             // the income read back by GetDochodPodatekZwrot.
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 433, 1223, 169, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 611, 1223, 169, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 790, 1223, 150, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField((id++).ToString(), FieldKind.Input, 949, 1223, 150, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 433, 1223, 169, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 611, 1223, 169, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 790, 1223, 150, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField((id++).ToString(), FieldKind.Decimal, 949, 1223, 150, 26); f.State = FieldState.Fixed;
                     
-            f = p.AddPageField("28", FieldKind.Input, 871, 1315, 238, 26);
+            f = p.AddPageField("28", FieldKind.Decimal, 871, 1315, 238, 26);
             f = p.AddPageField("29", FieldKind.Amount, 871, 1366, 238, 26); f.State = FieldState.Fixed;
             // The rate box starts at 19. The Default state lets the user replace it.
             f = p.AddPageField("30", FieldKind.NumberRange, 280, 1416, 130, 26); f.SetValue(19); f.State = FieldState.Default;
-            f = p.AddPageField("31", FieldKind.Input, 871, 1416, 238, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField("32", FieldKind.Amount, 871, 1464, 238, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("31", FieldKind.Decimal, 871, 1416, 238, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("32", FieldKind.Decimal, 871, 1464, 238, 26); f.State = FieldState.Fixed;
 
             f = p.AddPageField("33", FieldKind.Amount, 871, 1514, 238, 26); f.State = FieldState.Fixed;
 
             AddPage(p);
 
             p = pages[1];
-            f = p.AddPageField("34", FieldKind.Input, 231, 296, 170, 26); 
-            f = p.AddPageField("35", FieldKind.Input, 410, 296, 170, 26); 
-            f = p.AddPageField("36", FieldKind.Input, 589, 296, 170, 26); 
-            f = p.AddPageField("37", FieldKind.Input, 766, 296, 158, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField("38", FieldKind.Input, 933, 296, 177, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("34", FieldKind.Decimal, 231, 296, 170, 26); 
+            f = p.AddPageField("35", FieldKind.Decimal, 410, 296, 170, 26); 
+            f = p.AddPageField("36", FieldKind.Decimal, 589, 296, 170, 26); 
+            f = p.AddPageField("37", FieldKind.Decimal, 766, 296, 158, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("38", FieldKind.Decimal, 933, 296, 177, 26); f.State = FieldState.Fixed;
 
             f = p.AddPageField("39", FieldKind.Amount, 816, 392, 294, 26); f.State = FieldState.Fixed;
 
 
             // Second rate box, also starting at 19; unlike "30" its state is left unset.
             f = p.AddPageField("40", FieldKind.NumberRange, 275, 450, 129, 26); f.SetValue(19);
-            f = p.AddPageField("41", FieldKind.Input, 816, 450, 294, 26); f.State = FieldState.Fixed;
-            f = p.AddPageField("42", FieldKind.Input, 816, 499, 294, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("41", FieldKind.Decimal, 816, 450, 294, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("42", FieldKind.Decimal, 816, 499, 294, 26); f.State = FieldState.Fixed;
             f = p.AddPageField("43", FieldKind.Amount, 816, 550, 294, 26); f.State = FieldState.Fixed;
 
-            f = p.AddPageField("44", FieldKind.Amount, 816, 652, 294, 26);
-            f = p.AddPageField("45", FieldKind.Input, 816, 701, 294, 26);
-            f = p.AddPageField("46", FieldKind.Input, 816, 748, 294, 26);
-            f = p.AddPageField("47", FieldKind.Amount, 816, 794, 294, 26); f.State = FieldState.Fixed;
+            f = p.AddPageField("44", FieldKind.Decimal, 816, 652, 294, 26);
+            f = p.AddPageField("45", FieldKind.Decimal, 816, 701, 294, 26);
+            f = p.AddPageField("46", FieldKind.Decimal, 816, 748, 294, 26);
+            f = p.AddPageField("47", FieldKind.Decimal, 816, 794, 294, 26); f.State = FieldState.Fixed;
             f = p.AddPageField("48", FieldKind.Amount, 816, 842, 294, 26);
             // Tagged "Tax" because GetDochodPodatekZwrot locates the tax by this tag, not by id.
             f = p.AddPageField("49", FieldKind.Decimal, 816, 889, 294, 26); f.State = FieldState.Fixed; f.Tag = "Tax";
@@ -181,11 +181,11 @@ namespace Pity.Documents.Helpers
             f = p.AddPageField("61", FieldKind.Amount, 791, 1142, 130, 26);
             f = p.AddPageField("62", FieldKind.Amount, 931, 1142, 179, 26);
 
-            f = p.AddPageField("63", FieldKind.Input, 789, 1198, 320, 26);
+            f = p.AddPageField("63", FieldKind.Decimal, 789, 1198, 320, 26);
             f = p.AddPageField("64", FieldKind.Krs, 72, 1337, 360, 26);            
             // Hiding zero keeps the box blank when no amount is present; the value is fixed, not
             // typed.
-            f = p.AddPageField("65", FieldKind.Input, 908, 1338, 201, 26); f.Tag = "KrsKwota"; f.HideZero = true; f.State = FieldState.Fixed;
+            f = p.AddPageField("65", FieldKind.Decimal, 908, 1338, 201, 26); f.Tag = "KrsKwota"; f.HideZero = true; f.State = FieldState.Fixed;
             f = p.AddPageField("66", FieldKind.LongText, 72, 1468, 827, 26); f.Tag = "CelSzczegolowy";
             f = p.AddPageField("67", FieldKind.Radio, 1001, 1476, 15, 15); f.Tag = "WyrazamZgode";
             f = p.AddPageField("68", FieldKind.Text, 72, 1515, 1036, 26);
