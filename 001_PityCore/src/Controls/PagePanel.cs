@@ -116,8 +116,8 @@ namespace Pity.Core.Controls
             if (Page.Document != null)
             {
                 IPageField inEdit = Page.Document.FindFieldInEdit(true);
-                if (inEdit != null && inEdit != field)
-                    inEdit.SaveValue();
+                if (inEdit != null && inEdit != field && !SaveField(inEdit))
+                    return;
             }
 
             field.EditValue(Range);
@@ -150,8 +150,30 @@ namespace Pity.Core.Controls
                 if (inEdit != null)
                 {
                     e.SuppressKeyPress = true;
-                    inEdit.SaveValue();
+                    SaveField(inEdit);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Saves the open field. What its save throws (the user chose "Popraw" on the field's
+        /// message) leaves the user at the field: its edit box stays open and takes the keyboard.
+        /// </summary>
+        private bool SaveField(IPageField inEdit)
+        {
+            try
+            {
+                inEdit.SaveValue();
+                return true;
+            }
+            catch (Exception)
+            {
+                if (!inEdit.InEdit)
+                    inEdit.EditValue(Range);
+                Control editControl = inEdit is PageField ? ((PageField)inEdit).EditControl : null;
+                if (editControl != null)
+                    BeginInvoke((Action)(() => editControl.Focus()));
+                return false;
             }
         }
 
