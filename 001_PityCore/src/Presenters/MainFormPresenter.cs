@@ -172,6 +172,9 @@ namespace Pity.Core.Presenters
                 {
                     View.InitializeWizard(zeznanie.Asystent.Value);
                 }
+                // The rules run on the loaded values as after each change, so the boxes they switch
+                // (the spouse's, read-only under 9.1) are as they were when the return was saved.
+                OperatingModeContext.Documents.Validate();
                 OperatingModeContext.Documents.CheckDocuments();
             }
         }
