@@ -330,6 +330,10 @@ namespace Pity.Core.Business
                 if (oppCardsForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     oppCardsForm.PageField.EditControl.Text = oppCardsForm.OppCardItem.Krs;
+                    // The organisation's purpose, when the list gives one, goes to the form's purpose box.
+                    IPageField cel = GetFieldByTag("CelSzczegolowy");
+                    if (cel != null && !string.IsNullOrEmpty(oppCardsForm.OppCardItem.CelSzczegolowy))
+                        cel.SetValue(oppCardsForm.OppCardItem.CelSzczegolowy);
                     oppCardsForm.PageField.EditControl.Select();
                 }
             }

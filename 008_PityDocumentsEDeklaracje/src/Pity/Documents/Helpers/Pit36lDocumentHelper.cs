@@ -198,7 +198,7 @@ namespace Pity.Documents.Helpers
             AddMSectionTable(page, 158, 393);
             AddMSectionTable(page, 164, 460);
             page.AddPageField("170", FieldKind.Account, 103, 560, 991, 26);
-            page.AddPageField("171", FieldKind.Date, 102, 737, 447, 29);
+            page.AddPageField("171", FieldKind.Krs, 102, 737, 447, 29);
             // Tagged "KrsKwota" and hidden when zero.
             page.AddPageField("172", FieldKind.Account, 846, 740, 245, 26)
                 .Tagged("KrsKwota").ZeroHidden().ReadOnly();
