@@ -196,7 +196,7 @@ namespace Pity.Documents.Helpers
             f = p.AddPageField("69", FieldKind.Amount, 70, 137, 76, 25); f.State = FieldState.Fixed;
             f = p.AddPageField("70", FieldKind.Text, 71, 278, 1038, 26);
             f = p.AddPageField("71", FieldKind.Text, 71, 326, 1038, 26);
-            f = p.AddPageField("72", FieldKind.Currency, 71, 373, 1038, 26);
+            f = p.AddPageField("72", FieldKind.Text, 71, 373, 1038, 26);
             f = p.AddPageField("73.1", FieldKind.Text, 175, 420, 494, 26);
             f = p.AddPageField("73.2", FieldKind.Text, 767, 420, 343, 26);
             f = p.AddPageField("74.1", FieldKind.Radio, 560, 516, 15, 15);
