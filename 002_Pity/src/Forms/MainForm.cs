@@ -302,11 +302,6 @@ namespace Pity.Forms
         private void docsViewer_DodajBlankietPrzelewuClick(object sender, EventArgs e)
         {
             var documents = OperatingModeContext.Documents;
-            if (DocumentKindConverter.GetType(DocumentKind.BlankietPrzelewuDocument) == null)
-            {
-                ShowMessage("Blankiet przelewu nie jest dostępny w tej wersji programu.");
-                return;
-            }
             if (documents.GetDocuments(DocumentKind.BlankietPrzelewuDocument).Count > 0)
                 return;
 
@@ -333,6 +328,10 @@ namespace Pity.Forms
                 {
                     OperatingModeContext.Documents.InsertPodatnikData(dialog.Podatnik, isPodatnik);
                     RefreshViewer();
+                    // As after a typed value: the boxes are checked and validated again and the pages redrawn.
+                    OperatingModeContext.Documents.CheckDocuments();
+                    OperatingModeContext.Documents.Validate();
+                    docsViewer.Refresh();
                 }
             }
         }
