@@ -28,9 +28,12 @@ namespace Pity.Business.Validations
             if (Document["2"] < 0M)
                 Document["2"] = 0M;
 
-            string year = Convert.ToString(master.GetFieldByTag("Year")?.Value);
+            // A year not chosen yet (0) is left out of the title.
+            decimal year;
+            decimal.TryParse(Convert.ToString(master.GetFieldByTag("Year")?.Value), out year);
             string id = Convert.ToString(master.GetFieldByTag("Podatnik.Identyfikator")?.Value);
-            Document.GetField("10").SetValue(string.Format("{0} {1} {2} {3}", master.GetCaption(), year, Pesel.Validate(id) ? "PESEL" : "NIP", id));
+            Document.GetField("10").SetValue(string.Format("{0}{1} {2} {3}", master.GetCaption(), year > 0M ? " " + year.ToString("0") : "",
+                Pesel.Validate(id) ? "PESEL" : "NIP", id));
         }
     }
 }

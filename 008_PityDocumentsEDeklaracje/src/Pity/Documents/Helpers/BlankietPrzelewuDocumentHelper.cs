@@ -21,7 +21,7 @@ namespace Pity.Documents.Helpers
             // Odbiorca: the tax office.
             page.AddPageField("1", FieldKind.Us, 60, 120, 1040, 26).Tagged("Us").ReadOnly();
             // Kwota: the tax to pay.
-            page.AddPageField("2", FieldKind.Numeric, 700, 200, 400, 26).Tagged("Tax").ReadOnly();
+            page.AddPageField("2", FieldKind.Numeric, 600, 200, 400, 26).Tagged("Tax").ReadOnly();
             // Zleceniodawca: the taxpayer's name and address.
             page.AddPageField("3", FieldKind.Text, 60, 280, 510, 26).Tagged("Podatnik.Name").ReadOnly();
             page.AddPageField("4", FieldKind.Text, 590, 280, 510, 26).Tagged("Podatnik.Surname").ReadOnly();
