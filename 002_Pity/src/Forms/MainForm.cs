@@ -331,7 +331,8 @@ namespace Pity.Forms
                     // As after a typed value: the boxes are checked and validated again and the pages redrawn.
                     OperatingModeContext.Documents.CheckDocuments();
                     OperatingModeContext.Documents.Validate();
-                    docsViewer.Refresh();
+                    foreach (Page page in OperatingModeContext.Documents.GetAllPages())
+                        page.Parent?.Invalidate();
                 }
             }
         }
