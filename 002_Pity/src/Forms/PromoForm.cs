@@ -37,7 +37,12 @@ namespace Pity.Forms
 
         private void btnDownload_Click(object sender, EventArgs e)
         {
-            Process.Start(AssemblyInformation.CompanyUrl);
+            // Mono's shell execute finds xdg-open but does not run it ("Cannot find the specified
+            // file"), so on Linux the desktop's opener is started by name.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", AssemblyInformation.CompanyUrl);
+            else
+                Process.Start(AssemblyInformation.CompanyUrl);
             Close();
         }
 
