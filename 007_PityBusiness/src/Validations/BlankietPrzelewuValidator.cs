@@ -24,9 +24,6 @@ namespace Pity.Business.Validations
                 if (source != null && source.Value != null)
                     field.SetValue(source.Value);
             }
-            // A refund (the main form's tax box below zero) leaves nothing to pay.
-            if (Document["2"] < 0M)
-                Document["2"] = 0M;
 
             // A year not chosen yet (0) is left out of the title.
             decimal year;
