@@ -122,6 +122,7 @@ namespace Pity.Core.Forms {
             comboBoxRozmiary.EnabledChanged += new EventHandler(comboBoxRozmiary_EnabledChanged);
           
             comboBoxCoDrukowac.SelectedIndex = 0;
+            comboBoxOrientacja.SelectedIndex = 0;
             comboBoxCoDrukowac.SelectedIndexChanged += new EventHandler(comboBoxCoDrukowac_SelectedIndexChanged);
             comboBoxHowPrint.SelectedIndexChanged += new EventHandler(comboBoxHowPrint_SelectedIndexChanged);
             numericMarginesLewy.ValueChanged += new EventHandler(numericMargines_ValueChanged);

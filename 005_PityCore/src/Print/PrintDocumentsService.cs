@@ -71,6 +71,11 @@ namespace Pity.Print.Forms.Print
         private void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             Page page = pages[pageIndex];
+            // Pages are laid out in hundredths of an inch (GraphicsUnit.Display); Mono's printer
+            // places text in points without converting but clips it to its layout rectangle in
+            // page units, which drops it. In points scaled to hundredths both agree.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            e.Graphics.ScaleTransform(0.72f, 0.72f);
             using (Image image = GetImage(page))
             {
                 PagePrintEventArgs pe = new PagePrintEventArgs(image, scale);
