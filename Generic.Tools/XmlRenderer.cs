@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Xml;
 
@@ -9,8 +8,8 @@ namespace Generic.Tools
     public static class XmlRenderer
     {
         /// <summary>
-        /// An HTML page (for a WebBrowser's DocumentText) showing the document as indented XML,
-        /// one element per line. A null document gives an empty page.
+        /// The document as indented XML, one element per line, for an XmlViewer's DocumentText.
+        /// A null document gives an empty text.
         /// </summary>
         public static string GetRendererXml(XmlDocument document)
         {
@@ -27,10 +26,7 @@ namespace Generic.Tools
                 }
                 xml = sb.ToString();
             }
-            return "<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"/></head>"
-                + "<body><pre style=\"font-family: Consolas, monospace; font-size: 9pt;\">"
-                + WebUtility.HtmlEncode(xml)
-                + "</pre></body></html>";
+            return xml;
         }
     }
 }
