@@ -73,9 +73,10 @@ namespace Pity.Print.Forms.Print
             Page page = pages[pageIndex];
             // Pages are laid out in hundredths of an inch (GraphicsUnit.Display); Mono's printer
             // places text in points without converting but clips it to its layout rectangle in
-            // page units, which drops it. In points scaled to hundredths both agree.
+            // page units, which drops it. In points scaled to hundredths both agree (set, not
+            // multiplied: Mono hands every page the same Graphics).
             e.Graphics.PageUnit = GraphicsUnit.Point;
-            e.Graphics.ScaleTransform(0.72f, 0.72f);
+            e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
             using (Image image = GetImage(page))
             {
                 PagePrintEventArgs pe = new PagePrintEventArgs(image, scale);
