@@ -14,6 +14,7 @@ namespace Generic.UI.Controls
             ReadOnly = true;
             WordWrap = false;
             ScrollBars = ScrollBars.Both;
+            TabStop = false; // focus would select the whole text
         }
 
         public string DocumentText { get { return Text; } set { Text = value; } }
