@@ -1,16 +1,17 @@
+using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Printing;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
-using Generic.Tools;
 using OBRODOR.EDeklaracje;
 using Pity.Business.Business;
 using Pity.Business.Enums;
 using Pity.Core.Business;
+using Pity.Core.Forms;
 using Pity.Core.Forms.Controls.Viewer;
-using Pity.Core.Interfaces.Print;
-using Pity.Print.Forms.Print;
 using Xunit;
 
 namespace Pity.Tests.Forms
@@ -62,35 +63,52 @@ namespace Pity.Tests.Forms
         }
 
         [Fact]
-        public void The_xml_view_shows_the_declaration_GetEDocument_builds()
+        public void The_xml_window_shows_the_declaration_GetEDocument_builds()
         {
             var documents = Pit37WithPitO();
             var sendDocument = new EDeklaracjeService().CreateSendDocument(((IEMasterDocument)documents.GetMasterDocument()).GetEDocument(null));
-            string shown = XmlRenderer.GetRendererXml(sendDocument.XmlDocument);
-            Assert.Contains("KOWALSKI", shown);
-            Assert.Contains("Zalacznik_PIT_O", shown);
+            using (var form = new XmlForm { DocumentXml = sendDocument.XmlDocument })
+            {
+                form.Show();
+                Assert.Contains("KOWALSKI", form.DocumentText);
+                Assert.Contains("Zalacznik_PIT_O", form.DocumentText);
+            }
+        }
+
+        private static string Run(string tool, string arguments)
+        {
+            var info = new ProcessStartInfo(tool, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = Process.Start(info))
+                return process.StandardOutput.ReadToEnd();
         }
 
         [Fact]
-        public void Printing_draws_the_typed_values_on_the_page()
+        public void Printing_puts_the_typed_values_on_portrait_pages()
         {
             var documents = Pit37WithPitO();
-            var master = (Document)documents.GetMasterDocument();
-            var pages = new List<Page> { (Page)master.Pages[0] };
-            var controller = new PreviewPrintController();
-            var service = new PrintDocumentsService(documents, pages, PrintContent.TylkoDane, "PIT-37", false, 1f) { PrintController = controller };
+            documents.GetMasterDocument().GetField("52").SetValue(60000m);
+            // The CUPS PDF printer (.ci/run) writes each job under the printing user's ~/PDF.
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            using (var form = new PrintForm2())
+            {
+                form.SetDocuments(documents);
+                form.Show();
+                form.Print();
+            }
 
-            service.Print();
-
-            var image = (Bitmap)controller.GetPreviewPageInfo().Single().Image;
-            bool drawn = false;
-            for (int x = 0; x < image.Width && !drawn; x += 2)
-                for (int y = 0; y < image.Height && !drawn; y += 2)
-                    {
-                    Color pixel = image.GetPixel(x, y);
-                    drawn = pixel.A > 0 && (pixel.R < 200 || pixel.G < 200 || pixel.B < 200);
-                }
-            Assert.True(drawn);
+            string printed = null;
+            for (int i = 0; i < 60 && printed == null; i++)
+            {
+                Thread.Sleep(500);
+                printed = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf")
+                    .FirstOrDefault(pdf => File.GetLastWriteTime(pdf) >= start && Run("pdftotext", "\"" + pdf + "\" -").Contains("KOWALSKI")) : null;
+            }
+            Assert.NotNull(printed);
+            Assert.Contains("60 000,00", Run("pdftotext", "\"" + printed + "\" -"));
+            string size = Run("pdfinfo", "\"" + printed + "\"").Split('\n').First(line => line.StartsWith("Page size:"));
+            string[] sides = size.Substring(10).Trim().Split(' ');
+            Assert.True(double.Parse(sides[0], CultureInfo.InvariantCulture) < double.Parse(sides[2], CultureInfo.InvariantCulture), size);
         }
     }
 }
