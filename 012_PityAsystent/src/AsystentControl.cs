@@ -134,7 +134,6 @@ namespace Pity.Asystent
             var view = (Control)Activator.CreateInstance(step.ViewType);
             view.Dock = DockStyle.Fill;
             step.View = view;
-            step.Activate();
 
             tabStep.SuspendLayout();
             if (old != null)
@@ -146,6 +145,8 @@ namespace Pity.Asystent
             currentView = view;
             tabStep.ResumeLayout();
             tabView.SelectedTab = tabStep;
+            // Filled once shown: a page loads its lists (e.g. the provinces) in OnLoad.
+            step.Activate();
 
             SetTitle(step.Title);
             (view as WizardPageView)?.Display();

@@ -386,7 +386,8 @@ namespace Pity.Core.Presenters
                 {
                     using (new WaitCursor())
                     {
-                        documentsService.Save(false, OperatingModeContext.Documents.Name, OperatingModeContext.Documents.Description, (int)View.Method);
+                        documentsService.Save(false, OperatingModeContext.Documents.Name, OperatingModeContext.Documents.Description, (int)View.Method,
+                            View.Method == SettlementMethod.Wizard ? OperatingModeContext.Wizard.Save() : null);
                     }
                 }
             }
