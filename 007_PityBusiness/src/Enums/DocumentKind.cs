@@ -72,7 +72,7 @@ namespace Pity.Business.Enums
         Pit28 = Pit28Document, PIT28 = Pit28Document, PIT_28 = Pit28Document, D28 = Pit28Document,
         PIT_O28_2015 = Pit28Document,
         Pit28a = Pit28aDocument, PIT28A = Pit28aDocument, PIT28_A = Pit28aDocument,
-        Pit28B = Pit28bDocument, PIT28B = Pit28bDocument, PIT28_B = Pit28bDocument,
+        Pit28B = Pit28bDocument, PIT28B = Pit28bDocument, PIT28_B = Pit28bDocument, Pit28BPerPartner = Pit28bDocument,
         PitO = PitODocument, PITOKind = PitODocument, PIT_O = PitODocument, PIT8_A = PitODocument,
         PIT_O_36L = PitODocument,
         PitD = PitDDocument, D = PitDDocument, PIT8_B = PitDDocument, PIT_O28_2015_RachunkiDlaWplat = PitDDocument,
@@ -120,7 +120,6 @@ namespace Pity.Business.Enums
         Zestawienie_Kosztow = 53,
         Dochody_z_zagranicy = 54,
         UlgaMieszkaniowa = 55,
-        Pit28BPerPartner = 56,
         Ulgi_na_zakup_towarow_i_uslug = 57,
         /// <summary>
         /// Variants shown and handled like the form they are named after.

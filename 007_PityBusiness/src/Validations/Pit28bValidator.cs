@@ -84,76 +84,59 @@ namespace Pity.Business.Validations
             {
                 RemoveWarnings(document.GetField("C2.7"), document.GetField("C2.8"));
             }
-            // C1.10 is the total of the eighteen revenue fields C1.11 to C1.28, one per tax rate.
-            document["C1.10"] = document["C1.11"] + document["C1.12"] + document["C1.13"] + document["C1.14"] + document["C1.15"] + document["C1.16"] + document["C1.17"] + document["C1.18"] + document["C1.19"] + document["C1.20"] + document["C1.21"] + document["C1.22"] + document["C1.23"] + document["C1.24"] + document["C1.25"] + document["C1.26"] + document["C1.27"] + document["C1.28"];
+            // C1.10 is the total of the twelve revenue fields C1.11 to C1.22: business revenue, then
+            // other revenue, each a row of six rates (3, 5.5, 8.5, 10, 15 and 17%).
+            document["C1.10"] = document["C1.11"] + document["C1.12"] + document["C1.13"] + document["C1.14"] + document["C1.15"] + document["C1.16"] + document["C1.17"] + document["C1.18"] + document["C1.19"] + document["C1.20"] + document["C1.21"] + document["C1.22"];
             // C1.9 is a percentage share, so 0.01 turns it into a fraction. For example, a share
             // of 25 and a total of 10000 gives 2500.
-            document["C1.29"] = document["C1.9"] * document["C1.10"] * 0.01M;
+            document["C1.23"] = document["C1.9"] * document["C1.10"] * 0.01M;
             decimal num2 = document["C1.9"];
-            // C1.30 to C1.47 map one-to-one onto C1.11 to C1.28, each scaled by the same share.
-            // Together they add up to C1.29. An empty or zero share makes every scaled amount
+            // C1.24 to C1.35 map one-to-one onto C1.11 to C1.22, each scaled by the same share.
+            // Together they add up to C1.23. An empty or zero share makes every scaled amount
             // zero.
-            document["C1.30"] = (0.01M * num2) * document["C1.11"];
-            document["C1.31"] = (0.01M * num2) * document["C1.12"];
-            document["C1.32"] = (0.01M * num2) * document["C1.13"];
-            document["C1.33"] = (0.01M * num2) * document["C1.14"];
-            document["C1.34"] = (0.01M * num2) * document["C1.15"];
-            document["C1.35"] = (0.01M * num2) * document["C1.16"];
-            document["C1.36"] = (0.01M * num2) * document["C1.17"];
-            document["C1.37"] = (0.01M * num2) * document["C1.18"];
-            document["C1.38"] = (0.01M * num2) * document["C1.19"];
-            document["C1.39"] = (0.01M * num2) * document["C1.20"];
-            document["C1.40"] = (0.01M * num2) * document["C1.21"];
-            document["C1.41"] = (0.01M * num2) * document["C1.22"];
-            document["C1.42"] = (0.01M * num2) * document["C1.23"];
-            document["C1.43"] = (0.01M * num2) * document["C1.24"];
-            document["C1.44"] = (0.01M * num2) * document["C1.25"];
-            document["C1.45"] = (0.01M * num2) * document["C1.26"];
-            document["C1.46"] = (0.01M * num2) * document["C1.27"];
-            document["C1.47"] = (0.01M * num2) * document["C1.28"];
+            document["C1.24"] = (0.01M * num2) * document["C1.11"];
+            document["C1.25"] = (0.01M * num2) * document["C1.12"];
+            document["C1.26"] = (0.01M * num2) * document["C1.13"];
+            document["C1.27"] = (0.01M * num2) * document["C1.14"];
+            document["C1.28"] = (0.01M * num2) * document["C1.15"];
+            document["C1.29"] = (0.01M * num2) * document["C1.16"];
+            document["C1.30"] = (0.01M * num2) * document["C1.17"];
+            document["C1.31"] = (0.01M * num2) * document["C1.18"];
+            document["C1.32"] = (0.01M * num2) * document["C1.19"];
+            document["C1.33"] = (0.01M * num2) * document["C1.20"];
+            document["C1.34"] = (0.01M * num2) * document["C1.21"];
+            document["C1.35"] = (0.01M * num2) * document["C1.22"];
             // The second company uses the same layout and formulas as the first, with C2 in place
             // of C1.
-            document["C2.10"] = document["C2.11"] + document["C2.12"] + document["C2.13"] + document["C2.14"] + document["C2.15"] + document["C2.16"] + document["C2.17"] + document["C2.18"] + document["C2.19"] + document["C2.20"] + document["C2.21"] + document["C2.22"] + document["C2.23"] + document["C2.24"] + document["C2.25"] + document["C2.26"] + document["C2.27"] + document["C2.28"];
-            document["C2.29"] = document["C2.9"] * document["C2.10"] * 0.01M;
+            document["C2.10"] = document["C2.11"] + document["C2.12"] + document["C2.13"] + document["C2.14"] + document["C2.15"] + document["C2.16"] + document["C2.17"] + document["C2.18"] + document["C2.19"] + document["C2.20"] + document["C2.21"] + document["C2.22"];
+            document["C2.23"] = document["C2.9"] * document["C2.10"] * 0.01M;
             num2 = document["C2.9"];
-            document["C2.30"] = (0.01M * num2) * document["C2.11"];
-            document["C2.31"] = (0.01M * num2) * document["C2.12"];
-            document["C2.32"] = (0.01M * num2) * document["C2.13"];
-            document["C2.33"] = (0.01M * num2) * document["C2.14"];
-            document["C2.34"] = (0.01M * num2) * document["C2.15"];
-            document["C2.35"] = (0.01M * num2) * document["C2.16"];
-            document["C2.36"] = (0.01M * num2) * document["C2.17"];
-            document["C2.37"] = (0.01M * num2) * document["C2.18"];
-            document["C2.38"] = (0.01M * num2) * document["C2.19"];
-            document["C2.39"] = (0.01M * num2) * document["C2.20"];
-            document["C2.40"] = (0.01M * num2) * document["C2.21"];
-            document["C2.41"] = (0.01M * num2) * document["C2.22"];
-            document["C2.42"] = (0.01M * num2) * document["C2.23"];
-            document["C2.43"] = (0.01M * num2) * document["C2.24"];
-            document["C2.44"] = (0.01M * num2) * document["C2.25"];
-            document["C2.45"] = (0.01M * num2) * document["C2.26"];
-            document["C2.46"] = (0.01M * num2) * document["C2.27"];
-            document["C2.47"] = (0.01M * num2) * document["C2.28"];
-            // Fields 48 to 65 combine both companies' scaled amounts per tax rate. They must be
+            document["C2.24"] = (0.01M * num2) * document["C2.11"];
+            document["C2.25"] = (0.01M * num2) * document["C2.12"];
+            document["C2.26"] = (0.01M * num2) * document["C2.13"];
+            document["C2.27"] = (0.01M * num2) * document["C2.14"];
+            document["C2.28"] = (0.01M * num2) * document["C2.15"];
+            document["C2.29"] = (0.01M * num2) * document["C2.16"];
+            document["C2.30"] = (0.01M * num2) * document["C2.17"];
+            document["C2.31"] = (0.01M * num2) * document["C2.18"];
+            document["C2.32"] = (0.01M * num2) * document["C2.19"];
+            document["C2.33"] = (0.01M * num2) * document["C2.20"];
+            document["C2.34"] = (0.01M * num2) * document["C2.21"];
+            document["C2.35"] = (0.01M * num2) * document["C2.22"];
+            // Fields 36 to 47 combine both companies' scaled amounts per tax rate. They must be
             // computed before the loop below reads them from this attachment.
-            document["48"] = document["C1.30"] + document["C2.30"];
-            document["49"] = document["C1.31"] + document["C2.31"];
-            document["50"] = document["C1.32"] + document["C2.32"];
-            document["51"] = document["C1.33"] + document["C2.33"];
-            document["52"] = document["C1.34"] + document["C2.34"];
-            document["53"] = document["C1.35"] + document["C2.35"];
-            document["54"] = document["C1.36"] + document["C2.36"];
-            document["55"] = document["C1.37"] + document["C2.37"];
-            document["56"] = document["C1.38"] + document["C2.38"];
-            document["57"] = document["C1.39"] + document["C2.39"];
-            document["58"] = document["C1.40"] + document["C2.40"];
-            document["59"] = document["C1.41"] + document["C2.41"];
-            document["60"] = document["C1.42"] + document["C2.42"];
-            document["61"] = document["C1.43"] + document["C2.43"];
-            document["62"] = document["C1.44"] + document["C2.44"];
-            document["63"] = document["C1.45"] + document["C2.45"];
-            document["64"] = document["C1.46"] + document["C2.46"];
-            document["65"] = document["C1.47"] + document["C2.47"];
+            document["36"] = document["C1.24"] + document["C2.24"];
+            document["37"] = document["C1.25"] + document["C2.25"];
+            document["38"] = document["C1.26"] + document["C2.26"];
+            document["39"] = document["C1.27"] + document["C2.27"];
+            document["40"] = document["C1.28"] + document["C2.28"];
+            document["41"] = document["C1.29"] + document["C2.29"];
+            document["42"] = document["C1.30"] + document["C2.30"];
+            document["43"] = document["C1.31"] + document["C2.31"];
+            document["44"] = document["C1.32"] + document["C2.32"];
+            document["45"] = document["C1.33"] + document["C2.33"];
+            document["46"] = document["C1.34"] + document["C2.34"];
+            document["47"] = document["C1.35"] + document["C2.35"];
             // The master totals are rebuilt from scratch on every validation. The loop adds to
             // them, so without this reset each pass would add all attachments again on top of the
             // previous totals.
@@ -166,7 +149,7 @@ namespace Pity.Business.Validations
             masterDocument["41"] = 0;
             masterDocument["42"] = 0;
             masterDocument["43"] = 0;
-            // Rates carried as 57 to 65 go into the note values of master fields 64 to 72, not
+            // Rates carried as 42 to 47 go into the note values of master fields 64 to 72, not
             // their main values. They are reset for the same reason.
             masterDocument.GetField("64").NoteValue = 0;
             masterDocument.GetField("65").NoteValue = 0;
@@ -177,30 +160,24 @@ namespace Pity.Business.Validations
             masterDocument.GetField("70").NoteValue = 0;
             masterDocument.GetField("71").NoteValue = 0;
             masterDocument.GetField("72").NoteValue = 0;
-            // Every attachment of this kind contributes, not just the one being validated. Its 48
-            // to 56 feed master 35 to 43, and its 57 to 65 feed the notes of master 64 to 72.
+            // Every attachment of this kind contributes, not just the one being validated. Its 36
+            // to 41 feed the master's 3, 5.5, 8.5, 10, 15 and 17% boxes 35 to 38, 42 and 43, and its
+            // 42 to 47 the notes of master 64 to 67, 71 and 72.
             foreach (IDocument document2 in document.Documents.GetDocuments(DocumentKind.Pit28bDocument))
             {
-                masterDocument["35"] = masterDocument["35"] + document2["48"];
-                masterDocument["36"] = masterDocument["36"] + document2["49"];
-                masterDocument["37"] = masterDocument["37"] + document2["50"];
-                masterDocument["38"] = masterDocument["38"] + document2["51"];
-                masterDocument["39"] = masterDocument["39"] + document2["52"];
-                masterDocument["40"] = masterDocument["40"] + document2["53"];
-                masterDocument["41"] = masterDocument["41"] + document2["54"];
-                masterDocument["42"] = masterDocument["42"] + document2["55"];
-                masterDocument["43"] = masterDocument["43"] + document2["56"];
-                masterDocument.GetField("64").NoteValue += document2["57"];
-                masterDocument.GetField("65").NoteValue += document2["58"];
-                masterDocument.GetField("66").NoteValue += document2["59"];
-                masterDocument.GetField("67").NoteValue += document2["60"];
-                masterDocument.GetField("68").NoteValue += document2["61"];
-                masterDocument.GetField("69").NoteValue += document2["62"];
-                masterDocument.GetField("70").NoteValue += document2["63"];
-                masterDocument.GetField("71").NoteValue += document2["64"];
-                masterDocument.GetField("72").NoteValue += document2["65"];
+                masterDocument["35"] = masterDocument["35"] + document2["36"];
+                masterDocument["36"] = masterDocument["36"] + document2["37"];
+                masterDocument["37"] = masterDocument["37"] + document2["38"];
+                masterDocument["38"] = masterDocument["38"] + document2["39"];
+                masterDocument["42"] = masterDocument["42"] + document2["40"];
+                masterDocument["43"] = masterDocument["43"] + document2["41"];
+                masterDocument.GetField("64").NoteValue += document2["42"];
+                masterDocument.GetField("65").NoteValue += document2["43"];
+                masterDocument.GetField("66").NoteValue += document2["44"];
+                masterDocument.GetField("67").NoteValue += document2["45"];
+                masterDocument.GetField("71").NoteValue += document2["46"];
+                masterDocument.GetField("72").NoteValue += document2["47"];
             }
-            SetCountAttachmentNumber("6", true);
             // The master return is validated again so that anything depending on the totals just
             // written is brought up to date.
             document.Documents.ValidateTool.ValidateDocument(masterDocument);
