@@ -72,11 +72,11 @@ namespace Pity.Asystent.Controls
             Model.Rate10Activity = txtStawka10Dzialalnosc.Value;
             Model.Rate10Other = txtStawka10Inne.Value;
 
-            Model.Rate17Activity = txtStawka15Dzialalnosc.Value;
-            Model.Rate17Other = txtStawka15Inne.Value;
+            Model.Rate15Activity = txtStawka15Dzialalnosc.Value;
+            Model.Rate15Other = txtStawka15Inne.Value;
 
-            Model.Rate15Activity = txtStawka17Dzialalnosc.Value;
-            Model.Rate15Other = txtStawka17Inne.Value;
+            Model.Rate17Activity = txtStawka17Dzialalnosc.Value;
+            Model.Rate17Other = txtStawka17Inne.Value;
 
             Model.Rate3Activity = txtStawka3Dzialalnosc.Value;
             Model.Rate3Other = txtStawka3Inne.Value;
@@ -108,11 +108,11 @@ namespace Pity.Asystent.Controls
             txtStawka10Dzialalnosc.Value = model.Rate10Activity;
             txtStawka10Inne.Value = model.Rate10Other;
 
-            txtStawka15Dzialalnosc.Value = model.Rate17Activity;
-            txtStawka15Inne.Value = model.Rate17Other;
+            txtStawka15Dzialalnosc.Value = model.Rate15Activity;
+            txtStawka15Inne.Value = model.Rate15Other;
 
-            txtStawka17Dzialalnosc.Value = model.Rate15Activity;
-            txtStawka17Inne.Value = model.Rate15Other;
+            txtStawka17Dzialalnosc.Value = model.Rate17Activity;
+            txtStawka17Inne.Value = model.Rate17Other;
 
             txtStawka3Dzialalnosc.Value = model.Rate3Activity;
             txtStawka3Inne.Value = model.Rate3Other;
