@@ -73,6 +73,11 @@ namespace Pity.Core.Settings
         public string MainServiceUrl { get; set; } = "https://ws.brivatix.example/MainService.asmx";
 
         /// <summary>
+        /// Base address of the postal-code service (the assistant asks GET PnaUrl/kody/&lt;kod&gt;).
+        /// </summary>
+        public string PnaUrl { get; set; } = "https://pna.example";
+
+        /// <summary>
         /// API key of the error reports (Bugsnag); none by default, so nothing is sent.
         /// </summary>
         public string BugsnagApiKey { get; set; } = string.Empty;

@@ -191,7 +191,7 @@ namespace Pity.Asystent.Pages
             // Returns an empty list rather than null when the request gives nothing back, so
             // callers can test Count directly.
             IList<Pna> pnaCollection = new List<Pna>();
-            var retVal = new Pity.Core.Rest.RestExecutor<Pna>(string.Empty).UrlAction($"https://pna.example/kody/{kod}", typeof(IList<Pna>));
+            var retVal = new Pity.Core.Rest.RestExecutor<Pna>(string.Empty).UrlAction($"{Settings.Instance.PnaUrl}/kody/{kod}", typeof(IList<Pna>));
             if (retVal != null)
             {
                 pnaCollection = (IList<Pna>)retVal;
