@@ -23,7 +23,7 @@ namespace Pity.Core.Forms
             base.OnLoad();
             WaitCursor.Show();
             DataTable data = new DataTable();
-            using (IDataReader reader = (IDataReader)Context.Instance.DefaultDatabase.ExecuteCommand(ExecuteMode.ExecuteReader, "select Id, Kod, Nazwa, PelnaNazwa from urzedy order by Nazwa"))
+            using (IDataReader reader = (IDataReader)Context.Instance.DefaultDatabase.ExecuteCommand(ExecuteMode.ExecuteReader, "select Id, Kod, Nazwa, PelnaNazwa, Wojewodztwo from urzedy order by Nazwa"))
             {
                 data.Load(reader);
             }
@@ -32,6 +32,7 @@ namespace Pity.Core.Forms
             GridControl.DataSource = source;
             GridControl.Columns["Id"].Visible = false;
             GridControl.Columns["PelnaNazwa"].Visible = false;
+            GridControl.Columns["Wojewodztwo"].Visible = false;
             GridControl.Columns["Kod"].HeaderText = "Kod";
             GridControl.Columns["Nazwa"].HeaderText = "Urząd skarbowy";
             GridControl.Columns["Nazwa"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;

@@ -92,7 +92,9 @@ namespace Pity.Core.Forms.Base
             if (source.DataSource is DataTable && ((DataTable)source.DataSource).Columns.Contains("Nazwa"))
             {
                 string text = filterTextBox.Text.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
-                source.Filter = string.Format("Nazwa like '{0}%'", text);
+                // A list that has the province (tax offices) also takes the province's name.
+                string province = ((DataTable)source.DataSource).Columns.Contains("Wojewodztwo") ? " or Wojewodztwo like '{0}'" : "";
+                source.Filter = string.Format("Nazwa like '{0}%'" + province, text);
             }
         }
 
