@@ -41,5 +41,11 @@ namespace Pity.Core.Fields
 
       base.SetValue(val);
     }
+
+    public override string GetCleanValue()
+    {
+      // The picked office is saved by its Id, which SetValue turns back into its name and HelpValue.
+      return string.IsNullOrEmpty(HelpValue) ? base.GetCleanValue() : HelpValue;
+    }
   }
 }

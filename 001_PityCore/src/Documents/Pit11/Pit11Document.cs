@@ -202,113 +202,11 @@ namespace Pity.Core.Documents.Pit11
 
             Pages.AddPage(page1);
             #endregion
-            #region Strona 2
+            #region Strona 2 i 3
 
-            // Money table: each row sits at one y position, and ColumnB to ColumnF give the fixed
-            // x position and width of each printed column. Disabled cells are left for derived
-            // values rather than typing.
-            Page page2 = new Page(this, n++);
-
-            pageField = page2.AddPageField("29", FieldKind.CurrencyJustify, ColumnB(288));
-            pageField = page2.AddPageField("30", FieldKind.CurrencyJustify, ColumnC(288));
-            pageField = page2.AddPageField("31", FieldKind.CurrencyJustify, ColumnD(348));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("32", FieldKind.CurrencyJustify, ColumnE(348));
-            pageField = page2.AddPageField("33", FieldKind.Currency, ColumnF(348));
-
-            pageField = page2.AddPageField("34", FieldKind.CurrencyJustify, ColumnB(348));
-            pageField = page2.AddPageField("35", FieldKind.CurrencyJustify, ColumnC(348));
-            pageField = page2.AddPageField("36", FieldKind.CurrencyJustify, ColumnB(396));
-            pageField = page2.AddPageField("37", FieldKind.CurrencyJustify, ColumnC(396));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("38", FieldKind.CurrencyJustify, ColumnD(462));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("39", FieldKind.CurrencyJustify, ColumnE(462));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("40", FieldKind.Currency, ColumnF(462));
-
-            pageField = page2.AddPageField("41", FieldKind.CurrencyJustify, ColumnB(462));
-            pageField = page2.AddPageField("42", FieldKind.CurrencyJustify, ColumnC(462));
-            pageField = page2.AddPageField("43", FieldKind.CurrencyJustify, ColumnB(510));
-            pageField = page2.AddPageField("44", FieldKind.CurrencyJustify, ColumnD(510));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("45", FieldKind.CurrencyJustify, ColumnE(510));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("46", FieldKind.Currency, ColumnF(510));
-
-            pageField = page2.AddPageField("47", FieldKind.CurrencyJustify, ColumnB(605));
-            pageField = page2.AddPageField("48", FieldKind.CurrencyJustify, ColumnC(605));
-            pageField = page2.AddPageField("49", FieldKind.CurrencyJustify, ColumnD(605));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("50", FieldKind.Currency, ColumnF(605));
-
-            pageField = page2.AddPageField("51", FieldKind.CurrencyJustify, ColumnB(675));
-            pageField = page2.AddPageField("52", FieldKind.CurrencyJustify, ColumnC(675));
-            pageField = page2.AddPageField("53", FieldKind.CurrencyJustify, ColumnD(675));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("54", FieldKind.Currency, ColumnF(675));
-
-            pageField = page2.AddPageField("55", FieldKind.CurrencyJustify, ColumnB(742));
-            pageField = page2.AddPageField("56", FieldKind.CurrencyJustify, ColumnC(742));
-            pageField = page2.AddPageField("57", FieldKind.CurrencyJustify, ColumnD(742));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("58", FieldKind.Currency, ColumnF(742));
-
-            pageField = page2.AddPageField("59", FieldKind.CurrencyJustify, ColumnB(789));
-            pageField = page2.AddPageField("60", FieldKind.CurrencyJustify, ColumnD(835));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("61", FieldKind.Currency, ColumnF(835));
-
-            pageField = page2.AddPageField("62", FieldKind.CurrencyJustify, ColumnB(835));
-            pageField = page2.AddPageField("63", FieldKind.CurrencyJustify, ColumnC(835));
-            pageField = page2.AddPageField("64", FieldKind.CurrencyJustify, ColumnB(882));
-            pageField = page2.AddPageField("65", FieldKind.CurrencyJustify, ColumnC(882));
-            pageField = page2.AddPageField("66", FieldKind.CurrencyJustify, ColumnD(882));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("67", FieldKind.CurrencyJustify, ColumnE(882));
-            pageField.State = FieldState.Disabled;
-            pageField = page2.AddPageField("68", FieldKind.Currency, ColumnF(882));
-
-            pageField = page2.AddPageField("69", FieldKind.CurrencyJustify, 820, 934, 273, 26);
-            pageField = page2.AddPageField("70", FieldKind.CurrencyJustify, 820, 983, 273, 26);
-            pageField = page2.AddPageField("71", FieldKind.CurrencyJustify, 820, 1035, 273, 26);
-            pageField = page2.AddPageField("72", FieldKind.CurrencyJustify, 820, 1085, 273, 26);
-            pageField = page2.AddPageField("73", FieldKind.CurrencyJustify, 820, 1136, 273, 26);
-            pageField = page2.AddPageField("74", FieldKind.CurrencyJustify, 820, 1189, 273, 26);
-            pageField = page2.AddPageField("75", FieldKind.CurrencyJustify, 814, 1347, 279, 26);
-            pageField = page2.AddPageField("76", FieldKind.TextNothing, 102, 1394, 701, 26);
-            pageField = page2.AddPageField("77", FieldKind.CurrencyJustify, 814, 1394, 279, 26);
-            pageField = page2.AddPageField("78", FieldKind.TextNothing, 102, 1442, 701, 26);
-            pageField = page2.AddPageField("79", FieldKind.CurrencyJustify, 814, 1442, 279, 26);
-            pageField = page2.AddPageField("80", FieldKind.TextNothing, 102, 1488, 701, 26);
-            pageField = page2.AddPageField("81", FieldKind.CurrencyJustify, 814, 1488, 279, 26);
-
-            Pages.AddPage(page2);
-            #endregion
-            #region Strona 3
-
-            Page page3 = new Page(this, n++);
-
-            pageField = page3.AddPageField("82", FieldKind.CurrencyJustify, 814, 101, 279, 26);
-            pageField.State = FieldState.Disabled;
-            pageField = page3.AddPageField("83", FieldKind.CurrencyJustify, 760, 212, 332, 26);
-            pageField = page3.AddPageField("84", FieldKind.CurrencyJustify, 764, 259, 327, 26);
-            pageField = page3.AddPageField("85", FieldKind.CurrencyJustify, 760, 309, 332, 26);
-            pageField = page3.AddPageField("86", FieldKind.CurrencyJustify, 760, 357, 332, 26);
-            pageField.State = FieldState.Disabled;
-            pageField = page3.AddPageField("87", FieldKind.CurrencyJustify, 760, 404, 332, 26);
-            pageField = page3.AddPageField("88", FieldKind.CurrencyJustify, 760, 451, 332, 26);
-            // Only the second check box of "89" is ticked, and both are disabled, so the user
-            // cannot change the choice.
-            pageField = page3.AddPageField("89.1", FieldKind.Check, 479, 508, 15, 15);
-            pageField.State = FieldState.Disabled;
-            ((IField)pageField).SetValue(false);
-            pageField = page3.AddPageField("89.2", FieldKind.Check, 658, 510, 15, 15);
-            ((IField)pageField).SetValue(true);
-            pageField.State = FieldState.Disabled;
-            pageField = page3.AddPageField("90", FieldKind.TextNothing, 99, 615, 993, 39);
-            pageField = page3.AddPageField("91", FieldKind.TextNothing, 99, 740, 993, 49);
-            Pages.AddPage(page3);
+            // Boxes 29-123 are the current layout (the one Pit11Validator and the PIT-11 (30)
+            // e-Deklaracja read), laid out by 008's Pit11FakeDocumentHelper, which adds both pages.
+            new Pity.Documents.Helpers.Pit11FakeDocumentHelper(this).NewDocument(new Page(this, n++), new Page(this, n++));
 
             #endregion
             #region Strona 4
