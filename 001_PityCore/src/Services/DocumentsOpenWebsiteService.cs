@@ -34,7 +34,11 @@ namespace Pity.Core.Services
                 www = "http://" + www;
             try
             {
-                Process.Start(www);
+                // Mono's shell execute does not open an address, so on Linux xdg-open is started by name.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", www);
+                else
+                    Process.Start(www);
             }
             catch (Exception)
             {

@@ -177,28 +177,28 @@ namespace Pity.Core.Forms {
 
         /// <summary>
         /// Runs on a worker thread because reading PaperSizes queries the printer driver, which can
-        /// be slow. Each item is added through Invoke because the combo box belongs to the UI
-        /// thread.
+        /// be slow. Each item is added through the window's Invoke because the combo box belongs to
+        /// the UI thread (the list's own handle does not exist while its panel is hidden).
         /// </summary>
         private void LoadPaperSize() {
             PaperSize paperSize;
             for (int i = 0; i < printerSettings.PaperSizes.Count; i++)
             {
                 paperSize = printerSettings.PaperSizes[i];
-                if(comboBoxRozmiary.InvokeRequired)
+                if(InvokeRequired)
                 {
-                    comboBoxRozmiary.Invoke(new OnAddPaperSize(AddPaperSize), new object[] { paperSize  });
+                    Invoke(new OnAddPaperSize(AddPaperSize), new object[] { paperSize  });
                 }
                 else
                 comboBoxRozmiary.Items.Add(paperSize);
             }
-            if (lblRozmiaryLoad.InvokeRequired)
-                lblRozmiaryLoad.Invoke(new MethodInvoker(() => lblRozmiaryLoad.Visible = false));
+            if (InvokeRequired)
+                Invoke(new MethodInvoker(() => lblRozmiaryLoad.Visible = false));
 
                 // Enabling the combo box fires EnabledChanged, which picks the default paper size,
                 // so this has to run after every size has been added.
-                if (comboBoxRozmiary.InvokeRequired)
-                    comboBoxRozmiary.Invoke(new MethodInvoker(() => comboBoxRozmiary.Enabled = true));
+                if (InvokeRequired)
+                    Invoke(new MethodInvoker(() => comboBoxRozmiary.Enabled = true));
             
         
         }
@@ -211,7 +211,8 @@ namespace Pity.Core.Forms {
             if (comboBoxRozmiary.Enabled) {
                 foreach (object o in comboBoxRozmiary.Items) {
                     PaperSize size = (PaperSize)o;
-                    if (size.Height == 1169 && size.Width == 827) {
+                    // Mono reads A4 from CUPS (595 x 842 pt) as 826 x 1169.
+                    if (size.Height == 1169 && (size.Width == 827 || size.Width == 826)) {
                         comboBoxRozmiary.SelectedItem = o;
                         return;
                     }

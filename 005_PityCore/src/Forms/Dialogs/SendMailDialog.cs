@@ -171,7 +171,11 @@ namespace Pity.Core.Forms.Dialogs
 
         private void linkTortavo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://help.example");
+            // Mono's shell execute does not open an address, so on Linux xdg-open is started by name.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "http://help.example");
+            else
+                System.Diagnostics.Process.Start("http://help.example");
         }
 
         protected override void Dispose(bool disposing)
