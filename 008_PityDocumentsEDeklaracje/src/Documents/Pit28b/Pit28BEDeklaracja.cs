@@ -42,9 +42,23 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit28b {
             }
 
 
-            // This runs after the C sections are attached, so it fills the other detail fields on
-            // the same PozycjeSzczegolowe object.
-            DocumentHelper.UzupelnijPozycjeSzczegolowe(Document, eDoc.PozycjeSzczegolowe, 48, 66);
+            // The document's sums 36-41 and 42-47 go to the same rates of the schema's 48-56 and
+            // 57-65, its notes 48 to P_66.
+            var p = eDoc.PozycjeSzczegolowe;
+            p.P_48 = Document["36"]; p.P_48Specified = true;
+            p.P_49 = Document["37"]; p.P_49Specified = true;
+            p.P_50 = Document["38"]; p.P_50Specified = true;
+            p.P_51 = Document["39"]; p.P_51Specified = true;
+            p.P_55 = Document["40"]; p.P_55Specified = true;
+            p.P_56 = Document["41"]; p.P_56Specified = true;
+            p.P_57 = Document["42"]; p.P_57Specified = true;
+            p.P_58 = Document["43"]; p.P_58Specified = true;
+            p.P_59 = Document["44"]; p.P_59Specified = true;
+            p.P_60 = Document["45"]; p.P_60Specified = true;
+            p.P_64 = Document["46"]; p.P_64Specified = true;
+            p.P_65 = Document["47"]; p.P_65Specified = true;
+            if (!string.IsNullOrEmpty(Document.GetValue("48").ToString()))
+                p.P_66 = Document.GetValue("48").ToString();
 
             return eDoc;
         }
@@ -65,6 +79,9 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit28b {
 
             // XmlSerializer leaves an element out when its Specified flag is false. Zero or
             // negative amounts therefore produce no element at all rather than an element with 0.
+            // The schema's rows have nine rates (3, 5.5, 8.5, 10, 12, 12.5, 14, 15, 17 %): C11-C19,
+            // C20-C28, C30-C38 and C39-C47; the document's six (3, 5.5, 8.5, 10, 15, 17 %) go to
+            // the positions of the same rate, and the 12, 12.5 and 14 % positions stay unset.
             if (Document[pref + ".11"] > 0) {
                 details.P_C11 = Document[pref + ".11"];
                 details.P_C11Specified = true;
@@ -88,189 +105,123 @@ namespace Pity.Documents.EDeklaracje.Documents.Pit28b {
 
 
             if (Document[pref + ".15"] > 0) {
-                details.P_C15 = Document[pref + ".15"];
-                details.P_C15Specified = true;
-            }
-
-
-            if (Document[pref + ".16"] > 0) {
-                details.P_C16 = Document[pref + ".16"];
-                details.P_C16Specified = true;
-            }
-
-
-            if (Document[pref + ".17"] > 0) {
-                details.P_C17 = Document[pref + ".17"];
-                details.P_C17Specified = true;
-            }
-
-
-            if (Document[pref + ".18"] > 0) {
-                details.P_C18 = Document[pref + ".18"];
+                details.P_C18 = Document[pref + ".15"];
                 details.P_C18Specified = true;
             }
 
 
-            if (Document[pref + ".19"] > 0) {
-                details.P_C19 = Document[pref + ".19"];
+            if (Document[pref + ".16"] > 0) {
+                details.P_C19 = Document[pref + ".16"];
                 details.P_C19Specified = true;
             }
 
 
-            if (Document[pref + ".20"] > 0) {
-                details.P_C20 = Document[pref + ".20"];
+            if (Document[pref + ".17"] > 0) {
+                details.P_C20 = Document[pref + ".17"];
                 details.P_C20Specified = true;
             }
 
 
-            if (Document[pref + ".21"] > 0) {
-                details.P_C21 = Document[pref + ".21"];
+            if (Document[pref + ".18"] > 0) {
+                details.P_C21 = Document[pref + ".18"];
                 details.P_C21Specified = true;
             }
 
 
-            if (Document[pref + ".22"] > 0) {
-                details.P_C22 = Document[pref + ".22"];
+            if (Document[pref + ".19"] > 0) {
+                details.P_C22 = Document[pref + ".19"];
                 details.P_C22Specified = true;
             }
 
 
-            if (Document[pref + ".23"] > 0) {
-                details.P_C23 = Document[pref + ".23"];
+            if (Document[pref + ".20"] > 0) {
+                details.P_C23 = Document[pref + ".20"];
                 details.P_C23Specified = true;
             }
 
 
-            if (Document[pref + ".24"] > 0) {
-                details.P_C24 = Document[pref + ".24"];
-                details.P_C24Specified = true;
-            }
-
-
-            // C25 is never read here. Its Specified flag stays false, so it is never written.
-            if (Document[pref + ".26"] > 0) {
-                details.P_C26 = Document[pref + ".26"];
-                details.P_C26Specified = true;
-            }
-
-
-            if (Document[pref + ".27"] > 0) {
-                details.P_C27 = Document[pref + ".27"];
+            if (Document[pref + ".21"] > 0) {
+                details.P_C27 = Document[pref + ".21"];
                 details.P_C27Specified = true;
             }
 
 
-            if (Document[pref + ".28"] > 0) {
-                details.P_C28 = Document[pref + ".28"];
+            if (Document[pref + ".22"] > 0) {
+                details.P_C28 = Document[pref + ".22"];
                 details.P_C28Specified = true;
             }
 
             // Like C9 and C10, C29 has no Specified flag, so it is always written, including a
             // value of zero.
-            details.P_C29 = Document[pref + ".29"];
+            details.P_C29 = Document[pref + ".23"];
 
-            if (Document[pref + ".30"] > 0) {
-                details.P_C30 = Document[pref + ".30"];
+            if (Document[pref + ".24"] > 0) {
+                details.P_C30 = Document[pref + ".24"];
                 details.P_C30Specified = true;
             }
 
 
-            if (Document[pref + ".31"] > 0) {
-                details.P_C31 = Document[pref + ".31"];
+            if (Document[pref + ".25"] > 0) {
+                details.P_C31 = Document[pref + ".25"];
                 details.P_C31Specified = true;
             }
 
 
-            if (Document[pref + ".32"] > 0) {
-                details.P_C32 = Document[pref + ".32"];
+            if (Document[pref + ".26"] > 0) {
+                details.P_C32 = Document[pref + ".26"];
                 details.P_C32Specified = true;
             }
 
-            if (Document[pref + ".33"] > 0) {
-                details.P_C33 = Document[pref + ".33"];
+            if (Document[pref + ".27"] > 0) {
+                details.P_C33 = Document[pref + ".27"];
                 details.P_C33Specified = true;
             }
 
-            if (Document[pref + ".34"] > 0) {
-                details.P_C34 = Document[pref + ".34"];
-                details.P_C34Specified = true;
-            }
 
-
-            if (Document[pref + ".35"] > 0) {
-                details.P_C35 = Document[pref + ".35"];
-                details.P_C35Specified = true;
-            }
-
-
-            if (Document[pref + ".36"] > 0) {
-                details.P_C36 = Document[pref + ".36"];
-                details.P_C36Specified = true;
-            }
-
-
-            if (Document[pref + ".37"] > 0) {
-                details.P_C37 = Document[pref + ".37"];
+            if (Document[pref + ".28"] > 0) {
+                details.P_C37 = Document[pref + ".28"];
                 details.P_C37Specified = true;
             }
 
 
-            if (Document[pref + ".38"] > 0) {
-                details.P_C38 = Document[pref + ".38"];
+            if (Document[pref + ".29"] > 0) {
+                details.P_C38 = Document[pref + ".29"];
                 details.P_C38Specified = true;
             }
 
 
-            if (Document[pref + ".39"] > 0) {
-                details.P_C39 = Document[pref + ".39"];
+            if (Document[pref + ".30"] > 0) {
+                details.P_C39 = Document[pref + ".30"];
                 details.P_C39Specified = true;
             }
 
 
-            if (Document[pref + ".40"] > 0) {
-                details.P_C40 = Document[pref + ".40"];
+            if (Document[pref + ".31"] > 0) {
+                details.P_C40 = Document[pref + ".31"];
                 details.P_C40Specified = true;
             }
 
 
-            if (Document[pref + ".41"] > 0) {
-                details.P_C41 = Document[pref + ".41"];
+            if (Document[pref + ".32"] > 0) {
+                details.P_C41 = Document[pref + ".32"];
                 details.P_C41Specified = true;
             }
 
 
-            if (Document[pref + ".42"] > 0) {
-                details.P_C42 = Document[pref + ".42"];
+            if (Document[pref + ".33"] > 0) {
+                details.P_C42 = Document[pref + ".33"];
                 details.P_C42Specified = true;
             }
 
 
-            if (Document[pref + ".43"] > 0) {
-                details.P_C43 = Document[pref + ".43"];
-                details.P_C43Specified = true;
-            }
-
-
-            if (Document[pref + ".44"] > 0) {
-                details.P_C44 = Document[pref + ".44"];
-                details.P_C44Specified = true;
-            }
-
-
-            if (Document[pref + ".45"] > 0) {
-                details.P_C45 = Document[pref + ".45"];
-                details.P_C45Specified = true;
-            }
-
-
-            if (Document[pref + ".46"] > 0) {
-                details.P_C46 = Document[pref + ".46"];
+            if (Document[pref + ".34"] > 0) {
+                details.P_C46 = Document[pref + ".34"];
                 details.P_C46Specified = true;
             }
 
 
-            if (Document[pref + ".47"] > 0) {
-                details.P_C47 = Document[pref + ".47"];
+            if (Document[pref + ".35"] > 0) {
+                details.P_C47 = Document[pref + ".35"];
                 details.P_C47Specified = true;
             }
         }
