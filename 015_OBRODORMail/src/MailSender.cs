@@ -59,11 +59,7 @@ namespace OBRODOR.Mail
         {
             // Subject and body are escaped because the mailto URI would otherwise split at spaces,
             // ampersands or question marks; null becomes empty.
-            // Mono's shell execute does not open an address, so on Linux xdg-open is started by name.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "mailto:" + emailAddress + "?subject=" + Uri.EscapeDataString(subject ?? "") + "&body=" + Uri.EscapeDataString(body ?? ""));
-            else
-                Process.Start( "mailto:" + emailAddress + "?subject=" + Uri.EscapeDataString(subject ?? "") + "&body=" + Uri.EscapeDataString(body ?? ""));
+            Process.Start( "mailto:" + emailAddress + "?subject=" + Uri.EscapeDataString(subject ?? "") + "&body=" + Uri.EscapeDataString(body ?? ""));
         }
 
         public static void SendMailAttachmentViaDefaultMailClient(string emailAddress, string subject, string body, List<string> attachments)

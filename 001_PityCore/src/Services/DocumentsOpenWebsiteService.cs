@@ -34,11 +34,7 @@ namespace Pity.Core.Services
                 www = "http://" + www;
             try
             {
-                // Mono's shell execute does not open an address, so on Linux xdg-open is started by name.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    Process.Start("xdg-open", www);
-                else
-                    Process.Start(www);
+                Process.Start(www);
             }
             catch (Exception)
             {
