@@ -210,6 +210,8 @@ namespace Pity.Asystent.Pages
                 this.pnlCel.Location = new Point(8, 33);
                 this.txtCustomKrs.Visible = true;
                 this.txtCustomKrs.Enabled = true;
+                this.btnFind.Visible = true;
+                this.btnFind.Enabled = true;
             }
         }
 
