@@ -75,6 +75,7 @@ namespace Pity.Asystent.Steps
         {
             // The charity choice is written before the base save runs.
             OperatingModeContext.Documents.GetMasterDocument().SetJedenProcent(JedenProcent);
+            OperatingModeContext.Documents.Validate();
 
             base.SaveDocuments();
         }
