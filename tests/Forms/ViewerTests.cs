@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -10,8 +11,8 @@ using OBRODOR.EDeklaracje;
 using Pity.Business.Business;
 using Pity.Business.Enums;
 using Pity.Core.Business;
-using Pity.Core.Forms;
 using Pity.Core.Forms.Controls.Viewer;
+using Pity.Core.Forms;
 using Xunit;
 
 namespace Pity.Tests.Forms
@@ -109,6 +110,28 @@ namespace Pity.Tests.Forms
             string size = Run("pdfinfo", "\"" + printed + "\"").Split('\n').First(line => line.StartsWith("Page size:"));
             string[] sides = size.Substring(10).Trim().Split(' ');
             Assert.True(double.Parse(sides[0], CultureInfo.InvariantCulture) < double.Parse(sides[2], CultureInfo.InvariantCulture), size);
+        }
+
+        [Fact]
+        public void The_print_window_fills_and_enables_the_printers_paper_sizes()
+        {
+            var documents = new Pity.Core.Business.Documents();
+            documents.AddDocument(DocumentKind.Pit37, 1);
+            using (var form = new PrintForm2())
+            {
+                form.SetDocuments(documents);
+                form.Show();
+                // The sizes are read on a worker thread and handed to the window's thread.
+                var sizes = (ComboBox)form.Controls.Find("comboBoxRozmiary", true).Single();
+                var watch = Stopwatch.StartNew();
+                while (!sizes.Enabled && watch.Elapsed < TimeSpan.FromSeconds(10))
+                    Application.DoEvents();
+
+                Assert.True(sizes.Enabled);
+                Assert.NotEmpty(sizes.Items);
+                // A4 is picked (the CUPS PDF printer offers it), not the first entry, Custom 0 x 0.
+                Assert.Equal("A4", ((PaperSize)sizes.SelectedItem).PaperName);
+            }
         }
     }
 }
